@@ -3,9 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using System.Resources;
-using Eyefinder;
 using PmHelper;
-using TaxCalculator;
 using Math = System.Math;
 
 

@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using AccurateMath;
 using FenraLix;
 using FenraLix.Tax_Calculator;
-using TaxCalculatorCommon;
-using PayrollMate.CheckFormModifyPayVacHours;
-using PayrollMate.DataSet1TableAdapters;
-using PayrollMate.DataSet3TableAdapters;
 
 namespace PayrollMate
 {

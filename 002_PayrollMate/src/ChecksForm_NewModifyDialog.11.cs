@@ -8,9 +8,6 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using MyUtilities;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
-using TaxCalculator;
-using ClassLibraryStoreNBank;
-using SelectedStaticClasses;
 
 #region My Application Namespace
 

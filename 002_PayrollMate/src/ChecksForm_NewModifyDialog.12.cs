@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Data;
 
-using PayrollMate.ObjectModel.Fields;
-using Field = PayrollMate.ObjectModel.Fields;
 
 using FenraLix.Tax_Calculator;
 

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using AMS.TextBox;
-using ImportTime;
-using CafeControls;
 
 namespace PayrollMate
 {

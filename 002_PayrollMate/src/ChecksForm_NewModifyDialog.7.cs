@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using Microsoft.Win32;
-using PayrollMate.TaxCalculator8;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraReports.UI;
-using PayrollMate.Reports2;
-using PayrollMate.Licence;
-using PayrollMate.XtraReportProvider;
 
 
 namespace PayrollMate

@@ -9,7 +9,6 @@ using System.Runtime.Remoting;
 using AMS.TextBox;
 using ICSharpCode.SharpZipLib.Zip;
 using PayrollMate; 
-using PayrollMate.AddressBook; 
 using FenraLix.Tax_Calculator; 
 
 namespace PayrollMate

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using SandBar;
 using System.Security.Cryptography;
-using Eyefinder;
 
 namespace PayrollMate
 {

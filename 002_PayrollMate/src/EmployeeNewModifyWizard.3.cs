@@ -3,9 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Collections;
 using System.Windows.Forms;
-using TaxCalculator;
 using AMS.TextBox;
-using EmployeePayHandler;
 using PmHelper;
 
 namespace PayrollMate

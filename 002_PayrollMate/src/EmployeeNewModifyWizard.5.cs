@@ -6,12 +6,10 @@ using System.Data;
 using System.Threading;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraReports.UI;
-using Reports;
 using AMS.TextBox;
 using FenraLix;
 using FenraLix.Tax_Calculator;
 using PmHelper;
-using Mutex = PmHelper.Mutex;
 
 namespace PayrollMate
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using TD.SandBar;
-using Eyefinder;
 using AMS.TextBox;
 using DevExpress.Utils;
 

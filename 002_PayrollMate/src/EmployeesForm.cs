@@ -7,7 +7,6 @@ namespace PayrollMate
 	using System.Windows.Forms;
 	using System.ComponentModel;
 
-	using PmHelperManaged;
 
 	using AMS.TextBox;
 	using DevExpress.XtraReports.UI;

@@ -3,7 +3,6 @@ using System.Data;
 using Microsoft.Win32;
 using System.Windows.Forms;
 
-using SharedClasses;
 using PmHelper;
 
 

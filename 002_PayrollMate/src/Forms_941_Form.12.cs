@@ -6,9 +6,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
-using Eyefinder;
-using SandBar;
-using PayrollMate.Properties;
 namespace PayrollMate
 {
 	public partial class Forms_941_Form : Form

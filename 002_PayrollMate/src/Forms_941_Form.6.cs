@@ -5,7 +5,6 @@ namespace PayrollMate
     using System.Windows.Forms;
     using ICSharpCode.SharpZipLib.Zip;
     using System.Security.Cryptography;
-    using EyeFinder;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using DevExpress.Utils;

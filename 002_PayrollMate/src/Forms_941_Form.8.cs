@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using AMS.TextBox;
-using TaxCalculator;
 using PmHelper;
 
 namespace PayrollMate

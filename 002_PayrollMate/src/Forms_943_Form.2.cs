@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using May2001Backup;
 using PmHelper;
 
 using DevExpress.XtraReports;

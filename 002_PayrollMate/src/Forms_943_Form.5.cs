@@ -3,7 +3,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 
-using Simulator;
 
 namespace PayrollMate
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 using PmHelper;
 
-using SbUtilities;
 
 namespace PayrollMate
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 using PmHelper;
-using SandBar ;
 using AMS.TextBox;
  
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using AMS.TextBox;
-using Eyefinder;
 using System.Xml.XPath;
 using PmHelper;
 

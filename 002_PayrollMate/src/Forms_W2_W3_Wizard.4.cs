@@ -1,6 +1,4 @@
-using PayrollMate.Classes;
 using System.Windows.Forms;
-using PayrollMate.Reports;
 
 namespace PayrollMate
 {

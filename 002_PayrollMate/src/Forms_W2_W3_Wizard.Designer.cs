@@ -12,7 +12,6 @@ using TD.Eyefinder;
 using DevExpress.XtraReports.UI;
 using PmHelper;
 using AMS.TextBox;
-using Tax_Calculator;
 
 namespace PayrollMate {
 	public partial class Forms_W2_W3_Wizard : System.Windows.Forms.Form {

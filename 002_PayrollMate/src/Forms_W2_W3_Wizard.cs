@@ -11,11 +11,8 @@ namespace PayrollMate
     using Exception = System.Exception;
     using AMS.TextBox;
     using PmHelper;
-    using EyeFinder = AMS.EyeFinder.EyeFinder;
     using EFW2_Form = Efiling_W2_Submitter_Dialog;
 
-    using DataSet_Forms_Fw35 = DataSet_Forms.Fw35_DataTable;
-    using DataSet_Forms_Fw35_Employees = DataSet_Forms.FW35_Employees_DataTable;
     using ICSharpCode.SharpZipLib.Zip;
 
     #endregion

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
 using System.Data;
-using AMS.TextBoxControls;
 using Microsoft.Win32;
 using System.Xml.Xsl;
 using System.Xml.XPath;

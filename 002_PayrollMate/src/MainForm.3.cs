@@ -13,8 +13,6 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
 using System.Reflection;
 using System.Text;
-using SandBar;
-using Eyefinder;
 using Microsoft.Win32;
 using PmHelper;
 

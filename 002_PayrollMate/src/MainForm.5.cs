@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.Runtime.InteropServices.ComTypes;
-using AMSTextBox; // This is for the custom versions of some Windows controls
-using EyefinderSoftware.Sidekick;
 using System.IO;
 using System.Text;
 using MyUtilities;
-using TaxCalculator;
 using PmHelper;
 using System.Diagnostics;
 

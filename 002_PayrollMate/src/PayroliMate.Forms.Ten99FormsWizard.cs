@@ -14,9 +14,7 @@ using AMS.TextBox;
 
 using TD.SandBar;
 
-using EyefinderLibrary;
 
-using PayrollMateHelper;
 
 
 namespace PayrollMate {

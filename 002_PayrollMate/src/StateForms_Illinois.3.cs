@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PayrollMate.Properties;
-using PrivateMethods;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

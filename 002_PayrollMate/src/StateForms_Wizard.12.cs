@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 
-using PmHelper.DataManipulation;
-using PmHelper.UI_Utilities.Idler;
-using PmHelper.Data_Exchange.Client;
-using PmHelper.Common;
-using PmHelper.FormStates_Utils;
-using SqlServerAccessPoint;
 
 namespace PayrollMate
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using MBS.Framework.UserInterface.Controls.Eyefinder;
 
 using System.Xml.Serialization;
 

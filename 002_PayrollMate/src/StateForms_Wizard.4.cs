@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using AMS.TextBox;
-using Eyefinder;
 using PmHelper;
 
 namespace PayrollMate

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
-using SandBar;
 
-using AmsContainer;
 using Microsoft.Win32;
 using AMS.TextBox;
 using PmHelper;

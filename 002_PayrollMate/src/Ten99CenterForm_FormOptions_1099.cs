@@ -7,10 +7,7 @@ using DevExpress.XtraReports.UI;
 
 using PmHelper;
 
-using PayrollMate.DbUtilities;
 
-using Error = PmHelper.Error;
-using Ten99CenterForm = PayrollMate.Ten99Center.Ten99CenterForm;
 
 namespace PayrollMate {
     public class Ten99CenterForm_FormOptions_1099 : Form {

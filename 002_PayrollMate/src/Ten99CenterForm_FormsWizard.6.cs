@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Windows.Forms;
-using Ten99CenterForm;
 using DevExpress.XtraReports.UI;
 using AMS.TextBox;
 

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 
 using TD.SandBar;
 
-using Eyefinder;
 using AMS.TextBox;
 
 namespace PayrollMate

@@ -2,7 +2,6 @@ namespace PayrollMate
 {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using SandBar;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -5,12 +5,8 @@
 
     using DevExpress.XtraReports.UI;
 
-    using AMS.Profile;
     using DevExpress.XtraPrinting;
-    using PayrollMate.PayrollServices.Xml;
     using DevExpress.XtraPrinting.Drawing;
-    using PayrollMate.PayrollServices;
-    using PayrollMate.PayrollServices.Schemas;
 
     #endregion
 

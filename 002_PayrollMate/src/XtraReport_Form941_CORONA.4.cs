@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Data.OleDb;
-using PsUtils;
 
 namespace PayrollMate {
     public partial class XtraReport_Form941_CORONA : DevExpress.XtraReports.UI.XtraReport

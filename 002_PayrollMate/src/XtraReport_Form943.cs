@@ -7,7 +7,6 @@ namespace PayrollMate
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
 
-    using SqlHelper;
 
     public partial class XtraReport_Form943 : DevExpress.XtraReports.UI.XtraReport
     {

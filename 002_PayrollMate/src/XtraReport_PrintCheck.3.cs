@@ -6,7 +6,6 @@ namespace PayrollMate
 
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
-    using Tax_Calculator;
     #endregion
 
     #region class XtraReport_PrintCheck

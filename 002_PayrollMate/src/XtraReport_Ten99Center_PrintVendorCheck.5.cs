@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.IO.Compression;
-using Tax_Calculator;
 using PmHelper;
 
 namespace PayrollMate

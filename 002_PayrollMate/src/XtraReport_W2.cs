@@ -6,16 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using PayrollMate.ToolsAndSettings;
-using PayrollMate.TaxUtils;
-using PayrollMate.Employees;
-using PayrollMate.Taxes;
-using PayrollMate.Reports;
-using PayrollMate.Companies;
-using PayrollMate.Customers;
-using PayrollMate.Skins;
-using PayrollMate.Payroll;
-using PayrollMate.Checks;
 using AMS.TextBox;
 
 using DevExpress.XtraReports.UI;
