@@ -146,7 +146,7 @@ namespace PayrollMate
                     dStateIncomeTaxValue = GetSouthCarolinaTaxValue(dIncomeValue);
                     break;
 
-                case FenraLix.Tax_Calculator.StateTaxCalculator.States.DistrictOfColumbia:
+                case FenraLix.Tax_Calculator.StateTaxCalculator.States.DC:
                     dStateIncomeTaxValue = GetDistrictOfColumbiaTaxValue(dIncomeValue);
                     break;
 

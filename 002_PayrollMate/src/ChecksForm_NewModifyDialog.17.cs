@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using FenraLix.Tax_Calculator;
 
 
 namespace PayrollMate
