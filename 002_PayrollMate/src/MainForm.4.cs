@@ -223,7 +223,7 @@ namespace PayrollMate
         {
             if (MainForm.myLog != null)
             {
-                if (PmHelper.MyLog.OperationType.Operation_CreateNewCompany == opType || PmHelper.MyLog.OperationType.Operation_OpenExistingCompany == opType)
+                if (PmHelper.MyLog.OperationType.CompanyCreatedNew == opType || PmHelper.MyLog.OperationType.eOpenExistingCompany == opType || PmHelper.MyLog.OperationType.Operation_OpenExistingCompany == opType)
                 {
                     DataSet1.CompanyGeneralInformationDataTable table = frmCompanySetup.CompanyDataset.CompanyGeneralInformation;
                     DataColumn column = table.CompanyNameColumn;
