@@ -247,15 +247,8 @@ INSERT INTO MyMaster (DataBaseVersionNumber) VALUES ('2.6');
 INSERT INTO CompanyGeneralInformation (CompanyName, ContactNameFirst, Address1, Address2, City, State, ZipCode,
   PhoneNumber, FaxNumber, Email, NextCheckNumber) VALUES ('', '', '', '', '', '', '', '', '', '', '1');
 
-INSERT INTO CompanyTaxInformation (FederalCompanyType, FederalEmployerIdNumber, FederalTradeName, FederalFilingAddress,
-  FederalDoesRound, StateIdNumber, StateUnemploymentAccountNumber, StateFirstFiscalMonth,
-  StateUnemploymentRateQuart1, StateUnemploymentRateQuart2, StateUnemploymentRateQuart3, StateUnemploymentRateQuart4,
-  StateUnemploymentWageBase, StateDoesRound, ExtraNumber1, ExtraNumber2,
-  SUIEmployeeRate1, SUIEmployeeRate2, SUIEmployeeRate3, SUIEmployeeRate4, SUIEmployeeWageBase,
-  SDIEmployeeRate1, SDIEmployeeRate2, SDIEmployeeRate3, SDIEmployeeRate4, SDIEmployeeWageBase,
-  SDICompanyRate1, SDICompanyRate2, SDICompanyRate3, SDICompanyRate4, SDICompanyWageBase)
-  VALUES ('Regular (Form 941)', '', '', '', 0, '', '', 'January', '0', '0', '0', '0', '0', 0, 0, 0,
-  '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0');
+INSERT INTO CompanyTaxInformation (FederalCompanyType, StateFirstFiscalMonth, ExtraNumber1, ExtraNumber2)
+  VALUES ('Regular (Form 941)', 'January', 0, 0);
 
 -- Built-in income categories 1 to 6; 7 to 15 as the upgrade steps 1.7 and 2.3 insert them.
 INSERT INTO CompanyIncomeCategories (ID, Name, Type, W2Code, IncomeStatus, IsOmittedFromNetPay, IsReportedTip,

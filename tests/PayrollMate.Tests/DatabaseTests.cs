@@ -207,7 +207,11 @@ namespace PayrollMate.Tests
             object programConnection = Activator.CreateInstance(program.GetType("System.Data.OleDb.OleDbConnection", true), ConnectionString(strOld));
             object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CompanySetupForm));
             GC.SuppressFinalize(form);
-            typeof(CompanySetupForm).GetMethod("UpgradeDatabase", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { programConnection });
+            // A failing step shows a message box and waits: the upgrade runs on its own thread, given a minute.
+            var upgrade = new System.Threading.Thread(() => typeof(CompanySetupForm).GetMethod("UpgradeDatabase", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { programConnection }));
+            upgrade.IsBackground = true;
+            upgrade.Start();
+            Assert.True(upgrade.Join(60000), "UpgradeDatabase did not finish (a step failed and shows its message)");
 
             SortedDictionary<string, string> expected = Dump(strTemplate), upgraded = Dump(strOld);
             Assert.Equal(expected.Keys, upgraded.Keys);
