@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
 

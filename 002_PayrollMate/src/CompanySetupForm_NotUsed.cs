@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 
 using PmHelper;
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 
 namespace PayrollMate
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 using PmHelper;
 
 

@@ -6,7 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 using ICSharpCode.SharpZipLib.Zip;
 
 

@@ -8,7 +8,7 @@ using System.Data;
 using Microsoft.Win32;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 using PmHelper;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Native;

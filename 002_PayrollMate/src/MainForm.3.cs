@@ -16,7 +16,7 @@ using System.Text;
 using Microsoft.Win32;
 using PmHelper;
 
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 #endregion
 
 

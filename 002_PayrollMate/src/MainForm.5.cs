@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Runtime.InteropServices.ComTypes;
 using System.IO;
 using System.Text;
-using MyUtilities;
+using static PayrollMate.MyUtilities;
 using PmHelper;
 using System.Diagnostics;
 

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using TD.SandBar;
-using PayrollMate.MyUtilities;
+using static PayrollMate.MyUtilities;
 
 namespace PayrollMate
 {

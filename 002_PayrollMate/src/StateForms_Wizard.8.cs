@@ -4,7 +4,7 @@ namespace PayrollMate
 	using System.Xml.XPath;
 	using System.Drawing.Printing;
 	using System.Collections;
-	using MyUtilities;
+	using static PayrollMate.MyUtilities;
 	using System.Xml.Schema;
 	using System.Windows.Forms;
 	using System.Data;
