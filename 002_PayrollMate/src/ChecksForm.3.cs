@@ -5,7 +5,6 @@ using System.Drawing.Text;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports;

@@ -1,12 +1,7 @@
 using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using MyUtilities;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
 
 #region My Application Namespace

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using TD.SandBar;
 using AMS.TextBox;
-using DevExpress.Utils;
 
 namespace PayrollMate
 {

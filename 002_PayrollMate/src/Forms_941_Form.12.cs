@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Drawing2D;

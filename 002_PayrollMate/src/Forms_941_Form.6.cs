@@ -7,7 +7,6 @@ namespace PayrollMate
     using System.Security.Cryptography;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DevExpress.Utils;
     public partial class Forms_941_Form : Form
     {
         // Methods

@@ -4,7 +4,6 @@ using System.Drawing;
 using PmHelper;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.Utils;
 using System.Data;
 
 namespace PayrollMate

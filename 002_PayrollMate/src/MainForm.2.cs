@@ -11,7 +11,6 @@ using System.Xml.XPath;
 using MyUtilities;
 using PmHelper;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Native;
 using System.Security.Cryptography;
 using System.IO.Compression;
 using ICSharpCode.SharpZipLib.Zip;

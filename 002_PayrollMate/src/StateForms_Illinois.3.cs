@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 
 
 namespace PayrollMate

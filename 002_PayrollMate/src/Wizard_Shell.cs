@@ -5,7 +5,6 @@ using System.Collections;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 
 

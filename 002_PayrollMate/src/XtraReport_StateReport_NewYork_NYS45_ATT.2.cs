@@ -1,6 +1,4 @@
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Native;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.UI;
 using System.Drawing;
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using PayrollMate;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;

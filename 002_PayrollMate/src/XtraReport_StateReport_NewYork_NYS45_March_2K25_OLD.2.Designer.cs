@@ -1,6 +1,5 @@
 namespace PayrollMate {
     using System.Drawing;
-    using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraReports.UI;
     
     

@@ -1,5 +1,4 @@
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 
 namespace PayrollMate

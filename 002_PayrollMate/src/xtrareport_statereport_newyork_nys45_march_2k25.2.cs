@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DevExpress.XtraReports;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting;
 
 using ICSharpCode.SharpZipLib.Zip;
