@@ -18,7 +18,7 @@ namespace DevExpress.XtraReports.UI
 		internal readonly List<KeyValuePair<XRControl, RectangleF>> Items = new List<KeyValuePair<XRControl, RectangleF>>();
 	}
 
-	/// <summary>The page being drawn, and sizes in the device's pixels.</summary>
+	/// <summary>The page being drawn, and sizes in the drawing's unit (dpi of them to the inch).</summary>
 	internal class PageDrawing
 	{
 		private readonly float m_dpi, m_unitsPerInch;
@@ -31,9 +31,9 @@ namespace DevExpress.XtraReports.UI
 		}
 		internal int PageIndex { get; private set; }
 		internal int PageCount { get; private set; }
-		/// <summary>Report units (of the report's ReportUnit) to device pixels.</summary>
+		/// <summary>Report units (of the report's ReportUnit) to the drawing's unit.</summary>
 		internal float FromUnits(float units) { return units * m_dpi / m_unitsPerInch; }
-		/// <summary>Screen pixels (1/96 inch: line and border widths) to device pixels.</summary>
+		/// <summary>Screen pixels (1/96 inch: line and border widths) to the drawing's unit.</summary>
 		internal float FromPixels(float pixels) { return pixels * m_dpi / 96F; }
 	}
 
@@ -243,11 +243,13 @@ namespace DevExpress.XtraReports.UI
 		#endregion
 
 		#region drawing and printing
-		/// <summary>Draws one page with its top-left corner at the graphics' origin.</summary>
+		/// <summary>
+		/// Draws one page with its top-left corner at the graphics' origin, in the graphics' unit: pixels on the
+		/// screen, points on the printer (the units in which Mono's drawing places both lines and texts alike).
+		/// </summary>
 		internal void DrawPage(Graphics g, int nPageIndex)
 		{
-			g.PageUnit = GraphicsUnit.Pixel;
-			PageDrawing page = new PageDrawing(nPageIndex, Pages.Count, UnitsPerInch, g.DpiX);
+			PageDrawing page = new PageDrawing(nPageIndex, Pages.Count, UnitsPerInch, g.PageUnit == GraphicsUnit.Point ? 72F : g.DpiX);
 			foreach (KeyValuePair<XRControl, RectangleF> item in Pages[nPageIndex].Items)
 			{
 				RectangleF b = item.Value;
@@ -270,8 +272,8 @@ namespace DevExpress.XtraReports.UI
 			{
 				if (nNext >= Pages.Count)
 					return;
-				e.Graphics.PageUnit = GraphicsUnit.Pixel;
-				e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * e.Graphics.DpiX / 100, -e.PageSettings.HardMarginY * e.Graphics.DpiY / 100);
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * 0.72F, -e.PageSettings.HardMarginY * 0.72F);
 				DrawPage(e.Graphics, nNext++);
 				e.HasMorePages = nNext < Pages.Count;
 			};
@@ -292,17 +294,28 @@ namespace DevExpress.XtraReports.UI
 				"Print", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes;
 		}
 
+		/// <summary>False, after saying so, when the machine has no printer.</summary>
+		private static bool PrinterInstalled(PrintDocument document)
+		{
+			if (document.PrinterSettings.IsValid)
+				return true;
+			MessageBox.Show("No printer is installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			return false;
+		}
+
 		internal void Print()
 		{
 			PrintDocument document = CreatePrintDocument();
-			if (MarginsAccepted(document))
+			if (PrinterInstalled(document) && MarginsAccepted(document))
 				document.Print();
 		}
 
-		/// <summary>Asks for a printer, then prints there; returns the dialog's answer.</summary>
+		/// <summary>Asks for a printer, then prints there; returns the dialog's answer (Cancel when there is no printer).</summary>
 		internal DialogResult PrintWithDialog()
 		{
 			PrintDocument document = CreatePrintDocument();
+			if (!PrinterInstalled(document))
+				return DialogResult.Cancel;
 			using (PrintDialog dialog = new PrintDialog())
 			{
 				dialog.Document = document;

@@ -55,6 +55,7 @@ namespace DevExpress.XtraReports.UI
 			protected override void OnPaint(PaintEventArgs e)
 			{
 				base.OnPaint(e);
+				e.Graphics.PageUnit = GraphicsUnit.Pixel;
 				m_document.DrawPage(e.Graphics, m_nPageIndex);
 			}
 		}

@@ -256,7 +256,7 @@ namespace DevExpress.XtraReports.UI
 			}
 		}
 
-		/// <summary>Draws this control into r (device pixels); the base draws background, text and borders.</summary>
+		/// <summary>Draws this control into r (in the page's drawing unit); the base draws background, text and borders.</summary>
 		internal virtual void Draw(Graphics g, RectangleF r, PageDrawing page)
 		{
 			DrawBackground(g, r);
@@ -284,7 +284,7 @@ namespace DevExpress.XtraReports.UI
 				format.Alignment = (StringAlignment)(n % 3);
 				format.LineAlignment = (StringAlignment)(n / 3);
 				if (!WordWrap)
-					format.FormatFlags |= StringFormatFlags.NoWrap;
+					format.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
 				g.DrawString(text, Font, brush, box, format);
 			}
 		}

@@ -69,7 +69,7 @@ namespace DevExpress.XtraReports.UI
 			DrawBackground(g, r);
 			if (Image != null)
 			{
-				SizeF natural = new SizeF(Image.Width * g.DpiX / Image.HorizontalResolution, Image.Height * g.DpiY / Image.VerticalResolution);
+				SizeF natural = new SizeF(page.FromPixels(Image.Width * 96F / Image.HorizontalResolution), page.FromPixels(Image.Height * 96F / Image.VerticalResolution));
 				RectangleF target = new RectangleF(r.Location, natural);
 				if (Sizing == ImageSizeMode.StretchImage)
 					target = r;
