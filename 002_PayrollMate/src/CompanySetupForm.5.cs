@@ -530,7 +530,7 @@ namespace PayrollMate
 		/// the original ID so it can react to the removed category. Throwing here aborts the
 		/// adapter Update, and UpdateDataSource then rolls back the whole transaction.
 		/// </summary>
-		protected static void oleDbDataAdapter_CompanyIncomeCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
+		private static void oleDbDataAdapter_CompanyIncomeCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
 		{
 			
 			// frmMainStatic must be set before any category table is saved; otherwise every save
@@ -546,7 +546,7 @@ namespace PayrollMate
 				frmMainStatic.frmEmployees.OnCompanySetupReconrdDeleted(CompanySetupForm.Table_Type.Table_Type_IncomeCategories, strIncomeId);
 			}
 		}
-		protected static void oleDbDataAdapter_CompanyTaxCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
+		private static void oleDbDataAdapter_CompanyTaxCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
 		{
 			
 			if(null==frmMainStatic)
@@ -560,7 +560,7 @@ namespace PayrollMate
 				frmMainStatic.frmEmployees.OnCompanySetupReconrdDeleted(CompanySetupForm.Table_Type.Table_Type_TaxCategories, strTaxId);
 			}
 		}
-		protected static void oleDbDataAdapter_CompanyDeductionCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
+		private static void oleDbDataAdapter_CompanyDeductionCategories_RowUpdating(object sender, OleDbRowUpdatingEventArgs args)
 		{
 			
 			if(null==frmMainStatic)
@@ -574,13 +574,13 @@ namespace PayrollMate
 				frmMainStatic.frmEmployees.OnCompanySetupReconrdDeleted(CompanySetupForm.Table_Type.Table_Type_DeductionCategories, strDeductionId);
 			}
 		}
-		protected static void oleDbDataAdapter_CompanyIncomeCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
+		private static void oleDbDataAdapter_CompanyIncomeCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
 		{
 		}
-		protected static void oleDbDataAdapter_CompanyTaxCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
+		private static void oleDbDataAdapter_CompanyTaxCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
 		{
 		}
-		protected static void oleDbDataAdapter_CompanyDeductionCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
+		private static void oleDbDataAdapter_CompanyDeductionCategories_RowUpdated(object sender, OleDbRowUpdatedEventArgs args)
 		{
 		}
 
