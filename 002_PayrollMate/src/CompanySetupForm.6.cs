@@ -959,8 +959,8 @@ namespace PayrollMate
 		private void PromptUserToUpdateCompanyFileName()
 		{
 			string strFileName = MainForm.strCurrentDataBasePath;
-			int nIndex = strFileName.LastIndexOf("\\");
-			// A path with no backslash cannot be split into a directory and a file name, so it
+			int nIndex = strFileName.LastIndexOfAny(new char[] { '\\', '/' });
+			// A path with no separator cannot be split into a directory and a file name, so it
 			// throws.
 			if(nIndex < 0)
 			{
@@ -1003,7 +1003,7 @@ namespace PayrollMate
 				/**
 				 * Make a new PMD file name possible based on user name
 				 * */
-				string strNewFileNamePossibleFullPath = strDir + "\\" + strNewCompanyNamePossibleFileName + ".PMD";
+				string strNewFileNamePossibleFullPath = System.IO.Path.Combine(strDir, strNewCompanyNamePossibleFileName + ".PMD");
 				string strTestpath = strNewFileNamePossibleFullPath;
 				string strError;
 				bool bValid;
@@ -1028,10 +1028,9 @@ namespace PayrollMate
 		{
 			System.Windows.Forms.Cursor cs = this.Cursor;
 			this.Cursor = Cursors.WaitCursor;
-			// The /Select switch makes Explorer open the containing folder with the file
-			// highlighted. The cursor is restored straight away, without waiting for Explorer to
-			// open.
-			System.Diagnostics.Process.Start("explorer.exe", "/Select," + linkLabel_CompanyGenearl_CompanyFilePath.Text);
+			// Opens the folder holding the company file. The cursor is restored straight away,
+			// without waiting for the folder window to open.
+			System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName(linkLabel_CompanyGenearl_CompanyFilePath.Text));
 			this.Cursor = cs;
 		}
 

@@ -721,6 +721,7 @@ namespace PayrollMate
 
             dataTableCompanyTaxInformation.Rows[0][colEmpIdNum] = maskedTextBox_CompanyFederalTax_EmployerIDnumber.Text;
             dataTableCompanyTaxInformation.Rows[0][colTradeName] = textBox_CompanyFederalTax_TradeName.Text;
+            dataTableCompanyTaxInformation.Rows[0][colFilingAddress] = textBox_CompanyFederalTax_FilingAddress.Text;
             dataTableCompanyTaxInformation.Rows[0][colDoesRound] = check_CompanyFederalTax_DoesRound.Checked;
 
             dataTableCompanyTaxInformation.Rows[0][colFedW3ControlNumber] = alphanumericTextBox_ControlNumber.Text;
