@@ -82,7 +82,7 @@ namespace PayrollMate
             if ("IA" == strState_Abbrev)
             {
                 // The IA checkbox is positioned over caption 1, which the IA branch below hides.
-                this.checkBox_TaxSetup_StateAddInfo.Visible = false;
+                this.checkBox_TaxSetup_StateAddInfo.Visible = true;
                 this.checkBox_TaxSetup_StateAddInfo.Top = this.label_TaxSetup_CaptionStateInfo1.Top;
                 this.checkBox_TaxSetup_StateAddInfo.Left = this.label_TaxSetup_CaptionStateInfo1.Left;
                 this.checkBox_TaxSetup_StateAddInfo.Text = "Employee filed 2024 (or newer) IA W-4";

@@ -70,9 +70,9 @@ namespace PayrollMate
 		{
             SetEmployeesDataGridStyle();
 
-            // DataMember names the table inside the source; the view is sorted by first name on
-            // every refresh.
-            dataGridEmployees.DataMember    = "EmployeeBasicInformation";
+            // The view is itself the list, so no DataMember names a table inside it; the view is
+            // sorted by first name on every refresh.
+            dataGridEmployees.DataMember    = "";
 			dataGridEmployees.DataSource    = dataView_EmployeeBasic;
 			dataView_EmployeeBasic.Sort     = "FirstName ASC";
 		} //End SetDataBindings

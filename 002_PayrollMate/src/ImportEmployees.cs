@@ -987,6 +987,36 @@ namespace PayrollMate
 		}
 
 		/// <summary>
+		/// Maps the column whose header was clicked to the field chosen (Unused gives it back its
+		/// "Unused n" name), checks its cells against that field and redraws the grid with the new
+		/// header. The menu is rebuilt so the field shows as already used.
+		/// </summary>
+		private void menuItem_ColumnsNames_Click(object sender, System.EventArgs e)
+		{
+			// The two hidden columns are never renamed.
+			if(m_nSelectedColumn < nNumberOfInvisibleColumns || m_nSelectedColumn >= m_dvSourceView.Table.Columns.Count)
+			{
+				return;
+			}
+			System.Data.DataColumn dataColumn	= m_dvSourceView.Table.Columns[m_nSelectedColumn];
+			string strColumnName				= GetColumnNameForThisMenuItem((System.Windows.Forms.MenuItem)sender);
+			if("" == strColumnName)
+			{
+				strColumnName					= dataColumn.ExtendedProperties[strColumnInternalName].ToString();
+				m_nColumnIndexBeingValidated	= -1;
+			}
+			else
+			{
+				m_nColumnIndexBeingValidated	= m_nSelectedColumn;
+			}
+			dataColumn.ColumnName = strColumnName;
+			ValidateThisColumn(m_dvSourceView, m_nSelectedColumn, strColumnName);
+
+			SetImportRecordsDataGridStyle(m_dvSourceView);
+			BuildContextMenu_ColumnsNames();
+		}
+
+		/// <summary>
 		/// The menu is rebuilt on each load so its "Already used" labels reflect the current column
 		/// names. Each item's Index must follow the order of the AddRange list at the end.
 		/// </summary>

@@ -1071,6 +1071,69 @@ namespace PayrollMate
 			}
 		}
 
+		/// <summary>
+		/// Maps the column whose header was clicked to SSN, First Name or Last Name, or gives it
+		/// back its "Unused n" name, freeing any hourly income it carried. A mapped column's cells
+		/// are checked and the others show no marks.
+		/// </summary>
+		private void menuItem_ColumnsNames_Click(object sender, System.EventArgs e)
+		{
+			// The two hidden columns are never renamed.
+			if (m_nSelectedColumn < nNumberOfInvisibleColumns || m_nSelectedColumn >= m_dvSourceView.Table.Columns.Count)
+			{
+				return;
+			}
+			DataColumn dataColumn = m_dvSourceView.Table.Columns[m_nSelectedColumn];
+			string strColumnName  = GetColumnNameForThisMenuItem((MenuItem)sender);
+			UnmapThisIncome(m_nSelectedColumn);
+			if ("" == strColumnName)
+			{
+				dataColumn.ColumnName = dataColumn.ExtendedProperties[strColumnInternalName].ToString();
+				UnMarkMissingEmployees(m_dvSourceView, null);
+			}
+			else
+			{
+				dataColumn.ColumnName = strColumnName;
+				ValidateMappedColumn();
+			}
+			SetImportRecordsDataGridStyle(m_dvSourceView);
+			BuildContextMenu_ColumnsNames();
+		}
+
+		/// <summary>
+		/// Maps the column whose header was clicked to the hours of the hourly income chosen from
+		/// the "Hours for" menu: the column is named after the income and its cells are checked as
+		/// amounts (a blank cell is no hours).
+		/// </summary>
+		private void menuItem_HourlyIncomes_Click(object sender, System.EventArgs e)
+		{
+			if (m_nSelectedColumn < nNumberOfInvisibleColumns || m_nSelectedColumn >= m_dvSourceView.Table.Columns.Count)
+			{
+				return;
+			}
+			UnmapThisIncome(m_nSelectedColumn);
+			MyIncomeInfo incomeInfo            = GetIncomeInfoForThisMenu(((MenuItem)sender).Index);
+			incomeInfo.bIsIncomeAlreadyMapped  = true;
+			incomeInfo.nIndexInTable           = m_nSelectedColumn;
+			SetIncomeInfoForThisMenu(incomeInfo);
+
+			m_dvSourceView.Table.Columns[m_nSelectedColumn].ColumnName = incomeInfo.strIncomeName + strColumnName_HoursFor;
+			ValidateMappedColumn();
+			SetImportRecordsDataGridStyle(m_dvSourceView);
+			BuildContextMenu_ColumnsNames();
+		}
+
+		/// <summary>
+		/// Checks the cells of the column just mapped; only that column shows the rows that fail.
+		/// </summary>
+		private void ValidateMappedColumn()
+		{
+			m_arrRowsStatus = new bool[m_dvSourceView.Count];
+			ValidateThisColumn(m_dvSourceView, m_nSelectedColumn, m_dvSourceView.Table.Columns[m_nSelectedColumn].ColumnName);
+			m_arrColumnIndexesBeingValidated = new ArrayList();
+			m_arrColumnIndexesBeingValidated.Add(m_nSelectedColumn);
+		}
+
 		private MyIncomeInfo GetIncomeInfoForThisMenu(int nIndexInContextMenu)
 		{
 			for (int i=0; i<m_arrHourlyIncomes.Count; i++)
@@ -1883,9 +1946,8 @@ namespace PayrollMate
 					string strCompanySSN  = ebidtRow[ebidtSocialSecurityNumberColumn].ToString().Replace("-", "");
 
 					// The first active employee with an equal SSN wins, and the search stops
-					// there. If the file SSN is blank, it equals any active employee whose stored
-					// SSN is also blank.
-					if (strEmployeeSSN == strCompanySSN)
+					// there. A blank SSN in the file matches no one; the names decide then.
+					if ("" != strEmployeeSSN.Trim() && strEmployeeSSN == strCompanySSN)
 					{
 						nFoundEmployeeId = MyUtilities.MyConvertStringToInt32(ebidtRow[ebidtEmployeeIdColumn].ToString());
 						break;
