@@ -402,7 +402,7 @@ namespace PayrollMate {
         if(control.Visible)
         {
           typeclass = control.GetType();
-          if(typeof(System.Windows.Forms.TextBox) == typeclass || typeof(NumericTextBox) == typeclass || typeof(MaskedTextBox) == typeclass)
+          if(typeof(System.Windows.Forms.TextBox) == typeclass || typeof(NumericTextBox) == typeclass || typeof(AMS.TextBox.MaskedTextBox) == typeclass)
           {
             strMessageToTheUser = "";
             // An empty box counts as an error only if m_arrControlsErrors holds a message for its

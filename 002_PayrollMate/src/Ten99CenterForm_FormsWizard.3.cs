@@ -17,7 +17,7 @@ namespace PayrollMate
 			Current1099FormType eForm1099Page = GetCurrent1099FormType();
 
 			// 1- Print 1099-Misc:
-			if (Current1099FormType.Misc == eForm1099Page)
+			if (Current1099FormType.MISC == eForm1099Page)
 			{
 				// instantiate XtraReport printable opject
 				XtraReport_Ten99Center_Form1099 rpt_Form1099 = new XtraReport_Ten99Center_Form1099();
@@ -221,7 +221,7 @@ namespace PayrollMate
 			Current1099FormType eForm1099Page = GetCurrent1099FormType();
 
 			// 1- Print 1099-Misc:
-			if( Current1099FormType.Misc == eForm1099Page )
+			if( Current1099FormType.MISC == eForm1099Page )
 			{
 				// instantiate XtraReport printable opject
 				XtraReport_Ten99Center_Form1099 rpt_Form1099 = new XtraReport_Ten99Center_Form1099();
