@@ -99,15 +99,6 @@ namespace PayrollMate
 
 		#endregion		
 
-		#region Nested Classes
-	
-		public partial class  MyPrintPreviewDialog : PrintPreviewDialog
-		{
-			private ToolBarButton myPrintButton;
-		}
-		#endregion
-
-
 		#region EFiling_W2_...
 
 		/// <summary>

@@ -42,17 +42,6 @@ namespace PayrollMate
 		private bool m_bIsValid;
 		private int nLastPageIndex;
 		private int nPagesNumber;
-		/// <summary>
-		/// The values of the real pages run 0, 1, 2, matching their order in arrGeneralPart_Pages
-		/// and arrPagesTitle; uint.MaxValue marks no page.
-		/// </summary>
-		public enum WizardPage : uint
-		{
-			WizardPage_Start = 0,
-			WizardPage_W2 = 1,
-			WizardPage_W3 = 2,
-			WizardPage_Non_Existent = uint.MaxValue
-		}
 		private WizardPage m_CurrentWizardPage;
 		private ControlError[] m_arrControlsErrors;
 		private System.Windows.Forms.Button button_Cancel;
@@ -195,12 +184,6 @@ namespace PayrollMate
 		/// -1 means no wizard page has been shown yet.
 		/// </summary>
 		private int m_nCurrentWizardPageIndex = -1;
-		private enum WorkingMode
-		{
-			Disabled,
-			Demo,
-			Regular
-		}
 		/// <summary>
 		/// Starts as Disabled until the mode is set elsewhere.
 		/// </summary>
