@@ -393,7 +393,7 @@ namespace PayrollMate
 			/**
 			 * Continue with the rest we can safely assume it is a TextBox here
 			 **/
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			bool bValid = false;
 			string strControlName = null;
 			string strError = "";				
@@ -449,15 +449,21 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity(Control cntrlContainer)
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			bool bErrorFound = false;
 			string strControlName = null;
 			if(null == cntrlContainer)
 			{
 				throw new System.Exception(strMyDefaultExceptionMessage);
 			}
-			foreach(Control cntrl in cntrlContainer.Controls)
+			// A copy is walked, and Mono's error icon windows (plain UserControls the error
+			// provider adds beside each control) are passed over.
+			foreach(Control cntrl in new System.Collections.ArrayList(cntrlContainer.Controls))
 			{
+				if(typeof(UserControl) == cntrl.GetType())
+				{
+					continue;
+				}
 				bool bControlHasError = false;
 				// The error is cleared first, so hidden or disabled controls and controls of other
 				// types lose any earlier error mark.

@@ -1144,12 +1144,12 @@ namespace PayrollMate
 			// 
 			// tabControlCompanySetup
 			// 
-			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_DeductionCategories);
-			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_TaxCategories);
-			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_IncomeCategories);
-			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_StateTaxInformation);
-			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_FederalTaxInformation);
 			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_GeneralInformation);
+			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_FederalTaxInformation);
+			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_StateTaxInformation);
+			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_IncomeCategories);
+			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_TaxCategories);
+			this.tabControlCompanySetup.Controls.Add(this.tabPage_CompanySetup_DeductionCategories);
 			this.tabControlCompanySetup.Location = new System.Drawing.Point(0, 0);
 			this.tabControlCompanySetup.Name = "tabControlCompanySetup";
 			this.tabControlCompanySetup.Size = new System.Drawing.Size(760, 460);

@@ -1497,7 +1497,7 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity(Control cntrlContainer)
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			// A Cancel close skips validation.
 			if (DialogResult.Cancel == this.DialogResult)
 			{

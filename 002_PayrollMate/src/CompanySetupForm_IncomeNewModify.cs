@@ -1246,7 +1246,7 @@ namespace PayrollMate
 		private void TestControlsValidity(System.Windows.Forms.Control cntrlContainer)
 		{
 			// A zero blink rate shows the error icon steadily.
-			this.errorProvider1.BlinkRate = 0;
+			this.errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			// When cancelling, skip validation so that empty fields do not block closing.
 			if(DialogResult.Cancel == this.DialogResult)
 			{

@@ -1274,8 +1274,8 @@ namespace PayrollMate
 		/// </summary>
 		private void TestControlsValidity()
 		{
-			// BlinkRate 0 keeps the error icon steady instead of flashing.
-			errorProvider1.BlinkRate = 0;
+			// NeverBlink keeps the error icon steady instead of flashing.
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 
 			if (DialogResult.Cancel == this.DialogResult)
 			{

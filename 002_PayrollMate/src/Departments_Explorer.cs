@@ -263,8 +263,8 @@ namespace PayrollMate
 
 		private bool TestControlsValidity()
 		{
-			// A blink rate of 0 keeps the error icon steady instead of flashing.
-			errorProvider1.BlinkRate = 0;
+			// NeverBlink keeps the error icon steady instead of flashing.
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 
 			// Cancel (the Close button) skips validation.
 			if (System.Windows.Forms.DialogResult.Cancel == this.DialogResult) return true;

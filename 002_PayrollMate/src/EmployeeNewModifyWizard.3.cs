@@ -430,7 +430,7 @@ namespace PayrollMate
 		/// </summary>
 		private void TestControlsValidity()
 		{
-			errorProvider1.BlinkRate		=0;
+			errorProvider1.BlinkStyle		=System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			bool		bIsTainted			=false;
 			string		strTextBoxName		=null;
 			Control		thisPanel			=null;
@@ -479,8 +479,14 @@ namespace PayrollMate
 			for(int nIndex=0; nIndex<arControlCollection.Count; nIndex++)
 			{
 				thisPanel=((Control)arControlCollection[nIndex]);
-				foreach(Control ctrl1 in thisPanel.Controls)
+				// A copy is walked, and Mono's error icon windows (plain UserControls the error
+				// provider adds beside each control) are passed over.
+				foreach(Control ctrl1 in new ArrayList(thisPanel.Controls))
 				{
+					if(typeof(UserControl)==ctrl1.GetType())
+					{
+						continue;
+					}
 					bool bMarkError=false;
 					errorProvider1.SetError(ctrl1,"");
 					if(ctrl1.Visible && ctrl1.Enabled)

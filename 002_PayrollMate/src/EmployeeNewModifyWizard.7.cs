@@ -410,6 +410,7 @@ namespace PayrollMate
 			numericTextBox_TaxSetup_NewW4_DeductionsDollarAmount.Text		= "0.00";
 			EnableDisableNewW4ControlsAndOldOnes(checkBox_TaxSetup_NewW4_UseNewW4.Checked);
 			SelectTaxState(strCompanyState);
+			numericTextBox_TaxSetup_StateInfo1.Text = numericTextBox_TaxSetup_StateInfo2.Text = numericTextBox_TaxSetup_StateInfo4.Text = "0";
 
 			ClearDirectDepositControls();
 			ClearLeaveControls();

@@ -132,8 +132,6 @@ namespace PayrollMate
 		private System.Windows.Forms.LinkLabel linkLabel_Tutorial;
 		private System.Windows.Forms.LinkLabel linkLabel_CantSeeTheDeductionYouAreLookingFor;
 		private System.Windows.Forms.Button button_OneBbbActInformation;
-		private System.Drawing.Size AutoScaleBaseSize;
-		private System.Drawing.Size ClientSize;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>

@@ -602,6 +602,7 @@ namespace PayrollMate
 			// 
 			// dataView_EmployeeBasic
 			// 
+			this.dataView_EmployeeBasic.AllowNew = false;
 			this.dataView_EmployeeBasic.Table = this.dataSet21.EmployeeBasicInformation;
 			// 
 			// oleDbConnection1

@@ -664,7 +664,7 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity()
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			// Cancel skips validation so the dialog can always be closed.
 			if(DialogResult.Cancel == this.DialogResult)
 			{

@@ -617,7 +617,7 @@ namespace PayrollMate
 
         private bool TestControlsValidity()
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 
 			if (DialogResult.Cancel == DialogResult)
 			{
