@@ -1492,9 +1492,9 @@ namespace PayrollMate
 			// 
 			// button_General_EditDepartments
 			// 
-			this.button_General_EditDepartments.Location = new System.Drawing.Point(480, 16);
+			this.button_General_EditDepartments.Location = new System.Drawing.Point(264, 368);
 			this.button_General_EditDepartments.Name = "button_General_EditDepartments";
-			this.button_General_EditDepartments.Size = new System.Drawing.Size(240, 23);
+			this.button_General_EditDepartments.Size = new System.Drawing.Size(180, 23);
 			this.button_General_EditDepartments.TabIndex = 25;
 			this.button_General_EditDepartments.Text = "View / Edit Departments...";
 			this.button_General_EditDepartments.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -1502,9 +1502,9 @@ namespace PayrollMate
 			// 
 			// button_General_CopyCompanyInformationToW2Mate
 			// 
-			this.button_General_CopyCompanyInformationToW2Mate.Location = new System.Drawing.Point(480, 48);
+			this.button_General_CopyCompanyInformationToW2Mate.Location = new System.Drawing.Point(160, 400);
 			this.button_General_CopyCompanyInformationToW2Mate.Name = "button_General_CopyCompanyInformationToW2Mate";
-			this.button_General_CopyCompanyInformationToW2Mate.Size = new System.Drawing.Size(240, 23);
+			this.button_General_CopyCompanyInformationToW2Mate.Size = new System.Drawing.Size(284, 23);
 			this.button_General_CopyCompanyInformationToW2Mate.TabIndex = 26;
 			this.button_General_CopyCompanyInformationToW2Mate.Text = "Copy Company Information to Clipboard";
 			this.button_General_CopyCompanyInformationToW2Mate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -1748,7 +1748,7 @@ namespace PayrollMate
 			this.groupBox2.Controls.Add(this.label24);
 			this.groupBox2.Location = new System.Drawing.Point(16, 132);
 			this.groupBox2.Name = "groupBox2";
-			this.groupBox2.Size = new System.Drawing.Size(304, 136);
+			this.groupBox2.Size = new System.Drawing.Size(250, 136);
 			this.groupBox2.TabIndex = 8;
 			this.groupBox2.Text = "State Unemployment (SUI) Rates (%)";
 			// 
@@ -1842,9 +1842,9 @@ namespace PayrollMate
 			this.groupBox3.Controls.Add(this.label30);
 			this.groupBox3.Controls.Add(this.numericTextBox_CompanyStateTax_SDIEmployeeRate);
 			this.groupBox3.Controls.Add(this.label29);
-			this.groupBox3.Location = new System.Drawing.Point(336, 132);
+			this.groupBox3.Location = new System.Drawing.Point(276, 132);
 			this.groupBox3.Name = "groupBox3";
-			this.groupBox3.Size = new System.Drawing.Size(328, 136);
+			this.groupBox3.Size = new System.Drawing.Size(260, 136);
 			this.groupBox3.TabIndex = 9;
 			this.groupBox3.Text = "State Disability Insurance (SDI)";
 			// 
@@ -1966,54 +1966,51 @@ namespace PayrollMate
 			// 
 			this.dataGridIncomeCategories.Location = new System.Drawing.Point(8, 8);
 			this.dataGridIncomeCategories.Name = "dataGridIncomeCategories";
-			this.dataGridIncomeCategories.Size = new System.Drawing.Size(472, 376);
+			this.dataGridIncomeCategories.Size = new System.Drawing.Size(400, 376);
 			this.dataGridIncomeCategories.TabIndex = 0;
 			this.dataGridIncomeCategories.CaptionVisible = false;
 			this.dataGridIncomeCategories.DataMember = "";
 			this.dataGridIncomeCategories.HeaderForeColor = System.Drawing.SystemColors.ControlText;
 			this.dataGridIncomeCategories.ReadOnly = true;
-			this.dataGridIncomeCategories.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridIncomeCategories.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
 			this.dataGridIncomeCategories.DoubleClick += new System.EventHandler(this.dataGridIncomeCategories_DoubleClick);
 			this.dataGridIncomeCategories.Click += new System.EventHandler(this.dataGridIncomeCategories_Click);
 			// 
 			// button_IncomeCategoryAdd
 			// 
-			this.button_IncomeCategoryAdd.Location = new System.Drawing.Point(496, 8);
+			this.button_IncomeCategoryAdd.Location = new System.Drawing.Point(416, 8);
 			this.button_IncomeCategoryAdd.Name = "button_IncomeCategoryAdd";
 			this.button_IncomeCategoryAdd.Size = new System.Drawing.Size(96, 23);
 			this.button_IncomeCategoryAdd.TabIndex = 1;
 			this.button_IncomeCategoryAdd.Text = "Add...";
 			this.button_IncomeCategoryAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_IncomeCategoryAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_IncomeCategoryAdd.Click += new System.EventHandler(this.button_IncomeCategoryAdd_Click);
 			// 
 			// button_IncomeCategoryEdit
 			// 
-			this.button_IncomeCategoryEdit.Location = new System.Drawing.Point(496, 40);
+			this.button_IncomeCategoryEdit.Location = new System.Drawing.Point(416, 40);
 			this.button_IncomeCategoryEdit.Name = "button_IncomeCategoryEdit";
 			this.button_IncomeCategoryEdit.Size = new System.Drawing.Size(96, 23);
 			this.button_IncomeCategoryEdit.TabIndex = 2;
 			this.button_IncomeCategoryEdit.Text = "Edit...";
 			this.button_IncomeCategoryEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_IncomeCategoryEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_IncomeCategoryEdit.Click += new System.EventHandler(this.button_IncomeCategoryEdit_Click);
 			// 
 			// button_IncomeCategoryDelete
 			// 
-			this.button_IncomeCategoryDelete.Location = new System.Drawing.Point(496, 72);
+			this.button_IncomeCategoryDelete.Location = new System.Drawing.Point(416, 72);
 			this.button_IncomeCategoryDelete.Name = "button_IncomeCategoryDelete";
 			this.button_IncomeCategoryDelete.Size = new System.Drawing.Size(96, 23);
 			this.button_IncomeCategoryDelete.TabIndex = 3;
 			this.button_IncomeCategoryDelete.Text = "Delete";
 			this.button_IncomeCategoryDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_IncomeCategoryDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_IncomeCategoryDelete.Click += new System.EventHandler(this.button_IncomeCategoryDelete_Click);
 			// 
 			// linkLabel_Tutorial_Incomes
 			// 
 			this.linkLabel_Tutorial_Incomes.Location = new System.Drawing.Point(8, 392);
 			this.linkLabel_Tutorial_Incomes.Name = "linkLabel_Tutorial_Incomes";
-			this.linkLabel_Tutorial_Incomes.Size = new System.Drawing.Size(472, 16);
+			this.linkLabel_Tutorial_Incomes.Size = new System.Drawing.Size(400, 16);
 			this.linkLabel_Tutorial_Incomes.TabIndex = 4;
 			this.linkLabel_Tutorial_Incomes.Text = "How to add a new income category (tutorial)";
 			this.linkLabel_Tutorial_Incomes.TabStop = true;
@@ -2024,53 +2021,50 @@ namespace PayrollMate
 			// 
 			this.dataGridTaxCategories.Location = new System.Drawing.Point(8, 8);
 			this.dataGridTaxCategories.Name = "dataGridTaxCategories";
-			this.dataGridTaxCategories.Size = new System.Drawing.Size(472, 376);
+			this.dataGridTaxCategories.Size = new System.Drawing.Size(400, 376);
 			this.dataGridTaxCategories.TabIndex = 0;
 			this.dataGridTaxCategories.CaptionVisible = false;
 			this.dataGridTaxCategories.DataMember = "";
 			this.dataGridTaxCategories.HeaderForeColor = System.Drawing.SystemColors.ControlText;
 			this.dataGridTaxCategories.ReadOnly = true;
-			this.dataGridTaxCategories.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridTaxCategories.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
 			this.dataGridTaxCategories.DoubleClick += new System.EventHandler(this.dataGridTaxCategories_DoubleClick);
 			// 
 			// button_TaxCategoryAddd
 			// 
-			this.button_TaxCategoryAddd.Location = new System.Drawing.Point(496, 8);
+			this.button_TaxCategoryAddd.Location = new System.Drawing.Point(416, 8);
 			this.button_TaxCategoryAddd.Name = "button_TaxCategoryAddd";
 			this.button_TaxCategoryAddd.Size = new System.Drawing.Size(96, 23);
 			this.button_TaxCategoryAddd.TabIndex = 1;
 			this.button_TaxCategoryAddd.Text = "Add...";
 			this.button_TaxCategoryAddd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_TaxCategoryAddd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_TaxCategoryAddd.Click += new System.EventHandler(this.button_TaxCategoryAddd_Click);
 			// 
 			// button_TaxCategoryEdit
 			// 
-			this.button_TaxCategoryEdit.Location = new System.Drawing.Point(496, 40);
+			this.button_TaxCategoryEdit.Location = new System.Drawing.Point(416, 40);
 			this.button_TaxCategoryEdit.Name = "button_TaxCategoryEdit";
 			this.button_TaxCategoryEdit.Size = new System.Drawing.Size(96, 23);
 			this.button_TaxCategoryEdit.TabIndex = 2;
 			this.button_TaxCategoryEdit.Text = "Edit...";
 			this.button_TaxCategoryEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_TaxCategoryEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_TaxCategoryEdit.Click += new System.EventHandler(this.button_TaxCategoryEdit_Click);
 			// 
 			// button_TaxCategoryDelete
 			// 
-			this.button_TaxCategoryDelete.Location = new System.Drawing.Point(496, 72);
+			this.button_TaxCategoryDelete.Location = new System.Drawing.Point(416, 72);
 			this.button_TaxCategoryDelete.Name = "button_TaxCategoryDelete";
 			this.button_TaxCategoryDelete.Size = new System.Drawing.Size(96, 23);
 			this.button_TaxCategoryDelete.TabIndex = 3;
 			this.button_TaxCategoryDelete.Text = "Delete";
 			this.button_TaxCategoryDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_TaxCategoryDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_TaxCategoryDelete.Click += new System.EventHandler(this.button_TaxCategoryDelete_Click);
 			// 
 			// linkLabel_Tutorial_Taxes
 			// 
 			this.linkLabel_Tutorial_Taxes.Location = new System.Drawing.Point(8, 392);
 			this.linkLabel_Tutorial_Taxes.Name = "linkLabel_Tutorial_Taxes";
-			this.linkLabel_Tutorial_Taxes.Size = new System.Drawing.Size(472, 16);
+			this.linkLabel_Tutorial_Taxes.Size = new System.Drawing.Size(400, 16);
 			this.linkLabel_Tutorial_Taxes.TabIndex = 4;
 			this.linkLabel_Tutorial_Taxes.Text = "How to add a new tax category (tutorial)";
 			this.linkLabel_Tutorial_Taxes.TabStop = true;
@@ -2081,53 +2075,50 @@ namespace PayrollMate
 			// 
 			this.dataGridDeductionCategories.Location = new System.Drawing.Point(8, 8);
 			this.dataGridDeductionCategories.Name = "dataGridDeductionCategories";
-			this.dataGridDeductionCategories.Size = new System.Drawing.Size(472, 376);
+			this.dataGridDeductionCategories.Size = new System.Drawing.Size(400, 376);
 			this.dataGridDeductionCategories.TabIndex = 0;
 			this.dataGridDeductionCategories.CaptionVisible = false;
 			this.dataGridDeductionCategories.DataMember = "";
 			this.dataGridDeductionCategories.HeaderForeColor = System.Drawing.SystemColors.ControlText;
 			this.dataGridDeductionCategories.ReadOnly = true;
-			this.dataGridDeductionCategories.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridDeductionCategories.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
 			this.dataGridDeductionCategories.DoubleClick += new System.EventHandler(this.dataGridDeductionCategories_DoubleClick);
 			// 
 			// button_DeductionCategoryAdd
 			// 
-			this.button_DeductionCategoryAdd.Location = new System.Drawing.Point(496, 8);
+			this.button_DeductionCategoryAdd.Location = new System.Drawing.Point(416, 8);
 			this.button_DeductionCategoryAdd.Name = "button_DeductionCategoryAdd";
 			this.button_DeductionCategoryAdd.Size = new System.Drawing.Size(96, 23);
 			this.button_DeductionCategoryAdd.TabIndex = 1;
 			this.button_DeductionCategoryAdd.Text = "Add...";
 			this.button_DeductionCategoryAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_DeductionCategoryAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_DeductionCategoryAdd.Click += new System.EventHandler(this.button_DeductionCategoryAdd_Click);
 			// 
 			// button_DeductionCategoryEdit
 			// 
-			this.button_DeductionCategoryEdit.Location = new System.Drawing.Point(496, 40);
+			this.button_DeductionCategoryEdit.Location = new System.Drawing.Point(416, 40);
 			this.button_DeductionCategoryEdit.Name = "button_DeductionCategoryEdit";
 			this.button_DeductionCategoryEdit.Size = new System.Drawing.Size(96, 23);
 			this.button_DeductionCategoryEdit.TabIndex = 2;
 			this.button_DeductionCategoryEdit.Text = "Edit...";
 			this.button_DeductionCategoryEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_DeductionCategoryEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_DeductionCategoryEdit.Click += new System.EventHandler(this.button_DeductionCategoryEdit_Click);
 			// 
 			// button_DeductionCategoryDelete
 			// 
-			this.button_DeductionCategoryDelete.Location = new System.Drawing.Point(496, 72);
+			this.button_DeductionCategoryDelete.Location = new System.Drawing.Point(416, 72);
 			this.button_DeductionCategoryDelete.Name = "button_DeductionCategoryDelete";
 			this.button_DeductionCategoryDelete.Size = new System.Drawing.Size(96, 23);
 			this.button_DeductionCategoryDelete.TabIndex = 3;
 			this.button_DeductionCategoryDelete.Text = "Delete";
 			this.button_DeductionCategoryDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_DeductionCategoryDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.button_DeductionCategoryDelete.Click += new System.EventHandler(this.button_DeductionCategoryDelete_Click);
 			// 
 			// linkLabel_Tutorial_Deductions
 			// 
 			this.linkLabel_Tutorial_Deductions.Location = new System.Drawing.Point(8, 392);
 			this.linkLabel_Tutorial_Deductions.Name = "linkLabel_Tutorial_Deductions";
-			this.linkLabel_Tutorial_Deductions.Size = new System.Drawing.Size(472, 16);
+			this.linkLabel_Tutorial_Deductions.Size = new System.Drawing.Size(400, 16);
 			this.linkLabel_Tutorial_Deductions.TabIndex = 4;
 			this.linkLabel_Tutorial_Deductions.Text = "How to add a new deduction category (tutorial)";
 			this.linkLabel_Tutorial_Deductions.TabStop = true;

@@ -300,7 +300,8 @@ namespace PayrollMate
 			this.button_Exemptions.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Exemptions.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.button_Exemptions.ImageIndex = 0;
-			this.button_Exemptions.ImageList = this.imageList1;
+			// The list's two images are not shipped (an empty list); Mono, unlike .NET, fails painting an index past it.
+			this.button_Exemptions.ImageList = (this.imageList1.Images.Count > 0) ? this.imageList1 : null;
 			this.button_Exemptions.Location = new System.Drawing.Point(8, 314);
 			this.button_Exemptions.Name = "button_Exemptions";
 			this.button_Exemptions.Size = new System.Drawing.Size(111, 23);
