@@ -494,7 +494,6 @@ namespace PayrollMate
 			// 
 			// Ten99CenterForm
 			// 
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.BackColor = System.Drawing.Color.AntiqueWhite;
 			this.ClientSize = new System.Drawing.Size(800, 496);
 			this.Controls.Add(this.groupBox_Vendors);

@@ -220,6 +220,7 @@ namespace PayrollMate
 			//Retrieve all list of controls of all tab pages to be tested:
 			System.Collections.ArrayList alTabPages = new System.Collections.ArrayList();
 			Ten99CenterForm_FormsWizard.WizardPage currPage = GetCurrentWizardPage();
+			alTabPages.Add( tabControl1.TabPages[ (int)currPage ] );
 			
 			if( alTabPages.Count < 1 )
 			{
@@ -231,7 +232,7 @@ namespace PayrollMate
 				bool bThisControlError = false;
 		
 				//test validity of any control:
-				foreach( Control ctrlCurr in ctrlTabPage.Controls )
+				foreach( Control ctrlCurr in new System.Collections.ArrayList( ctrlTabPage.Controls ) )
 				{
 					bThisControlError = false;
 

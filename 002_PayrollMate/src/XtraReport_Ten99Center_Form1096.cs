@@ -150,7 +150,7 @@ namespace PayrollMate
 			this.xrLabel_Copy.Name = "xrLabel_Copy";
 			this.xrLabel_Copy.ParentStyleUsing.UseFont = false;
 			this.xrLabel_Copy.Size = new System.Drawing.Size(1959, 60);
-			this.xrLabel_Copy.Text = "Form 1096   Annual Summary and Transmittal of U.S. Information Returns";
+			this.xrLabel_Copy.Text = "Form 1096   Annual Summary and Transmittal of U.S. Information Returns   (DO NOT FILE THIS COPY)";
 			this.xrLabel_Copy.WordWrap = false;
 			// 
 			// xrLabel_FilerName
