@@ -223,6 +223,7 @@ namespace PayrollMate
 
 				case GeneralReportType.Report_ExportPayrollToGeneralLedger:
 				case GeneralReportType.Report_ExportPayrollToPeachtree:
+					m_frmExportPayrollToPeachtree.m_bGeneralLedger = (GeneralReportType.Report_ExportPayrollToGeneralLedger == reportType);
 					m_frmExportPayrollToPeachtree.Initialize(frmMain, dsCommon, dsCompany, dsEmployees, dsChecks, dsForms, dsMaster);
 					ShowPage(m_frmExportPayrollToPeachtree.panel_Main);
 					m_frmExportPayrollToPeachtree.YouAreVisibleNow();

@@ -218,11 +218,11 @@ namespace PayrollMate
 			this.dataGrid1.CaptionVisible = false;
 			this.dataGrid1.DataMember = "";
 			this.dataGrid1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-			this.dataGrid1.Location = new System.Drawing.Point(12, 480);
+			this.dataGrid1.Location = new System.Drawing.Point(4, 312);
 			this.dataGrid1.Name = "dataGrid1";
 			this.dataGrid1.ParentRowsVisible = false;
 			this.dataGrid1.ReadOnly = true;
-			this.dataGrid1.Size = new System.Drawing.Size(616, 8);
+			this.dataGrid1.Size = new System.Drawing.Size(632, 224);
 			this.dataGrid1.TabIndex = 9;
 			// 
 			// groupBox3
@@ -238,7 +238,7 @@ namespace PayrollMate
 			this.groupBox3.Controls.Add(this.label1);
 			this.groupBox3.Location = new System.Drawing.Point(4, 96);
 			this.groupBox3.Name = "groupBox3";
-			this.groupBox3.Size = new System.Drawing.Size(632, 432);
+			this.groupBox3.Size = new System.Drawing.Size(632, 208);
 			this.groupBox3.TabIndex = 10;
 			this.groupBox3.TabStop = false;
 			// 
@@ -674,6 +674,7 @@ namespace PayrollMate
 
 			// 2) Build report table !!!!!!!!!!!!!!!!!!
 			BuildReportTable();
+			Reports_TaxDed_Report.BindDataGrid(dataGrid1, m_dtDataGridVirtualTable);
 			// The table is rebuilt before this test, so with no checks it keeps its columns, holds
 			// no rows, and the flag blocks export.
 			if(1 > arrCheckRecords.Count)
