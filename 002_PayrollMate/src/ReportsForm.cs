@@ -58,6 +58,7 @@ namespace PayrollMate
 		private Reports_CheckRegister_Report m_frmCheckRegister;
 		private Reports_LeaveHours_Report m_frmLeaveHours;
 		private Reports_OBBBA_OvertimeTips_Report m_frmOBBBA_OvertimeTips;
+		private Reports_CheckPrinting_Report m_frmCheckPrinting;
 		private Reports_ExportPayrollToIIF_Report m_frmExportPayrollToIIF;
 		private Reports_ExportPayrollToQIF_Report m_frmExportPayrollToQIF;
 		private Reports_ExportPayrollToPeachtree_Report m_frmExportPayrollToPeachtree;
@@ -77,6 +78,7 @@ namespace PayrollMate
 			m_frmCheckRegister = new Reports_CheckRegister_Report();
 			m_frmLeaveHours = new Reports_LeaveHours_Report();
 			m_frmOBBBA_OvertimeTips = new Reports_OBBBA_OvertimeTips_Report();
+			m_frmCheckPrinting = new Reports_CheckPrinting_Report();
 			m_frmExportPayrollToIIF = new Reports_ExportPayrollToIIF_Report();
 			m_frmExportPayrollToQIF = new Reports_ExportPayrollToQIF_Report();
 			m_frmExportPayrollToPeachtree = new Reports_ExportPayrollToPeachtree_Report();
@@ -86,6 +88,7 @@ namespace PayrollMate
 			m_frmCheckRegister.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
 			m_frmLeaveHours.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
 			m_frmOBBBA_OvertimeTips.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
+			m_frmCheckPrinting.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
 			m_frmExportPayrollToIIF.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
 			m_frmExportPayrollToQIF.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
 			m_frmExportPayrollToPeachtree.ReportsSelectionPageRequested += new ReportsSelectionPageRequestedEventHandler(this.ReportsSelectionPageRequested);
@@ -207,6 +210,9 @@ namespace PayrollMate
 					break;
 
 				case GeneralReportType.Report_MultipleCheckPrinting:
+					m_frmCheckPrinting.Initialize(frmMain, dsCommon, dsCompany, dsEmployees, dsChecks, dsForms, dsMaster);
+					ShowPage(m_frmCheckPrinting.panel_Main);
+					m_frmCheckPrinting.YouAreVisibleNow();
 					break;
 
 				case GeneralReportType.Report_ExportPayrollToIIF:

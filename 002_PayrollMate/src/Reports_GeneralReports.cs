@@ -106,7 +106,7 @@ namespace PayrollMate
 			this.linkLabel_TaxDed.Size = new System.Drawing.Size(560, 23);
 			this.linkLabel_TaxDed.TabIndex = 0;
 			this.linkLabel_TaxDed.TabStop = true;
-			this.linkLabel_TaxDed.Text = "Tax & Deduction Report";
+			this.linkLabel_TaxDed.Text = "Tax && Deduction Report";
 			this.linkLabel_TaxDed.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_TaxDed_LinkClicked);
 			// 
 			// linkLabel_CheckRegister
@@ -128,7 +128,7 @@ namespace PayrollMate
 			this.linkLabel_LeaveHours.Size = new System.Drawing.Size(560, 23);
 			this.linkLabel_LeaveHours.TabIndex = 2;
 			this.linkLabel_LeaveHours.TabStop = true;
-			this.linkLabel_LeaveHours.Text = "Vacation & Sick Leave Hours Report";
+			this.linkLabel_LeaveHours.Text = "Vacation && Sick Leave Hours Report";
 			this.linkLabel_LeaveHours.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_LeaveHours_LinkClicked);
 			// 
 			// linkLabel_OBBBA_OvertimeTips
@@ -139,7 +139,7 @@ namespace PayrollMate
 			this.linkLabel_OBBBA_OvertimeTips.Size = new System.Drawing.Size(560, 23);
 			this.linkLabel_OBBBA_OvertimeTips.TabIndex = 3;
 			this.linkLabel_OBBBA_OvertimeTips.TabStop = true;
-			this.linkLabel_OBBBA_OvertimeTips.Text = "Qualified Overtime & Tips Report (One Big Beautiful Bill Act)";
+			this.linkLabel_OBBBA_OvertimeTips.Text = "Qualified Overtime && Tips Report (One Big Beautiful Bill Act)";
 			this.linkLabel_OBBBA_OvertimeTips.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_OBBBA_OvertimeTips_LinkClicked);
 			// 
 			// linkLabel_MultipleCheckPrinting

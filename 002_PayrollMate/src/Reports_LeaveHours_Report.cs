@@ -298,6 +298,7 @@ namespace PayrollMate
 			rprtLeaveHours.PrintingSystem.ShowMarginsWarning = false;
 			rprtLeaveHours.Name = "Payroll Mate_Vacation and Sick Leave Hours Report";
 			SetReportHeader(rprtLeaveHours.xrLabel_ReportName, rprtLeaveHours.xrLabel_CompanyName, rprtLeaveHours.xrLabel_DateRange, "Vacation & Sick Leave Hours Report");
+			rprtLeaveHours.xrLabel_CheckPayDate_Header.Text = "Pay Date";
 
 			rprtLeaveHours.DataSource = m_dtReportTable.DefaultView;
 			rprtLeaveHours.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
