@@ -144,10 +144,11 @@ namespace PayrollMate
 			Ten99CenterForm_VendorNewModify dlg = new Ten99CenterForm_VendorNewModify(false, -1, dataSet_Vendors1);
 			if (DialogResult.OK == ShowDialogCentered(dlg))
 			{
+				int nVendorID = dlg.m_nVendorID;
 				UpdateDataSet();
 				RefreshVendorsList();
-				SelectVendor(dlg.m_nVendorID);
-				MainForm.AddToLog(MyLog.OperationType.Vendors_Vendor_New, dlg.m_nVendorID.ToString());
+				SelectVendor(nVendorID);
+				MainForm.AddToLog(MyLog.OperationType.Vendors_Vendor_New, nVendorID.ToString());
 			}
 		}
 
