@@ -636,7 +636,7 @@ namespace PayrollMate
          //
          if( dStateWages > 0 || dStateIncomeTax > 0)
          {
-            string strState = MyUtilities.GetEmployeeTaxState( strEmployeeId);
+            string strState = MyUtilities.FetchInformation.GetEmployeeTaxState( strEmployeeId);
             if( "" == strState)
             {
                strState = m_dsCompany.CompanyGeneralInformation.Rows[0][m_dsCompany.CompanyGeneralInformation.StateColumn].ToString();

@@ -149,7 +149,7 @@ namespace PayrollMate
             m_frmW2.m_w2PrintOptions.nStateIdFontSize = m_nStateIdFontSize;
 
             Forms_W2_Form_PrintOptions print_dlg = new Forms_W2_Form_PrintOptions(m_frmW2.m_w2PrintOptions);
-            PayrollMate.Forms_W2_Form.CenterChildFormWithinParent(print_dlg, m_frmMain);
+            MyUtilities.CenterChildFormWithinParent(print_dlg, m_frmMain);
             if (DialogResult.OK == print_dlg.ShowDialog())
             {
                 // The chosen size is written back to both the form options and the wizard, so the
