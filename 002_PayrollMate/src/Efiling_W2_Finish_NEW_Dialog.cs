@@ -378,11 +378,10 @@ namespace PayrollMate
 
         private void linkLabel_EfilePath_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            // The /select switch opens the containing folder with the file highlighted. The path
-            // is wrapped in quotes so that a path with spaces stays one argument to Explorer.
+            // Opens the folder holding the file with the system's file manager (there is no
+            // explorer.exe under Mono).
             System.Diagnostics.ProcessStartInfo psi = new
-                System.Diagnostics.ProcessStartInfo("explorer.exe", "/select,\""
-                + this.linkLabel_EfilePath.Text + "\"");
+                System.Diagnostics.ProcessStartInfo(System.IO.Path.GetDirectoryName(this.linkLabel_EfilePath.Text));
 
             System.Diagnostics.Process.Start(psi);
         }

@@ -165,7 +165,7 @@ namespace PayrollMate
 			// 
 			this.groupBox_Submitter.Location = new System.Drawing.Point(8, 8);
 			this.groupBox_Submitter.Name = "groupBox_Submitter";
-			this.groupBox_Submitter.Size = new System.Drawing.Size(360, 296);
+			this.groupBox_Submitter.Size = new System.Drawing.Size(360, 312);
 			this.groupBox_Submitter.TabIndex = 0;
 			this.groupBox_Submitter.TabStop = false;
 			this.groupBox_Submitter.Text = "Submitter";
@@ -181,7 +181,7 @@ namespace PayrollMate
 			// 
 			// checkBox_Resubmission
 			// 
-			this.checkBox_Resubmission.Location = new System.Drawing.Point(8, 254);
+			this.checkBox_Resubmission.Location = new System.Drawing.Point(8, 278);
 			this.checkBox_Resubmission.Name = "checkBox_Resubmission";
 			this.checkBox_Resubmission.Size = new System.Drawing.Size(128, 20);
 			this.checkBox_Resubmission.TabIndex = 20;
@@ -193,7 +193,7 @@ namespace PayrollMate
 			// 
 			this.textBox_WFID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.textBox_WFID.Enabled = false;
-			this.textBox_WFID.Location = new System.Drawing.Point(136, 254);
+			this.textBox_WFID.Location = new System.Drawing.Point(136, 278);
 			this.textBox_WFID.MaxLength = 6;
 			this.textBox_WFID.Name = "textBox_WFID";
 			this.textBox_WFID.Size = new System.Drawing.Size(80, 20);
@@ -204,7 +204,7 @@ namespace PayrollMate
 			// 
 			this.groupBox_Contact.Location = new System.Drawing.Point(376, 8);
 			this.groupBox_Contact.Name = "groupBox_Contact";
-			this.groupBox_Contact.Size = new System.Drawing.Size(360, 296);
+			this.groupBox_Contact.Size = new System.Drawing.Size(360, 312);
 			this.groupBox_Contact.TabIndex = 1;
 			this.groupBox_Contact.TabStop = false;
 			this.groupBox_Contact.Text = "Contact";
@@ -224,7 +224,7 @@ namespace PayrollMate
 			// 
 			this.groupBox_File.Controls.Add(this.textBox_OutputFilePath);
 			this.groupBox_File.Controls.Add(this.button_Browse);
-			this.groupBox_File.Location = new System.Drawing.Point(8, 312);
+			this.groupBox_File.Location = new System.Drawing.Point(8, 328);
 			this.groupBox_File.Name = "groupBox_File";
 			this.groupBox_File.Size = new System.Drawing.Size(728, 56);
 			this.groupBox_File.TabIndex = 2;
@@ -252,7 +252,7 @@ namespace PayrollMate
 			// button_OK
 			// 
 			this.button_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_OK.Location = new System.Drawing.Point(8, 378);
+			this.button_OK.Location = new System.Drawing.Point(8, 394);
 			this.button_OK.Name = "button_OK";
 			this.button_OK.TabIndex = 3;
 			this.button_OK.Text = "OK";
@@ -262,7 +262,7 @@ namespace PayrollMate
 			// 
 			this.button_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.button_Cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.button_Cancel.Location = new System.Drawing.Point(88, 378);
+			this.button_Cancel.Location = new System.Drawing.Point(88, 394);
 			this.button_Cancel.Name = "button_Cancel";
 			this.button_Cancel.TabIndex = 4;
 			this.button_Cancel.Text = "Cancel";
@@ -276,7 +276,7 @@ namespace PayrollMate
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.CancelButton = this.button_Cancel;
-			this.ClientSize = new System.Drawing.Size(744, 412);
+			this.ClientSize = new System.Drawing.Size(744, 428);
 			this.Controls.Add(this.button_Cancel);
 			this.Controls.Add(this.button_OK);
 			this.Controls.Add(this.groupBox_File);
@@ -322,8 +322,8 @@ namespace PayrollMate
 		#region Reading and writing the submitter
 
 		/// <summary>
-		/// Reads the saved submitter; a field never saved takes the company's value (EIN, name,
-		/// address, contact), so the first file starts filled in. Allocates efile_W2_Submitter_Info
+		/// Reads the saved submitter; a field never saved takes the company's value (EIN without
+		/// its dash, name, address, contact), so the first file starts filled in. Allocates efile_W2_Submitter_Info
 		/// when it is null.
 		/// </summary>
 		internal static void Read_Efile_W2_Submitter_Info(ref Efile_W2_Submitter_Info efile_W2_Submitter_Info, DataSet_Master dsMaster, DataSet1 dsCompany)
@@ -338,7 +338,7 @@ namespace PayrollMate
 			Forms_W3_Form.ReadEmployerInfo(ref employerInfo, dsCompany);
 			string strZip = "", strZipExtension = "";
 			StateForms_PlayMaker.ParseZipCode(employerInfo.strEmployerZip, out strZip, out strZipExtension);
-			string[] arrDefaults = { employerInfo.strEmployerIdentificationNumber, "", employerInfo.strEmployerName,
+			string[] arrDefaults = { employerInfo.strEmployerIdentificationNumber.Replace("-", "").Replace(" ", ""), "", employerInfo.strEmployerName,
 				employerInfo.strEmployerAddress2, employerInfo.strEmployerAddress1, employerInfo.strEmployerCity,
 				employerInfo.strEmployerState, strZip, strZipExtension, employerInfo.strContactPerson,
 				employerInfo.strTelephoneNumber, "", employerInfo.strEmailAddress, employerInfo.strFaxNumber };
@@ -491,7 +491,7 @@ namespace PayrollMate
 			}
 
 			Efile_W2_Submitter_Info info = new Efile_W2_Submitter_Info();
-			info.m_strSubmitter_EIN = textBox_EIN.Text.Trim();
+			info.m_strSubmitter_EIN = textBox_EIN.Text.Replace("-", "").Replace(" ", "");
 			info.m_strSubmitter_PIN = textBox_PIN.Text.Trim();
 			info.m_strSubmitter_Name = textBox_Name.Text.Trim();
 			info.m_strSubmitter_LocationAddress = textBox_LocationAddress.Text.Trim();

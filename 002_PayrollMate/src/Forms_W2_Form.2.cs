@@ -116,7 +116,7 @@ namespace PayrollMate
             // The instruction pages carry no employee data: one page with its title.
             using( Font font = new Font( "Arial", 12f, FontStyle.Bold))
             {
-               e.Graphics.DrawString( strCopyType, font, Brushes.Black, fLeftMarginInMilliMeter, fTopMarginInMilliMeter);
+               DrawStringAt( e.Graphics, strCopyType, font, fLeftMarginInMilliMeter, fTopMarginInMilliMeter);
             }
             e.HasMorePages = false;
             e.Graphics.PageUnit = OldPageUnit;
@@ -286,18 +286,34 @@ namespace PayrollMate
                if( bBlank)
                {
                   g.DrawRectangle( pen, rect.X, rect.Y, rect.Width, rect.Height);
-                  g.DrawString( arrW2PrintCaptions[i], fontCaption, Brushes.Black, rect.X + 0.5f, rect.Y + 0.3f);
+                  DrawStringAt( g, arrW2PrintCaptions[i], fontCaption, rect.X + 0.5f, rect.Y + 0.3f);
                }
                Font font = ( nStateBoxIndex == i) ? fontStateId : fontValue;
-               g.DrawString( arrTexts[i], font, Brushes.Black, new RectangleF( rect.X + 1f, rect.Y + 2.6f, rect.Width - 1f, rect.Height - 2.6f));
+               DrawStringAt( g, arrTexts[i], font, rect.X + 1f, rect.Y + 2.6f);
             }
             if( bBlank)
             {
-               g.DrawString( "Form W-2  Wage and Tax Statement  " + m_nCurrentYear.ToString(), fontTitle, Brushes.Black, 0f, 102f);
-               g.DrawString( strCopyCaption, fontTitle, Brushes.Black, 0f, 108f);
+               DrawStringAt( g, "Form W-2  Wage and Tax Statement  " + m_nCurrentYear.ToString(), fontTitle, 0f, 102f);
+               DrawStringAt( g, strCopyCaption, fontTitle, 0f, 108f);
             }
          }
          g.Restore( state);
       }// PrintW2Copy
+      
+      /////////////////////////////////////////////////////////////////////////////
+      //
+      //                          DrawStringAt
+      //
+      /////////////////////////////////////////////////////////////////////////////
+      internal static void DrawStringAt( Graphics g, string strText, Font font, float fX, float fY)
+      {
+         // Moves the origin to (fX, fY) in page units and draws there: Mono's libgdiplus places
+         // the point of DrawString in device pixels whatever PageUnit is, while it converts a
+         // transform's offset.
+         System.Drawing.Drawing2D.GraphicsState state = g.Save();
+         g.TranslateTransform( fX, fY);
+         g.DrawString( strText, font, Brushes.Black, 0f, 0f);
+         g.Restore( state);
+      }// DrawStringAt
    }// public partial class Forms_W2_Form : System.Windows.Forms.Form
 }// namespace PayrollMate

@@ -344,6 +344,13 @@ namespace PayrollMate
 					e.Cancel = true;				
 				}				
 			}
+
+			// Once closed, the W-2 and W-3 forms print and total from their own boxes again.
+			if ( !e.Cancel )
+			{
+				m_frmW2.m_bPrintThroughWizard = false ;
+				m_frmW3.m_bPrintThroughWizard = false ;
+			}
 		}
 					
 		private void numericText_Leave(object sender, System.EventArgs e) 

@@ -157,7 +157,7 @@ namespace PayrollMate {
 			this.button_Cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Cancel.Location = new System.Drawing.Point(368, 527);
 			this.button_Cancel.Name = "button_Cancel";
-			this.button_Cancel.Size = new System.Drawing.Size(75, 20);
+			this.button_Cancel.Size = new System.Drawing.Size(75, 22);
 			this.button_Cancel.TabIndex = 0;
 			this.button_Cancel.Text = "Cancel";
 			// 
@@ -166,7 +166,7 @@ namespace PayrollMate {
 			this.button_Back.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Back.Location = new System.Drawing.Point(448, 526);
 			this.button_Back.Name = "button_Back";
-			this.button_Back.Size = new System.Drawing.Size(75, 21);
+			this.button_Back.Size = new System.Drawing.Size(75, 22);
 			this.button_Back.TabIndex = 1;
 			this.button_Back.Text = "< &Back";
 			this.button_Back.Click += new System.EventHandler(this.button_Back_Click);
@@ -176,7 +176,7 @@ namespace PayrollMate {
 			this.button_Next.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Next.Location = new System.Drawing.Point(528, 526);
 			this.button_Next.Name = "button_Next";
-			this.button_Next.Size = new System.Drawing.Size(75, 21);
+			this.button_Next.Size = new System.Drawing.Size(75, 22);
 			this.button_Next.TabIndex = 2;
 			this.button_Next.Text = "&Next >";
 			this.button_Next.Click += new System.EventHandler(this.button_Next_Click);
@@ -187,7 +187,7 @@ namespace PayrollMate {
 			this.button_Finish.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Finish.Location = new System.Drawing.Point(608, 526);
 			this.button_Finish.Name = "button_Finish";
-			this.button_Finish.Size = new System.Drawing.Size(75, 21);
+			this.button_Finish.Size = new System.Drawing.Size(75, 22);
 			this.button_Finish.TabIndex = 3;
 			this.button_Finish.Text = "&Close";
 			this.button_Finish.Click += new System.EventHandler(this.button_Finish_Click);
@@ -232,7 +232,7 @@ namespace PayrollMate {
 			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button1.Location = new System.Drawing.Point(8, 304);
 			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(336, 21);
+			this.button1.Size = new System.Drawing.Size(336, 22);
 			this.button1.TabIndex = 10;
 			this.button1.Text = "To continue, please click here or click the \"Next\" button below";
 			this.button1.Click += new System.EventHandler(this.button_Next_Click);

@@ -556,7 +556,7 @@ namespace PayrollMate
 
         /// <summary>
         /// The steps run in a fixed order: init, submitter, employer, employees, finish. A negative
-        /// result shows its own code (-100, -200, -300 or -500) and skips every later step. The
+        /// result shows its own code (-100, -200, -300, -400 or -500) and skips every later step. The
         /// error flag is set only by the finish step.
         /// </summary>
         private void CreatEfw2File()
@@ -591,11 +591,17 @@ namespace PayrollMate
                     }
                     else
                     {
-                        this.EFiling_W2_SetEmployeesInfos(efw2Wrapper);
-                        efilingResult = this.EFiling_W2_Finish(efw2Wrapper, ref bErrorsDetected);
-                        if (efilingResult < 0)
+                        if (this.EFiling_W2_SetEmployeesInfos(efw2Wrapper) < 0)
                         {
-                            this.ShowEfileFunctionError(-500);
+                            this.ShowEfileFunctionError(-400);
+                        }
+                        else
+                        {
+                            efilingResult = this.EFiling_W2_Finish(efw2Wrapper, ref bErrorsDetected);
+                            if (efilingResult < 0)
+                            {
+                                this.ShowEfileFunctionError(-500);
+                            }
                         }
                     }
                 }

@@ -2713,7 +2713,7 @@ namespace PayrollMate
          else
          {
             Color   colForDemo  = Color.FromArgb( 136, 0, 0);
-            ApplicationLicense.DrawDemoWord( e, this,"Not Updated"+"Do NOT File", 50, colForDemo, FontStyle.Bold );
+            ApplicationLicense.DrawDemoWord( e, this,"Not Updated-"+"Do NOT File", 50, colForDemo, FontStyle.Bold );
          }
          
          //
@@ -3027,7 +3027,7 @@ namespace PayrollMate
          // With this DrawString overload the point is the top-left of the text's layout box, not
          // its baseline.
          s                 = MyUtilities.LimitStringCharactersNumber( m_FormData.CompanyW3Info.strControlNumber, nMaxControlNumberPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          //
          //
@@ -3093,7 +3093,7 @@ namespace PayrollMate
          }// switch
          
          
-         e.Graphics.DrawString( strX, X10printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, strX, X10printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          
          //
          //
@@ -3142,27 +3142,27 @@ namespace PayrollMate
          // The count is the number of employees in the list stepped by FillCalculatedFields,
          // printed with no length limit.
          s                    = m_FormData.CalculatedInfo.nTotalW2Forms.ToString();
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_ESTABLISHMENTNUMBER];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.CompanyW3Info.strEstablishmentNumber, nMaxEstablishmentNumberPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERIDENTIFICATIONNUMBER];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmployerIdentificationNumber, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERNAME];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmployerName, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS1];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmployerAddress1, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS2];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmployerAddress2, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          s  =  m_FormData.EmployerInfo.strEmployerCity;
          s +=  ", ";
@@ -3174,18 +3174,18 @@ namespace PayrollMate
          s  =  MyUtilities.LimitStringCharactersNumber( s, nMaxEmployerCityStateZipPrintingLength);
          
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERCITY];
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          
          // 
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_OTHEREIN];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.CompanyW3Info.strOtherEinUsedThisYear, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_STATE];
          // Box 15 prints the state chosen in the print dialog, m_strCurrentBox15StateValue, not
          // the employer state from the company table, cut to 3 characters.
          s                    = MyUtilities.LimitStringCharactersNumber( m_strCurrentBox15StateValue, nMaxStatePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMPLOYERSTATEID];
@@ -3201,15 +3201,15 @@ namespace PayrollMate
             s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmployerStateId, nMaxEmployerStateIdPrintingLength);
          }// else of if( "X" == m_strCurrentBox15StateValue)
          //
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strContactPerson, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_EMAIL];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.EmployerInfo.strEmailAddress, nMaxEmployerNamePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          string strAreaCode      =  "";
          string strActualNumber  =  "";
@@ -3220,11 +3220,11 @@ namespace PayrollMate
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_AREACODE];
          s                    = MyUtilities.LimitStringCharactersNumber( strAreaCode, nMaxPhoneAreaCodePrintingLength);
          //
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_ACTUALNUMBER];
          s                    = MyUtilities.LimitStringCharactersNumber( strActualNumber, nMaxPhoneNumberPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          strTemp              =  m_FormData.EmployerInfo.strFaxNumber;
          strAreaCode          =  "";
@@ -3233,100 +3233,100 @@ namespace PayrollMate
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FAXNUMBER_AREACODE];
          s                    = MyUtilities.LimitStringCharactersNumber( strAreaCode, nMaxPhoneAreaCodePrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FAXNUMBER_ACTUALNUMBER];
          s                    = MyUtilities.LimitStringCharactersNumber( strActualNumber, nMaxPhoneNumberPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_WAGES];
          // Amounts go through UniformDoubleFormat before the zero check, so
          // ReplaceZeroNumberWithBlankWhenPrinting sees the formatted text.
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalWages.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FEDERALINCOMETAXWITHHELD];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalFederalIncomeTax.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_SOCIALSECURITYWAGES];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalSocialSecurityWages.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_SOCIALSECURITYTAXWITHHELD];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalSocialSecurityTax.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_MEDICAREWAGES];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalMedicareWages.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         = (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_MEDICARETAXWITHHELD];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalMedicareTax.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint            =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_SOCIALSECURITYTIPS];
          s                       = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalSocialSecurityTips.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint            =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_ALLOCATEDTIPS];
          s                       = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalAllocatedTips.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint            =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_DEPENDENTCAREBENEFITS];
          s                       = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalDepedentCareBenefits.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint            =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_NONQUALIFIEDPLANS];
          s                       = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalNonqualifiedPlans.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_DEFERREDCOMPENSATION];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalDeferredCompensation.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FORTHIRDPARTYSICKPAYUSEONLY];
          // The two third-party sick pay boxes print the strings in CompanyW3Info, which
          // ReadCompanyW3Info always sets to empty.
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.CompanyW3Info.strThirdPartySickPay, nMaxThirdPartySickPayPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_INCOMETAXWITHHELDBYPAYEROFTHIRDPARTYSICKPAY];
          s                    = MyUtilities.LimitStringCharactersNumber( m_FormData.CompanyW3Info.strIncomeTaxWithheldByPayerOfThirdPartySickPay, nMaxThirdPartySickPayPrintingLength);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_STATEWAGES];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dTotalStateWages.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_STATEINCOMETAX];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dToalStateIncomeTax.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_LOCALWAGES];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dLocalWages.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
          //
          ptLocalPoint         =  (PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_LOCALINCOMETAX];
          s                    = MyUtilities.UniformDoubleFormat( m_FormData.CalculatedInfo.dLocalIncomeTax.ToString());
          ReplaceZeroNumberWithBlankWhenPrinting( ref s);
-         e.Graphics.DrawString( s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
+         DrawStringAt( e.Graphics, s, printfont, SolidBrushObj, ptLocalPoint.X, ptLocalPoint.Y, StringFormatObj);
       }// PrintFormData
    
       /////////////////////////////////////////////////////////////////////////////
@@ -3591,6 +3591,21 @@ namespace PayrollMate
       
          
       }// ReadPrinterProperties
+      
+      /////////////////////////////////////////////////////////////////////////////
+      //
+      //                          DrawStringAt
+      //
+      /////////////////////////////////////////////////////////////////////////////
+      private static void DrawStringAt( Graphics g, string s, Font font, Brush brush, float fX, float fY, StringFormat format)
+      {
+         // Mono's libgdiplus places the point of DrawString in device pixels whatever PageUnit
+         // is, but converts a transform's offset: the origin is moved to the point instead.
+         System.Drawing.Drawing2D.GraphicsState state = g.Save();
+         g.TranslateTransform( fX, fY);
+         g.DrawString( s, font, brush, 0f, 0f, format);
+         g.Restore( state);
+      }// DrawStringAt
       
       /////////////////////////////////////////////////////////////////////////////
       //
