@@ -10,46 +10,6 @@ namespace PayrollMate
 {
     public partial class Forms_941_Form : System.Windows.Forms.Form
     {
-        private GroupBox groupBox2;
-        private GroupBox groupBox1;
-        private LinkLabel linkLabel_ClickToEditAdjustments;
-        private CheckBox checkBox_YouWereSemiWeeklyDepositor;
-        private LinkLabel linkLabel_ClickToEditTaxDueOnUnreportedTax;
-        private Button button_OverrideCalculations;
-        private Label label_EditingModeCurrentlyEnabled;
-        private Button button_CoronaInputs_ViewEdit;
-        private Label label_5e_Caption;
-        private Label label_11_Number;
-        private Label label_12_Caption;
-        private Label label_13_Number1;
-        private Label label_13_Number2;
-        private Label label_14_Caption;
-        private Label label_15_Caption;
-        private Label label_11d_Number1;
-        private Label label_11d_Number2;
-        private Label label_11d_Caption;
-        internal AMS.TextBox.NumericTextBox numericTextBox_11d_NonrefundableCredits;
-        private Label label_13e_Number1;
-        private Label label_13e_Caption;
-        private Label label_13e_Number2;
-        internal AMS.TextBox.NumericTextBox numericTextBox_13e_TotalDepositsDeferralsAndRefundableCredits;
-        private Label label_13g_Number1;
-        private Label label_13g_Number2;
-        private Label label_13g_Caption;
-        internal AMS.TextBox.NumericTextBox numericTextBox_13g_TotalDepositsDeferralsAndRefundableCreditsLessAdvances;
-        private Forms_941_Form_CoronaFields[] m_arrCoronaFields;
-        
-        #region Member Variables
-        MainForm m_frmMain;
-        DataSet_Master m_dsMaster;
-        DataSet1 m_dsCompany;
-        int m_nCurrentYear;
-        int m_nCurrentQuarter;
-        bool m_bIsEditingMode = false;
-        string m_str5e_TaxDueOnUnreportedTipsValue;
-        DateTime dt5e_TaxDueOnUnreportedTipsDate;
-        #endregion Member Variables
-
 
         #region Private Methods
         /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace PayrollMate
 {
-	public class Forms_941_Form : System.Windows.Forms.Form
+	public partial class Forms_941_Form : System.Windows.Forms.Form
 	{
 		internal void Initialize(
 			MainForm frmMain,

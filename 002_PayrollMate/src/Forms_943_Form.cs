@@ -71,6 +71,30 @@ namespace PayrollMate
 			FormsDataSetNeedToBeUpdated;
 		#endregion
 
+		/// <summary>
+		/// The pandemic-era credit and deferral amounts of the 943 and 944, as the
+		/// Forms_943_Form_CoronaFieldsDialog edits them. One date is shared by the first four
+		/// boxes.
+		/// </summary>
+		public class Forms_943_Form_CoronaFields
+		{
+			internal System.DateTime m_dtBoxesFirstFour_Date = System.DateTime.Today;
+			internal double m_dQualifiedSickLeaveWages;
+			internal double m_dQualifiedFamilyLeavewages;
+			internal double m_dNonRefundQualifiedSickFamilyLeaveWagesCredit;
+			internal double m_dNonRefundEmployeeRetentionCredit;
+			internal double m_dDeferredEmployeRSocialSecurityTaxShare;
+			internal double m_dDeferredEmployeeSocialSecurityTaxShare;
+			internal double m_dRefundableQualifiedSickFamilyLeaveWagesCredit;
+			internal double m_dRefundableEmployeeRetentionCredit;
+			internal double m_dTotalAdvancesReceivedFromForm7200;
+			internal double m_dQualifiedHealthExpensesForSickLeaveWages;
+			internal double m_dQualifiedHealthExpensesForFamilyLeaveWages;
+			internal double m_dQualifiedWagesForEmployeeRetentionCredit;
+			internal double m_dQualifiedHealthExpensesForWagesOn943_Line20_944Line17;
+			internal double m_dCreditFromForm5884_CLine11;
+		}
+
 		#region Windows Form Designer generated code
 		public System.Windows.Forms.Panel panel_Main;
 		private System.Windows.Forms.LinkLabel linkLabel_NavigateToSelectionPage;
