@@ -208,7 +208,6 @@ namespace PayrollMate
             this.Detail});
             this.BorderWidth = 0;
             this.Margins = new System.Drawing.Printing.Margins(34, 0, 38, 0);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraReport_StateReport_California_DE6_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }

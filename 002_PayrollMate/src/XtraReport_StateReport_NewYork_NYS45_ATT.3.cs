@@ -399,7 +399,6 @@ namespace PayrollMate
 																																 this.Detail});
 			this.BorderWidth = 0;
 			this.Margins = new System.Drawing.Printing.Margins(20, 0, 42, 0);
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraReport_StateReport_California_DE6_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}
 #endregion

@@ -463,7 +463,6 @@ namespace PayrollMate {
             BorderWidth = 0;
             Margins = new System.Drawing.Printing.Margins(34, 0, 38, 0);
             Name = "XtraReport_StateReport_NewYork_NYS45_March_2K25_OLD";
-            BeforePrint += new System.Drawing.Printing.PrintEventHandler(XtraReport_StateReport_California_DE6_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
