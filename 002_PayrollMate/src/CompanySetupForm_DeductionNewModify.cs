@@ -158,6 +158,10 @@ namespace PayrollMate
 			m_bIsNewDeductionCategory	= bIsNewDeductionCategory;
 			m_strDeductionId		= strDeductionId;
 			m_bIsValid				= true;
+			// Mono raises Closing as soon as the button sets DialogResult, before buttonOK_Click validates: the
+			// button sets it only after the click found the inputs valid, the order the Closing handler expects.
+			buttonOK.DialogResult = DialogResult.None;
+			buttonOK.Click += delegate { if (m_bIsValid) DialogResult = DialogResult.OK; };
 			// Maps control names to their empty-field messages. A visible text box not listed here
 			// can be left empty.
 			m_arrControlsErrors		= new ControlError[] {	new ControlError(this.textBox_DeductionTitle.Name, strTitleError),

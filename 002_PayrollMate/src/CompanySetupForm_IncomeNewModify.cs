@@ -146,6 +146,10 @@ namespace PayrollMate
 			InitializeComponent();
 
 			m_bIsValid = true;
+			// Mono raises Closing as soon as the button sets DialogResult, before buttonOK_Click validates: the
+			// button sets it only after the click found the inputs valid, the order the Closing handler expects.
+			buttonOK.DialogResult = DialogResult.None;
+			buttonOK.Click += delegate { if (m_bIsValid) DialogResult = DialogResult.OK; };
 			// Only the title has a registered error, so among the visible text boxes only an empty
 			// title blocks OK.
 			m_arrControlsErrors = new ControlError[] {new ControlError(textBox_IncomeTitle.Name, CompanySetupForm_IncomeNewModify.strTitleError)};

@@ -109,6 +109,10 @@ namespace PayrollMate
 			InitializeComponent();
 			
 			m_bIsValid = true;
+			// Mono raises Closing as soon as the button sets DialogResult, before buttonOK_Click validates: the
+			// button sets it only after the click found the inputs valid, the order the Closing handler expects.
+			buttonOK.DialogResult = DialogResult.None;
+			buttonOK.Click += delegate { if (m_bIsValid) DialogResult = DialogResult.OK; };
 			m_arrControlsErrors = new ControlError[]{
 				new ControlError(textBox_TaxTitle.Name, strTitleError),
 				new ControlError(numericTextBox_ValueQuart1.Name, strValue1Error),

@@ -61,6 +61,10 @@ namespace PayrollMate
 			InitializeComponent();
 
 			m_arrControlsErrors = new ControlError[0];
+			// Mono raises Closing as soon as the button sets DialogResult, before button_Ok_Click validates: the
+			// button sets it only after the click found the inputs valid, the order the Closing handler expects.
+			button_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
+			button_Ok.Click += delegate { if (m_bIsValid) DialogResult = System.Windows.Forms.DialogResult.OK; };
 
 			m_frmMain = frmMain;
 			m_dsCompany = dsCompany;

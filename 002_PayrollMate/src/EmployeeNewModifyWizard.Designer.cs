@@ -151,6 +151,9 @@ namespace PayrollMate
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// Mono raises Closing as soon as a button sets DialogResult, before button_Finish_Click validates and
+			// saves; the Finish handler sets DialogResult itself once the employee is saved.
+			button_Finish.DialogResult = DialogResult.None;
 
 			m_frmMain					= frmMain;
 			m_bIsNewEmployee			= isNewEmployee;
