@@ -996,7 +996,7 @@ namespace PayrollMate
                     frm1099Center.DataBaseInitialization();
                     UpdateLastActiveCompany();
                     ShowCompanySetupForm();
-                    AddToLog(MyLog.OperationType.CompanyCreatedNew, this.strCurrentDataBasePath);
+                    AddToLog(MyLog.OperationType.CompanyCreatedNew, strCurrentDataBasePath);
                     UpdateLogSettings(MyLog.OperationType.CompanyCreatedNew, frmCompanySetup);
                 }
                 catch (Exception)

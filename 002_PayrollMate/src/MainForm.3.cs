@@ -164,8 +164,8 @@ namespace PayrollMate
                     //open a working company, report it and start again
                     this.ShowCompanySetupForm();
 
-                    this.AddToLog(MyLog.OperationType.eOpenExistingCompany, MainForm.strCurrentDataBasePath);
-                    this.UpdateLogSettings(MyLog.OperationType.eOpenExistingCompany, this.frmCompanySetup);
+                    AddToLog(MyLog.OperationType.eOpenExistingCompany, MainForm.strCurrentDataBasePath);
+                    UpdateLogSettings(MyLog.OperationType.eOpenExistingCompany, this.frmCompanySetup);
                 }
                 catch (System.Exception exc)
                 {
@@ -307,7 +307,7 @@ namespace PayrollMate
 
                     //company path
                     string strNewPath = dataRowFirst[dataColumnCompaniesPath].ToString();
-                    this.AddToLog(MyLog.OperationType.eChangeCompanyPath, strOldCompaniesPath + ">>>>" + strNewPath);
+                    AddToLog(MyLog.OperationType.eChangeCompanyPath, strOldCompaniesPath + ">>>>" + strNewPath);
 
                     //now step2: copy existing files to the new location
                     if (iFileNumber > 0)
@@ -477,11 +477,11 @@ namespace PayrollMate
                         
                         if (bIsAutomatic)
                         {
-                            this.AddToLog(MyLog.OperationType.eAutomaticBackup, stra[0] + ">>>>" + strDest);
+                            AddToLog(MyLog.OperationType.eAutomaticBackup, stra[0] + ">>>>" + strDest);
                         }
                         else
                         {
-                            this.AddToLog(MyLog.OperationType.eBackupCompany, stra[0] + ">>>>" + strDest);
+                            AddToLog(MyLog.OperationType.eBackupCompany, stra[0] + ">>>>" + strDest);
                         }
 
                         System.Windows.Forms.MessageBox.Show(strBackupSucceededMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -586,7 +586,7 @@ namespace PayrollMate
                         // All entries are extracted into the companies folder; strComapnyDbToOpen
                         // keeps the last file name checked, and that is the file opened below.
                         ZipUnzip.Unzip(openFileDialog1.FileName, strDest,"");
-                        this.AddToLog(MyLog.OperationType.eRestoreCompany, openFileDialog1.FileName + ">>>>" + strDest);
+                        AddToLog(MyLog.OperationType.eRestoreCompany, openFileDialog1.FileName + ">>>>" + strDest);
 
                         this.Cursor = curr;
                         if (System.Windows.Forms.DialogResult.Yes == System.Windows.Forms.MessageBox.Show(strRestoreSucceededMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Information))

@@ -191,7 +191,7 @@ namespace PayrollMate
         /// when the marker is directly followed by the year before the program year, e.g.
         /// marker+"2023" when the program year is 2024.
         /// </summary>
-        private bool IsThisAnImportExportWithoutChecksTempFile(string strCompanyNameInsideZipFile, out bool bIsPreviousYearImportExportWithoutChecksTempFile)
+        private static bool IsThisAnImportExportWithoutChecksTempFile(string strCompanyNameInsideZipFile, out bool bIsPreviousYearImportExportWithoutChecksTempFile)
 		{
 			bIsPreviousYearImportExportWithoutChecksTempFile = false;
 			bool bIsImportExportWithoutChecksTempFile = false;
@@ -283,41 +283,41 @@ namespace PayrollMate
             // company file, then none.
             if (bExactSameCompanyExactSamePath)
             {
-                this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "ExactSameCompanyExactSamePath");
+                AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "ExactSameCompanyExactSamePath");
             }
             else if (bExactSameCompanyExist)
             {
                 SwitchToThisCompanyFile(strFullPath_In_NewDirectory_Based_On_FileName);
-                this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "ExactSameCompanyExist");
+                AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "ExactSameCompanyExist");
             }
             else if (bCompanyWithSameNameDifferentCopy)
             {
                 if (DialogResult.Yes == MessageBox.Show("The new folder:\n(" + strNewCompaniesFolderPath + ")\ncontains a different copy of the file: \"" + strFileName + "\".\n\nWould you like to open it now?", strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2))
                 {
                     SwitchToThisCompanyFile(strFullPath_In_NewDirectory_Based_On_FileName);
-                    this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyWithSameNameDifferentCopy>>>>YesOpenIt");
+                    AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyWithSameNameDifferentCopy>>>>YesOpenIt");
                 }
-                else { this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyWithSameNameDifferentCopy>>>>NoDontOpenIt"); }
+                else { AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyWithSameNameDifferentCopy>>>>NoDontOpenIt"); }
             }
             else if (bCompanyDoesntExistOtherPmdFilesDoExist)
             {
                 if (DialogResult.Yes == MessageBox.Show("You can click the top menu: “File > Open Company” to view/select from the list of Payroll Mate companies in the folder:\n(" + strNewCompaniesFolderPath + ")\n\nWould you like to do that now?", strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1))
                 {
-                    this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyDoesntExistOtherPmdFilesDoExist>>>>YesOpenAnyOfThem");
+                    AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyDoesntExistOtherPmdFilesDoExist>>>>YesOpenAnyOfThem");
                     // Menu handlers are called directly with null sender and arguments, so they
                     // must not depend on either.
                     menuItem_MainFormFile_OpenCompany_Activate(null, null); //we can simulate an event!
                 }
-                else { this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyDoesntExistOtherPmdFilesDoExist>>>>NoDontOpenAnyOfThem"); }
+                else { AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "CompanyDoesntExistOtherPmdFilesDoExist>>>>NoDontOpenAnyOfThem"); }
             }
             else //no Payroll Mate companies exist in the folder
             {
                 if (DialogResult.Yes == MessageBox.Show("The new companies folder:\n(" + strNewCompaniesFolderPath + ")\ndoesn’t contain any Payroll Mate companies.\n\nYou can click the top menu: “File > New Company” to create a new Payroll Mate company file.\n\nWould you like to do that now?", strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1))
                 {
-                    this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "NoPmdFilesExistAtAll>>>>YesClickNewCompany");
+                    AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "NoPmdFilesExistAtAll>>>>YesClickNewCompany");
                     menuItem_MainFormFile_NewCompany_Activate(null, null); //we can simulate an event!
                 }
-                else { this.AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "NoPmdFilesExistAtAll>>>>NoDontClickNewCompany"); }
+                else { AddToLog(MyLog.OperationType.OpenLastActiveCompany_MainFormInitialOpening, "NoPmdFilesExistAtAll>>>>NoDontClickNewCompany"); }
             }
         }//HandleOpenCompanyAfterPathChange
 

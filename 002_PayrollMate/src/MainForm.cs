@@ -337,6 +337,10 @@ namespace PayrollMate
 			{
 				this.navigationBar1.SelectedPane = this.navigationPane1099Center;
 			}
+			else if(navigationPane_Tutorials.Name == strPaneName)
+			{
+				this.navigationBar1.SelectedPane = this.navigationPane_Tutorials;
+			}
 			m_bIsShowThisPaneActive = false;
 		}
 
@@ -363,6 +367,7 @@ namespace PayrollMate
 				dlg.label_Message.Text = strMessage;
 				dlg.ShowDialog();
 				CloseThisApplication();
+				return;
 			}
 
 			string strMessageToShowInCaseError = "";
@@ -440,11 +445,17 @@ namespace PayrollMate
 			{
 				System.Windows.Forms.MessageBox.Show("Payroll Mate failed to start because one or more files needed for start-up are missing.\n\n" + excep.Message, strDefaultMessageBoxCaption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				CloseThisApplication();
+				return;
 			}
 
 			AddChildForms();
 
-			OpenLastActiveCompany();
+			// The panes read the company as they load, so with no company the program ends here.
+			if(!OpenLastActiveCompany())
+			{
+				CloseThisApplication();
+				return;
+			}
 			ShowChildForms();
 
 			frmChecks.BringToFront();
