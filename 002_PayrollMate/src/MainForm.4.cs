@@ -316,11 +316,8 @@ namespace PayrollMate
                     {
                         MessageBox.Show("Payroll Mate finished backing up files successfully.\nNumber of files backed up: " + iFilesCountCounter.ToString(), MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                        // "/select," opens Explorer on the parent folder with the new backup
-                        // folder highlighted.
-                        string args = "/select,\"" + strNewFolderToCreate + "\"";
-                        System.Diagnostics.ProcessStartInfo info2 = new System.Diagnostics.ProcessStartInfo("explorer.exe", args);
-                        System.Diagnostics.Process.Start(info2);
+                        // Shows the new backup folder where a file browser can be had.
+                        OpenThisLink(strNewFolderToCreate, false);
                     }
                     else
                     {
@@ -571,8 +568,7 @@ namespace PayrollMate
 
         private void menuItem_MainFormHelp_TechnicalSupport_GoToInstallFolder_Activate(object sender, System.EventArgs e)
         {
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("explorer.exe", GetApplicationExeFolder());
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink(GetApplicationExeFolder(), true);
         }
 
         private void menuItem_MainFormHelp_TechnicalSupport_GoToSettingsFolder_Activate(object sender, System.EventArgs e)
@@ -580,23 +576,20 @@ namespace PayrollMate
             // The settings folder is a fixed subfolder of the shared public documents folder.
             const int CSIDL_COMMON_DOCUMENTS = 0x2e;
             StringBuilder path = new StringBuilder(500);
-            // The return value is ignored; if the lookup fails the path is empty and Explorer
-            // opens its default location.
+            // The return value is ignored; if the lookup fails the path is empty.
             SHGetSpecialFolderPath(IntPtr.Zero, path, CSIDL_COMMON_DOCUMENTS, false);
             string strTempFolder = path.ToString();
 
             strTempFolder += "\\Payroll Mate 2026\\";
 
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("explorer.exe", strTempFolder);
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink(strTempFolder, true);
         }
 
         private void menuItem_MainFormHelp_TechnicalSupport_GoToDatabaseFolder_Activate(object sender, System.EventArgs e)
         {
             strCompaniesPath = GetCompaniesPath_dumb();
             
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("explorer.exe", strCompaniesPath);
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink(strCompaniesPath, true);
         }
 
         private void menuItem_MainFormHelp_TechnicalSupport_GoToMyDesktop_Activate(object sender, System.EventArgs e)
@@ -606,8 +599,7 @@ namespace PayrollMate
             SHGetSpecialFolderPath(IntPtr.Zero, path, CSIDL_DESKTOP, false);
             string strTempFolder = path.ToString();
 
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("explorer.exe", strTempFolder);
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink(strTempFolder, true);
         }
 
         private void menuItem_MainFormHelp_TechnicalSupport_GoToMyDocuments_Activate(object sender, System.EventArgs e)
@@ -617,14 +609,12 @@ namespace PayrollMate
             SHGetSpecialFolderPath(IntPtr.Zero, path, CSIDL_MYDOCUMENTS, false);
             string strTempFolder = path.ToString();
 
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("explorer.exe", strTempFolder);
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink(strTempFolder, true);
         }
 
         private void menuItem_MainFormHelp_TechnicalSupport_LaunchNotepad_Activate(object sender, System.EventArgs e)
         {
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("notepad.exe");
-            System.Diagnostics.Process.Start(info);
+            OpenThisLink("notepad.exe", true);
         }
 
         private void menuItem_MainFormHelp_LiveChat_Activate(object sender, System.EventArgs e)

@@ -259,7 +259,7 @@ namespace PayrollMate
                 }
                 if (oneFileInfo.Name.ToUpper() == strFileName.ToUpper())
                 {
-                    bCompanyWithSameNameDifferentCopy = true; bCompanyDoesntExistOtherPmdFilesDoExist = true; strFullPath_In_NewDirectory_Based_On_FileName = oneFileInfo.FullName;
+                    bCompanyWithSameNameDifferentCopy = true; bCompanyDoesntExistOtherPmdFilesDoExist = true; strFullPath_In_NewDirectory_Based_On_FileName = strNewCompaniesFolderPath + "\\" + oneFileInfo.Name;
                     string strTemp1, strTemp2;
                     MyUtilities.MyCheckSumCalculator.Generate_Hash_SHA1_ForThisFile(strFullPath_In_NewDirectory_Based_On_FileName, out strTemp1, out strTemp2);
                     // Equal SHA1 hashes mean the same content, so the open company is switched
@@ -464,7 +464,7 @@ namespace PayrollMate
 						}
 						if (bRC && DialogResult.Yes == MessageBox.Show("Company Backup for Sending to Technical Support saved successfully to:  " + strBackupDestination + "\n\nWould you like to open the destination folder?", strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Information))
 						{
-							Process.Start("explorer.exe", "/Select," + strBackupDestination);
+							OpenThisLink(folderBrowserDialog1.SelectedPath, false);
 						}
 					}
 				}//if (DialogResult.OK == folderBrowserDialog1.ShowDialog())
@@ -538,9 +538,7 @@ namespace PayrollMate
 					{
 						MessageBox.Show("Payroll Mate finished exporting files successfully.\nNumber of files exported: " + arrfinishedCompaniesFilePaths.Count, strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 						// display the folder
-						string strArg = "/select,\"" + strBackupFolder + "\"";
-						ProcessStartInfo psi = new ProcessStartInfo("explorer.exe", strArg);
-						Process.Start(psi);
+						OpenThisLink(strBackupFolder, false);
 					}
 					else { MessageBox.Show("Payroll Mate could not find any valid files to export.", strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 				}//if (DialogResult.OK == folderBrowserDialog1.ShowDialog())

@@ -701,8 +701,7 @@ namespace PayrollMate
 
 		/// <summary>
 		/// Cuts the file name off the assembly path. Example: "C:\Apps\PM\PayrollMate.exe" gives
-		/// "C:\Apps\PM". If the path has no backslash, Remove throws and the full path is returned
-		/// unchanged.
+		/// "C:\Apps\PM".
 		/// </summary>
 		public static string GetApplicationExeFolder()
 		{           
@@ -710,9 +709,7 @@ namespace PayrollMate
             try
 			{
 				System.Reflection.Assembly objAssemblyInfo	= System.Reflection.Assembly.GetExecutingAssembly();
-				strApplicationPath							= objAssemblyInfo.Location;
-				int nPos									= strApplicationPath.LastIndexOf(@"\");
-				strApplicationPath = strApplicationPath.Remove(nPos, strApplicationPath.Length - nPos);
+				strApplicationPath							= System.IO.Path.GetDirectoryName(objAssemblyInfo.Location);
 			}
 			catch(System.Exception)
 			{

@@ -115,6 +115,7 @@ namespace PayrollMate
 			{
 				MessageBox.Show("The password is not correct.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				textBox_Password.Text = "";
+				textBox_Password.Focus();
 				e.Cancel = true;
 			}
 		}
