@@ -604,7 +604,7 @@ namespace PayrollMate
 			// Must follow the general SSN block above. For a California company the number is
 			// always shown, and when full printing is not allowed the masked text replaces the
 			// text set above.
-			if (ChecksForm.IsCurrentCompanyStateCalifornia())
+			if (IsCurrentCompanyStateCalifornia())
 			{
 				rprtPrintCheck.xrLabel_Stub1_EmployeeSSNumber.Visible = rprtPrintCheck.xrLabel_Stub2_EmployeeSSNumber.Visible = true;
 

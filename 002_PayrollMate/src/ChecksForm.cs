@@ -144,7 +144,7 @@ namespace PayrollMate
 			// than the header.
 			this.headerControl1.Height = this.m_frmMain.Height - 77;
 			this.headerControl1.Renderer.ColorScheme = 
-				Office2003Renderer.Office2003ColorScheme.Green;
+				TD.Eyefinder.Office2003Renderer.Office2003ColorScheme.Green;
 
 		}
 		

@@ -984,7 +984,7 @@ namespace PayrollMate
 			{
 				dTotalAmount += 0;
 			}
-			else if(StateTaxBehavior.ExemptFromIncomeTax == eStateTaxBehavior)
+			else if(StateTaxBehavior.DoesntCharge == eStateTaxBehavior)
 			{
 				dTotalAmount += 0;
 			}

@@ -329,7 +329,7 @@ namespace PayrollMate
 			IncomeTitle.TabIndex = 0;
 			IncomeTitle.Text = strEICName;
 			nWidth = (int)GetTextWidth(IncomeTitle.Text, IncomeTitle.Font);
-			IncomeTitle.Size = new System.Drawing.Size(nWidth, this.nControlHeight);
+			IncomeTitle.Size = new System.Drawing.Size(nWidth, nControlHeight);
 			nLeftEnd = IncomeTitle.Location.X + IncomeTitle.Size.Width + 3;
 			IncomeTitle.Tag = MyIncomeControls;
 			//Label (to show the title) - end
@@ -362,7 +362,7 @@ namespace PayrollMate
 			IncomeType.TabIndex = 0;
 			IncomeType.Text = "Variable";
 			nWidth = (int)GetTextWidth(IncomeType.Text, IncomeType.Font);
-			IncomeType.Size = new System.Drawing.Size(nWidth, this.nControlHeight);
+			IncomeType.Size = new System.Drawing.Size(nWidth, nControlHeight);
 			nLeftEnd = IncomeType.Location.X + IncomeType.Size.Width + 3;
 			IncomeType.Tag = MyIncomeControls;
 			//Label (type) - end
@@ -374,9 +374,9 @@ namespace PayrollMate
 			IncomeHoursWorked.Location = new System.Drawing.Point(nLeftEnd, nTop);
 			IncomeHoursWorked.Name = strIncomeHoursWorkedName;
 			IncomeHoursWorked.TabIndex = 0;
-			IncomeHoursWorked.Text = this.strIncomeHoursNotApplicableValue;
+			IncomeHoursWorked.Text = strIncomeHoursNotApplicableValue;
 			nWidth = 75;
-			IncomeHoursWorked.Size = new System.Drawing.Size(nWidth, this.nControlHeight);
+			IncomeHoursWorked.Size = new System.Drawing.Size(nWidth, nControlHeight);
 			nLeftEnd = IncomeHoursWorked.Location.X + IncomeHoursWorked.Size.Width + 3;
 			IncomeHoursWorked.Tag = MyIncomeControls;
 			IncomeHoursWorked.BorderStyle = System.Windows.Forms.BorderStyle.None;	//border type of a label
@@ -392,7 +392,7 @@ namespace PayrollMate
 			IncomeAmount.Text = strLastCheckEIC;
 			nWidth = (int)GetTextWidth(IncomeAmount.Text, IncomeAmount.Font);
 			// The width is fixed at 125, so the measured nWidth is not used for this label.
-			IncomeAmount.Size = new System.Drawing.Size(125, this.nControlHeight);
+			IncomeAmount.Size = new System.Drawing.Size(125, nControlHeight);
 			nLeftEnd = IncomeAmount.Location.X + IncomeAmount.Size.Width + 3;
 			IncomeAmount.Tag = MyIncomeControls;
 			IncomeAmount.TextChanged += new System.EventHandler(this.label_TextChanged);
@@ -406,7 +406,7 @@ namespace PayrollMate
 			IncomeYearToDate.TabIndex = 0;
 			IncomeYearToDate.Text = strEICFromYearToDate;
 			nWidth = (int)GetTextWidth(IncomeYearToDate.Text, IncomeYearToDate.Font);
-			IncomeYearToDate.Size = new System.Drawing.Size(125, this.nControlHeight);
+			IncomeYearToDate.Size = new System.Drawing.Size(125, nControlHeight);
 			nLeftEnd = IncomeYearToDate.Location.X + IncomeYearToDate.Size.Width + 3;
 			IncomeYearToDate.Tag = MyIncomeControls;
 			IncomeYearToDate.TextChanged += new System.EventHandler(this.label_TextChanged);
@@ -836,7 +836,7 @@ namespace PayrollMate
 						bool bReportedTipInCompanySetup = IsReportedTipInCompanySetup(MyIncomeCheckBoxes_Tag.strIncomeId);
 						if (bReportedTipInCompanySetup)
 						{
-							string strAmountInControl = GetIncomeControlText(this.strIncomeAmountName, MyIncomeCheckBoxes_Tag);
+							string strAmountInControl = GetIncomeControlText(strIncomeAmountName, MyIncomeCheckBoxes_Tag);
 							double dAmountInControl = 0;
 							try
 							{

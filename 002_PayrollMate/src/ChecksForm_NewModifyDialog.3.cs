@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using AMS.TextBox;
+using static PayrollMate.ImportTime;
 
 namespace PayrollMate
 {

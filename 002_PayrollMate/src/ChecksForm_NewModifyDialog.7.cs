@@ -123,7 +123,7 @@ namespace PayrollMate
                     // The change behavior is resolved lazily on the first edit and cached in the
                     // control's Tag, so the lookup runs once per deduction row.
                     if(myDeductionCheckBoxValueInstance.changeBehavior ==
-                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.DeductionAmountChangeBehaviorNotDefined)
+                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.NotDefined)
                     {
                         if(CanWeReflectThisDeductionAmountOnTaxesAmounts(myDeductionCheckBoxValueInstance.strDeductionId))
                             myDeductionCheckBoxValueInstance.changeBehavior = 
@@ -145,7 +145,7 @@ namespace PayrollMate
                     // By now the behavior must be resolved; an undefined value here means the Tag
                     // was not updated.
                     if(myDeductionCheckBoxValueInstance.changeBehavior ==
-                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.DeductionAmountChangeBehaviorNotDefined)
+                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.NotDefined)
                         throw new Exception(strMyDefaultExceptionMessage);
 
                     // 1 ------------------
@@ -860,7 +860,7 @@ namespace PayrollMate
                 if(!(controlInstance.Tag is MyIncomeCheckBoxValue))
                     continue;
 
-                MyIncomeCheckBoxValue  t1 = controlInstance.Tag as MyIncomeCheckBoxValue;
+                MyIncomeCheckBoxValue  t1 = (MyIncomeCheckBoxValue)controlInstance.Tag;
 
                 if(t1.nRowIndex == value1.nRowIndex)
                 {

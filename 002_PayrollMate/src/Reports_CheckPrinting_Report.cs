@@ -443,18 +443,18 @@ namespace PayrollMate
 			{
 				if(DataRowState.Deleted == row.RowState)
 					continue;
-				strBankName = row[tbl.BankNameColumn].ToString();
-				strBankAddress1 = row[tbl.BankAddress1Column].ToString();
-				strBankAddress2 = row[tbl.BankAddress2Column].ToString();
-				strBankPhoneNumber = row[tbl.BankPhoneNumberColumn].ToString();
-				strBankRoutingNumber = row[tbl.BankRoutingNumberColumn].ToString();
-				strAbaFraction = row[tbl.AbaFractionColumn].ToString();
-				strCompanyAccountNumber = row[tbl.CompanyAccountNumberColumn].ToString();
-				strCompanyTitle1 = row[tbl.CompanyTitle1Column].ToString();
-				strCompanyTitle2 = row[tbl.CompanyTitle2Column].ToString();
-				strCompanyAddress1 = row[tbl.CompanyAddress1Column].ToString();
-				strCompanyAddress2 = row[tbl.CompanyAddress2Column].ToString();
-				strCompanyPhoneNumber = row[tbl.CompanyPhoneNumberColumn].ToString();
+				strBankName = row[tbl.Columns["BankName"]].ToString();
+				strBankAddress1 = row[tbl.Columns["BankAddress1"]].ToString();
+				strBankAddress2 = row[tbl.Columns["BankAddress2"]].ToString();
+				strBankPhoneNumber = row[tbl.Columns["BankPhoneNumber"]].ToString();
+				strBankRoutingNumber = row[tbl.Columns["BankRoutingNumber"]].ToString();
+				strAbaFraction = row[tbl.Columns["AbaFraction"]].ToString();
+				strCompanyAccountNumber = row[tbl.Columns["CompanyAccountNumber"]].ToString();
+				strCompanyTitle1 = row[tbl.Columns["CompanyTitle1"]].ToString();
+				strCompanyTitle2 = row[tbl.Columns["CompanyTitle2"]].ToString();
+				strCompanyAddress1 = row[tbl.Columns["CompanyAddress1"]].ToString();
+				strCompanyAddress2 = row[tbl.Columns["CompanyAddress2"]].ToString();
+				strCompanyPhoneNumber = row[tbl.Columns["CompanyPhoneNumber"]].ToString();
 				break;
 			}
 

@@ -668,9 +668,9 @@ namespace PayrollMate
 		private DataColumn[] BlankStockColumns()
 		{
 			DataSet1.CheckBlankPrintingOptionsDataTable tbl = m_dsCompany.CheckBlankPrintingOptions;
-			return new DataColumn[] {tbl.BankNameColumn, tbl.BankAddress1Column, tbl.BankAddress2Column, tbl.BankPhoneNumberColumn,
-				tbl.AbaFractionColumn, tbl.BankRoutingNumberColumn, tbl.CompanyAccountNumberColumn,
-				tbl.CompanyTitle1Column, tbl.CompanyTitle2Column, tbl.CompanyAddress1Column, tbl.CompanyAddress2Column, tbl.CompanyPhoneNumberColumn};
+			return new DataColumn[] {tbl.Columns["BankName"], tbl.Columns["BankAddress1"], tbl.Columns["BankAddress2"], tbl.Columns["BankPhoneNumber"],
+				tbl.Columns["AbaFraction"], tbl.Columns["BankRoutingNumber"], tbl.Columns["CompanyAccountNumber"],
+				tbl.Columns["CompanyTitle1"], tbl.Columns["CompanyTitle2"], tbl.Columns["CompanyAddress1"], tbl.Columns["CompanyAddress2"], tbl.Columns["CompanyPhoneNumber"]};
 		}
 
 		private DataRow GetBlankStockRow()
@@ -715,7 +715,7 @@ namespace PayrollMate
 			if(bIsNewRow)
 			{
 				row = m_dsCompany.CheckBlankPrintingOptions.NewRow();
-				row[m_dsCompany.CheckBlankPrintingOptions.IDColumn] = 1;
+				row[m_dsCompany.CheckBlankPrintingOptions.Columns["ID"]] = 1;
 			}
 			bool bChanged = bIsNewRow;
 			for(int i = 0; i < arrTextBoxes.Length; i++)
