@@ -341,7 +341,7 @@ namespace PayrollMate
 			this.detailPayPeriod.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.detailPayPeriod.Location = new System.Drawing.Point(88, 8);
 			this.detailPayPeriod.Name = "detailPayPeriod";
-			this.detailPayPeriod.Size = new System.Drawing.Size(408, 12);
+			this.detailPayPeriod.Size = new System.Drawing.Size(408, 16);
 			this.detailPayPeriod.TabIndex = 0;
 			// 
 			// labelPayPeriod
@@ -360,7 +360,7 @@ namespace PayrollMate
 			this.detailNetCheckValue.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.detailNetCheckValue.Location = new System.Drawing.Point(88, 24);
 			this.detailNetCheckValue.Name = "detailNetCheckValue";
-			this.detailNetCheckValue.Size = new System.Drawing.Size(408, 12);
+			this.detailNetCheckValue.Size = new System.Drawing.Size(408, 16);
 			this.detailNetCheckValue.TabIndex = 2;
 			// 
 			// labelNetCheckValue

@@ -403,6 +403,10 @@ namespace PayrollMate
 			this.dataSet31.DataSetName = "DataSet3";
 			this.dataSet31.Locale = new System.Globalization.CultureInfo("en-US");
 			// 
+			// dataView1
+			// 
+			this.dataView1.Table = this.dataSet31.Checks;
+			// 
 			// headerControl1
 			// 
 			this.headerControl1.Controls.Add(this.label_SortType);

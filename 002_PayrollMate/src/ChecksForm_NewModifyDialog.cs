@@ -34,7 +34,8 @@ namespace PayrollMate
 		private const int nDefaultCheckBoxJustBoxWidth = 16;
 
 		// control width and positions of each section
-		private const int nControlHeight = 13;
+		// (14: Mono draws no text in a label that is not taller than its font, 13 pixels here)
+		private const int nControlHeight = 14;
 
 		/// <summary>
 		/// Offsets are in pixels and are shared by every row of their section.

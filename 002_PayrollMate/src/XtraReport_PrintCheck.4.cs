@@ -35,7 +35,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD10
             //
             this.xrLabel_Stub1_IncomeYTD10.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD10.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD10.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 10: 232 + 31 × 8 = 480. Each YTD row is 31 units above the next, while the label
             // is 32 tall, so consecutive labels overlap by one unit (0.1 mm).
             this.xrLabel_Stub1_IncomeYTD10.Location = new System.Drawing.Point(740, 480);
@@ -49,7 +49,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD9
             //
             this.xrLabel_Stub1_IncomeYTD9.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD9.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 9: 232 + 31 × 7 = 449.
             this.xrLabel_Stub1_IncomeYTD9.Location = new System.Drawing.Point(740, 449);
             this.xrLabel_Stub1_IncomeYTD9.Name = "xrLabel_Stub1_IncomeYTD9";
@@ -60,7 +60,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD8
             //
             this.xrLabel_Stub1_IncomeYTD8.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD8.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeYTD8.Location = new System.Drawing.Point(740, 418);
             this.xrLabel_Stub1_IncomeYTD8.Name = "xrLabel_Stub1_IncomeYTD8";
             this.xrLabel_Stub1_IncomeYTD8.ParentStyleUsing.UseBorders = false;
@@ -70,7 +70,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD7
             //
             this.xrLabel_Stub1_IncomeYTD7.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD7.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 7: 232 + 31 × 5 = 387.
             this.xrLabel_Stub1_IncomeYTD7.Location = new System.Drawing.Point(740, 387);
             this.xrLabel_Stub1_IncomeYTD7.Name = "xrLabel_Stub1_IncomeYTD7";
@@ -81,7 +81,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD6
             //
             this.xrLabel_Stub1_IncomeYTD6.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD6.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeYTD6.Location = new System.Drawing.Point(740, 356);
             this.xrLabel_Stub1_IncomeYTD6.Name = "xrLabel_Stub1_IncomeYTD6";
             this.xrLabel_Stub1_IncomeYTD6.ParentStyleUsing.UseBorders = false;
@@ -91,7 +91,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD5
             //
             this.xrLabel_Stub1_IncomeYTD5.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD5.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 5: 232 + 31 × 3 = 325. This is the lowest-numbered YTD row in this block before
             // the grid resumes with row 4 further down.
             this.xrLabel_Stub1_IncomeYTD5.Location = new System.Drawing.Point(740, 325);
@@ -103,7 +103,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount14
             //
             this.xrLabel_Stub1_IncomeAmount14.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount14.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount14.Font = new System.Drawing.Font("Arial", 7.5F);
             // The Amount column starts at X 571, exactly where the Hours column ends (251 + 320).
             // Row 14: 232 + 31 × 12 = 604.
             this.xrLabel_Stub1_IncomeAmount14.Location = new System.Drawing.Point(571, 604);
@@ -117,7 +117,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount13
             //
             this.xrLabel_Stub1_IncomeAmount13.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount13.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount13.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount13.Location = new System.Drawing.Point(571, 573);
             this.xrLabel_Stub1_IncomeAmount13.Name = "xrLabel_Stub1_IncomeAmount13";
             this.xrLabel_Stub1_IncomeAmount13.ParentStyleUsing.UseBorders = false;
@@ -127,7 +127,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount12
             //
             this.xrLabel_Stub1_IncomeAmount12.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount12.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount12.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 12: 232 + 31 × 10 = 542.
             this.xrLabel_Stub1_IncomeAmount12.Location = new System.Drawing.Point(571, 542);
             this.xrLabel_Stub1_IncomeAmount12.Name = "xrLabel_Stub1_IncomeAmount12";
@@ -138,7 +138,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount11
             //
             this.xrLabel_Stub1_IncomeAmount11.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount11.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount11.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount11.Location = new System.Drawing.Point(571, 511);
             this.xrLabel_Stub1_IncomeAmount11.Name = "xrLabel_Stub1_IncomeAmount11";
             this.xrLabel_Stub1_IncomeAmount11.ParentStyleUsing.UseBorders = false;
@@ -148,7 +148,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount10
             //
             this.xrLabel_Stub1_IncomeAmount10.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount10.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount10.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 10 of the Amount column shares Y 480 with the YTD label of the same row.
             this.xrLabel_Stub1_IncomeAmount10.Location = new System.Drawing.Point(571, 480);
             this.xrLabel_Stub1_IncomeAmount10.Name = "xrLabel_Stub1_IncomeAmount10";
@@ -159,7 +159,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount9
             //
             this.xrLabel_Stub1_IncomeAmount9.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount9.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount9.Location = new System.Drawing.Point(571, 449);
             this.xrLabel_Stub1_IncomeAmount9.Name = "xrLabel_Stub1_IncomeAmount9";
             this.xrLabel_Stub1_IncomeAmount9.ParentStyleUsing.UseBorders = false;
@@ -169,7 +169,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount8
             //
             this.xrLabel_Stub1_IncomeAmount8.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount8.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount8.Location = new System.Drawing.Point(571, 418);
             this.xrLabel_Stub1_IncomeAmount8.Name = "xrLabel_Stub1_IncomeAmount8";
             this.xrLabel_Stub1_IncomeAmount8.ParentStyleUsing.UseBorders = false;
@@ -179,7 +179,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount7
             //
             this.xrLabel_Stub1_IncomeAmount7.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount7.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount7.Location = new System.Drawing.Point(571, 387);
             this.xrLabel_Stub1_IncomeAmount7.Name = "xrLabel_Stub1_IncomeAmount7";
             this.xrLabel_Stub1_IncomeAmount7.ParentStyleUsing.UseBorders = false;
@@ -189,7 +189,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount6
             //
             this.xrLabel_Stub1_IncomeAmount6.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount6.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount6.Location = new System.Drawing.Point(571, 356);
             this.xrLabel_Stub1_IncomeAmount6.Name = "xrLabel_Stub1_IncomeAmount6";
             this.xrLabel_Stub1_IncomeAmount6.ParentStyleUsing.UseBorders = false;
@@ -199,7 +199,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount5
             //
             this.xrLabel_Stub1_IncomeAmount5.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount5.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 5 of the Amount column, Y 325, the same as Earnings, Hours and YTD row 5.
             this.xrLabel_Stub1_IncomeAmount5.Location = new System.Drawing.Point(571, 325);
             this.xrLabel_Stub1_IncomeAmount5.Name = "xrLabel_Stub1_IncomeAmount5";
@@ -213,7 +213,7 @@ namespace PayrollMate
             // The Hours labels repeat Dpi 254 so their Location and Size stay in tenths of a
             // millimetre like the rest of the grid.
             this.xrLabel_Stub1_IncomeHours15.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours15.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours15.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 15 is the last earnings row here: 232 + 31 × 13 = 635, so its label spans Y 635
             // to 667. Adding a row below it means moving both section rules, which start at Y 655.
             this.xrLabel_Stub1_IncomeHours15.Location = new System.Drawing.Point(251, 635);
@@ -231,7 +231,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours14.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours14.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours14.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours14.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 14: 232 + 31 × 12 = 604, shared with Amount row 14.
             this.xrLabel_Stub1_IncomeHours14.Location = new System.Drawing.Point(251, 604);
             this.xrLabel_Stub1_IncomeHours14.Name = "xrLabel_Stub1_IncomeHours14";
@@ -244,7 +244,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours13.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours13.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours13.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours13.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeHours13.Location = new System.Drawing.Point(251, 573);
             this.xrLabel_Stub1_IncomeHours13.Name = "xrLabel_Stub1_IncomeHours13";
             this.xrLabel_Stub1_IncomeHours13.ParentStyleUsing.UseBorders = false;
@@ -256,7 +256,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours12.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours12.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours12.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours12.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 12: 232 + 31 × 10 = 542.
             this.xrLabel_Stub1_IncomeHours12.Location = new System.Drawing.Point(251, 542);
             this.xrLabel_Stub1_IncomeHours12.Name = "xrLabel_Stub1_IncomeHours12";
@@ -269,7 +269,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours11.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours11.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours11.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours11.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeHours11.Location = new System.Drawing.Point(251, 511);
             this.xrLabel_Stub1_IncomeHours11.Name = "xrLabel_Stub1_IncomeHours11";
             this.xrLabel_Stub1_IncomeHours11.ParentStyleUsing.UseBorders = false;
@@ -281,7 +281,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours10.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours10.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours10.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours10.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeHours10.Location = new System.Drawing.Point(251, 480);
             this.xrLabel_Stub1_IncomeHours10.Name = "xrLabel_Stub1_IncomeHours10";
             this.xrLabel_Stub1_IncomeHours10.ParentStyleUsing.UseBorders = false;
@@ -293,7 +293,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours9.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours9.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours9.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 9: 232 + 31 × 7 = 449.
             this.xrLabel_Stub1_IncomeHours9.Location = new System.Drawing.Point(251, 449);
             this.xrLabel_Stub1_IncomeHours9.Name = "xrLabel_Stub1_IncomeHours9";
@@ -306,7 +306,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours8.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours8.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours8.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeHours8.Location = new System.Drawing.Point(251, 418);
             this.xrLabel_Stub1_IncomeHours8.Name = "xrLabel_Stub1_IncomeHours8";
             this.xrLabel_Stub1_IncomeHours8.ParentStyleUsing.UseBorders = false;
@@ -318,7 +318,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours7.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours7.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours7.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeHours7.Location = new System.Drawing.Point(251, 387);
             this.xrLabel_Stub1_IncomeHours7.Name = "xrLabel_Stub1_IncomeHours7";
             this.xrLabel_Stub1_IncomeHours7.ParentStyleUsing.UseBorders = false;
@@ -330,7 +330,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours6.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours6.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours6.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 6: 232 + 31 × 4 = 356.
             this.xrLabel_Stub1_IncomeHours6.Location = new System.Drawing.Point(251, 356);
             this.xrLabel_Stub1_IncomeHours6.Name = "xrLabel_Stub1_IncomeHours6";
@@ -364,7 +364,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours5.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours5.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours5.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 5: 232 + 31 × 3 = 325.
             this.xrLabel_Stub1_IncomeHours5.Location = new System.Drawing.Point(251, 325);
             this.xrLabel_Stub1_IncomeHours5.Name = "xrLabel_Stub1_IncomeHours5";
@@ -399,7 +399,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount4
             //
             this.xrLabel_Stub1_IncomeAmount4.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount4.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 4: 232 + 31 × 2 = 294. The Earnings, Hours and YTD labels for row 4 use the same
             // Y.
             this.xrLabel_Stub1_IncomeAmount4.Location = new System.Drawing.Point(571, 294);
@@ -411,7 +411,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD4
             //
             this.xrLabel_Stub1_IncomeYTD4.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD4.Font = new System.Drawing.Font("Arial", 7.5F);
             // YTD row 4 shares Y 294 with Amount row 4, one unit to the right of its end.
             this.xrLabel_Stub1_IncomeYTD4.Location = new System.Drawing.Point(740, 294);
             this.xrLabel_Stub1_IncomeYTD4.Name = "xrLabel_Stub1_IncomeYTD4";
@@ -423,7 +423,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours4.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours4.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours4.Font = new System.Drawing.Font("Arial", 7.5F);
             // Hours row 4 keeps the same 251 X and 320 width as the other Hours rows, so the
             // column edge stays at 571.
             this.xrLabel_Stub1_IncomeHours4.Location = new System.Drawing.Point(251, 294);
@@ -574,7 +574,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD3
             //
             this.xrLabel_Stub1_IncomeYTD3.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD3.Font = new System.Drawing.Font("Arial", 7.5F);
             // YTD row 3 at Y 263, aligned with Earnings, Hours and Amount row 3.
             this.xrLabel_Stub1_IncomeYTD3.Location = new System.Drawing.Point(740, 263);
             this.xrLabel_Stub1_IncomeYTD3.Name = "xrLabel_Stub1_IncomeYTD3";
@@ -585,7 +585,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount3
             //
             this.xrLabel_Stub1_IncomeAmount3.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount3.Font = new System.Drawing.Font("Arial", 7.5F);
             this.xrLabel_Stub1_IncomeAmount3.Location = new System.Drawing.Point(571, 263);
             this.xrLabel_Stub1_IncomeAmount3.Name = "xrLabel_Stub1_IncomeAmount3";
             this.xrLabel_Stub1_IncomeAmount3.ParentStyleUsing.UseBorders = false;
@@ -596,7 +596,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours3.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours3.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours3.Font = new System.Drawing.Font("Arial", 7.5F);
             // Hours row 3 at Y 263, aligned with the other columns of row 3.
             this.xrLabel_Stub1_IncomeHours3.Location = new System.Drawing.Point(251, 263);
             this.xrLabel_Stub1_IncomeHours3.Name = "xrLabel_Stub1_IncomeHours3";
@@ -630,7 +630,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeAmount2
             //
             this.xrLabel_Stub1_IncomeAmount2.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeAmount2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeAmount2.Font = new System.Drawing.Font("Arial", 7.5F);
             // Row 2 is the first earnings row here: Y 232, the base of the 31-unit row step.
             this.xrLabel_Stub1_IncomeAmount2.Location = new System.Drawing.Point(571, 232);
             this.xrLabel_Stub1_IncomeAmount2.Name = "xrLabel_Stub1_IncomeAmount2";
@@ -641,7 +641,7 @@ namespace PayrollMate
             // xrLabel_Stub1_IncomeYTD2
             //
             this.xrLabel_Stub1_IncomeYTD2.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeYTD2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeYTD2.Font = new System.Drawing.Font("Arial", 7.5F);
             // YTD row 2 shares the base Y 232 with the other row-2 labels.
             this.xrLabel_Stub1_IncomeYTD2.Location = new System.Drawing.Point(740, 232);
             this.xrLabel_Stub1_IncomeYTD2.Name = "xrLabel_Stub1_IncomeYTD2";
@@ -665,7 +665,7 @@ namespace PayrollMate
             //
             this.xrLabel_Stub1_IncomeHours2.CanGrow = false;
             this.xrLabel_Stub1_IncomeHours2.Dpi = 254F;
-            this.xrLabel_Stub1_IncomeHours2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_IncomeHours2.Font = new System.Drawing.Font("Arial", 7.5F);
             // Hours row 2 at Y 232, completing the first row across all four columns.
             this.xrLabel_Stub1_IncomeHours2.Location = new System.Drawing.Point(251, 232);
             this.xrLabel_Stub1_IncomeHours2.Name = "xrLabel_Stub1_IncomeHours2";
@@ -679,7 +679,7 @@ namespace PayrollMate
             this.xrLabel_Stub1_TaxDedYTD1.Dpi = 254F;
             // This starts the tax section's YTD labels with the same Dpi and font as the earnings
             // Amount and YTD columns, so figures in both sections print alike.
-            this.xrLabel_Stub1_TaxDedYTD1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Millimeter, ((byte)(0)));
+            this.xrLabel_Stub1_TaxDedYTD1.Font = new System.Drawing.Font("Arial", 7.5F);
         }
     }
 }
