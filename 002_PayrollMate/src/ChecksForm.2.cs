@@ -1034,11 +1034,11 @@ namespace PayrollMate
         }
 
         /// <summary>
-        /// Sums the incomes of the check in m_strCurrentCheckId, not of a passed id. An income that
-        /// is both subject to social security tax and a reported tip counts in both totals: 1000
-        /// taxed plus a 50 taxed tip gives 1050 and 50.
+        /// Sums the incomes of the check strCheckId. An income that is both subject to social
+        /// security tax and a reported tip counts in both totals: 1000 taxed plus a 50 taxed tip
+        /// gives 1050 and 50.
         /// </summary>
-        private void GetCheckSocialSecurityIncomesAndTipsTotals(out double dSSIncomesTotal,
+        private void GetCheckSocialSecurityIncomesAndTipsTotals(string strCheckId, out double dSSIncomesTotal,
             out double dSSTipsTotal)
         {
             DataSet3.CheckIncomeDetailsDataTable dtblIncomes =
@@ -1053,7 +1053,7 @@ namespace PayrollMate
             foreach (DataRow dr in dtblIncomes.Rows)
             {
                 if ((DataRowState.Deleted != dr.RowState) &&
-                    (dr[colCheckId].ToString() == m_strCurrentCheckId))
+                    (dr[colCheckId].ToString() == strCheckId))
                 {
                     // Flags and values are parsed from their text. An empty or DBNull value makes
                     // Convert throw a FormatException.
@@ -1071,15 +1071,14 @@ namespace PayrollMate
         }
 
         /// <summary>
-        /// strCheckId picks the pay year and the employee, while the amounts come from
-        /// m_strCurrentCheckId. Both must name the same check, as they do when called from
-        /// OnDeleteCheck.
+        /// Takes the social security incomes and tips of the check strCheckId off its employee's
+        /// totals of its pay year.
         /// </summary>
         private void SubtractCheckIncomesFromEmployeeTotalsTableValues(string strCheckId)
         {
             double dSSIncomesTotal = 0;
             double dSSTipsTotal = 0;
-            GetCheckSocialSecurityIncomesAndTipsTotals(out dSSIncomesTotal,
+            GetCheckSocialSecurityIncomesAndTipsTotals(strCheckId, out dSSIncomesTotal,
                 out dSSTipsTotal);
 
             // Get Pay Year for the given Check...
