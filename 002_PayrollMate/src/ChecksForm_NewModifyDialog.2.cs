@@ -175,6 +175,7 @@ namespace PayrollMate
       this.dateTimePicker_PayDate.DropDown += new System.EventHandler(this.dateTimePicker_PayDate_DropDown);
       this.dateTimePicker_PayDate.CloseUp += new System.EventHandler(this.dateTimePicker_PayDate_CloseUp);
       this.dateTimePicker_PayDate.Leave += new System.EventHandler(this.dateTimePicker_PayDate_Leave_1);
+      this.dateTimePicker_PayDate.Leave += new System.EventHandler(this.dateTimePicker_PayDate_Leave);
       this.dateTimePicker_PayDate.ValueChanged += new System.EventHandler(this.dateTimePicker_PayDate_ValueChanged);
       //
       // numericTextBox_CheckNumber

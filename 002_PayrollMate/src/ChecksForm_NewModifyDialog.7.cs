@@ -732,10 +732,6 @@ namespace PayrollMate
                         MyDeductionCheckBoxValue t1 =
                             (MyDeductionCheckBoxValue)thisDedAmountControl.Tag;
 
-                        // Reread on every pass; this resets dNetPay to the displayed base, so
-                        // every deduction sees the same base and subtractions do not carry over
-                        // between passes.
-                        dNetPay = Convert.ToDouble(label_CheckSummaryNetPayThisCheck.Text);
                         // When a percentage deduction was edited by hand, the typed amounts are
                         // kept and only totaled.
                         if(!m_bLeaveEventFiredByPercentageOfNetPayDeduction)

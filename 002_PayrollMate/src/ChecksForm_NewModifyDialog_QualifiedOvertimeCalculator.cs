@@ -119,7 +119,7 @@ namespace PayrollMate
 			this.label_OvertimeMultiplier.Location = new System.Drawing.Point(12, 119);
 			this.label_OvertimeMultiplier.Name = "label_OvertimeMultiplier";
 			this.label_OvertimeMultiplier.Size = new System.Drawing.Size(200, 18);
-			this.label_OvertimeMultiplier.Text = "Overtime rate (times the regular rate):";
+			this.label_OvertimeMultiplier.Text = "Overtime rate multiplier:";
 			// 
 			// numericTextBox_OvertimeMultiplier
 			// 

@@ -348,7 +348,7 @@ namespace PayrollMate
 			this.textBox_BankName.Location = new System.Drawing.Point(128, 48);
 			this.textBox_BankName.MaxLength = 50;
 			this.textBox_BankName.Name = "textBox_BankName";
-			this.textBox_BankName.Size = new System.Drawing.Size(168, 21);
+			this.textBox_BankName.Size = new System.Drawing.Size(156, 21);
 			this.textBox_BankName.TabIndex = 1;
 			// 
 			// label_BankAddress1
@@ -363,7 +363,7 @@ namespace PayrollMate
 			this.textBox_BankAddress1.Location = new System.Drawing.Point(128, 76);
 			this.textBox_BankAddress1.MaxLength = 50;
 			this.textBox_BankAddress1.Name = "textBox_BankAddress1";
-			this.textBox_BankAddress1.Size = new System.Drawing.Size(168, 21);
+			this.textBox_BankAddress1.Size = new System.Drawing.Size(156, 21);
 			this.textBox_BankAddress1.TabIndex = 2;
 			// 
 			// label_BankAddress2
@@ -378,7 +378,7 @@ namespace PayrollMate
 			this.textBox_BankAddress2.Location = new System.Drawing.Point(128, 104);
 			this.textBox_BankAddress2.MaxLength = 50;
 			this.textBox_BankAddress2.Name = "textBox_BankAddress2";
-			this.textBox_BankAddress2.Size = new System.Drawing.Size(168, 21);
+			this.textBox_BankAddress2.Size = new System.Drawing.Size(156, 21);
 			this.textBox_BankAddress2.TabIndex = 3;
 			// 
 			// label_BankPhoneNumber
@@ -393,7 +393,7 @@ namespace PayrollMate
 			this.textBox_BankPhoneNumber.Location = new System.Drawing.Point(128, 132);
 			this.textBox_BankPhoneNumber.MaxLength = 50;
 			this.textBox_BankPhoneNumber.Name = "textBox_BankPhoneNumber";
-			this.textBox_BankPhoneNumber.Size = new System.Drawing.Size(168, 21);
+			this.textBox_BankPhoneNumber.Size = new System.Drawing.Size(156, 21);
 			this.textBox_BankPhoneNumber.TabIndex = 4;
 			// 
 			// label_AbaFraction
@@ -408,7 +408,7 @@ namespace PayrollMate
 			this.textBox_AbaFraction.Location = new System.Drawing.Point(128, 160);
 			this.textBox_AbaFraction.MaxLength = 50;
 			this.textBox_AbaFraction.Name = "textBox_AbaFraction";
-			this.textBox_AbaFraction.Size = new System.Drawing.Size(168, 21);
+			this.textBox_AbaFraction.Size = new System.Drawing.Size(156, 21);
 			this.textBox_AbaFraction.TabIndex = 5;
 			// 
 			// label_BankRoutingNumber
@@ -423,7 +423,7 @@ namespace PayrollMate
 			this.textBox_BankRoutingNumber.Location = new System.Drawing.Point(128, 188);
 			this.textBox_BankRoutingNumber.MaxLength = 50;
 			this.textBox_BankRoutingNumber.Name = "textBox_BankRoutingNumber";
-			this.textBox_BankRoutingNumber.Size = new System.Drawing.Size(168, 21);
+			this.textBox_BankRoutingNumber.Size = new System.Drawing.Size(156, 21);
 			this.textBox_BankRoutingNumber.TabIndex = 6;
 			// 
 			// label_CompanyAccountNumber
@@ -438,7 +438,7 @@ namespace PayrollMate
 			this.textBox_CompanyAccountNumber.Location = new System.Drawing.Point(428, 48);
 			this.textBox_CompanyAccountNumber.MaxLength = 50;
 			this.textBox_CompanyAccountNumber.Name = "textBox_CompanyAccountNumber";
-			this.textBox_CompanyAccountNumber.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyAccountNumber.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyAccountNumber.TabIndex = 7;
 			// 
 			// label_CompanyTitle1
@@ -453,7 +453,7 @@ namespace PayrollMate
 			this.textBox_CompanyTitle1.Location = new System.Drawing.Point(428, 76);
 			this.textBox_CompanyTitle1.MaxLength = 100;
 			this.textBox_CompanyTitle1.Name = "textBox_CompanyTitle1";
-			this.textBox_CompanyTitle1.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyTitle1.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyTitle1.TabIndex = 8;
 			// 
 			// label_CompanyTitle2
@@ -468,7 +468,7 @@ namespace PayrollMate
 			this.textBox_CompanyTitle2.Location = new System.Drawing.Point(428, 104);
 			this.textBox_CompanyTitle2.MaxLength = 100;
 			this.textBox_CompanyTitle2.Name = "textBox_CompanyTitle2";
-			this.textBox_CompanyTitle2.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyTitle2.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyTitle2.TabIndex = 9;
 			// 
 			// label_CompanyAddress1
@@ -483,7 +483,7 @@ namespace PayrollMate
 			this.textBox_CompanyAddress1.Location = new System.Drawing.Point(428, 132);
 			this.textBox_CompanyAddress1.MaxLength = 100;
 			this.textBox_CompanyAddress1.Name = "textBox_CompanyAddress1";
-			this.textBox_CompanyAddress1.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyAddress1.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyAddress1.TabIndex = 10;
 			// 
 			// label_CompanyAddress2
@@ -498,7 +498,7 @@ namespace PayrollMate
 			this.textBox_CompanyAddress2.Location = new System.Drawing.Point(428, 160);
 			this.textBox_CompanyAddress2.MaxLength = 100;
 			this.textBox_CompanyAddress2.Name = "textBox_CompanyAddress2";
-			this.textBox_CompanyAddress2.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyAddress2.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyAddress2.TabIndex = 11;
 			// 
 			// label_CompanyPhoneNumber
@@ -513,7 +513,7 @@ namespace PayrollMate
 			this.textBox_CompanyPhoneNumber.Location = new System.Drawing.Point(428, 188);
 			this.textBox_CompanyPhoneNumber.MaxLength = 50;
 			this.textBox_CompanyPhoneNumber.Name = "textBox_CompanyPhoneNumber";
-			this.textBox_CompanyPhoneNumber.Size = new System.Drawing.Size(168, 21);
+			this.textBox_CompanyPhoneNumber.Size = new System.Drawing.Size(156, 21);
 			this.textBox_CompanyPhoneNumber.TabIndex = 12;
 			// 
 			// Reports_CheckPrinting_Report_Options
