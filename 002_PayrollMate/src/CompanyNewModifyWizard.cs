@@ -7,8 +7,8 @@ namespace PayrollMate
 {
 	/// <summary>
 	/// File > New Company: makes the company file "&lt;companies folder&gt;\&lt;company name&gt;.PMD" from
-	/// the new-company template and makes it the current company (path and connection string).
-	/// Its other details are entered in the Company Setup pane afterwards.
+	/// the new-company template, with the company's name and state, and makes it the current company
+	/// (path and connection string). Its other details are entered in the Company Setup pane afterwards.
 	/// </summary>
 	public class CompanyNewModifyWizard : System.Windows.Forms.Form
 	{
@@ -16,6 +16,8 @@ namespace PayrollMate
 
 		private System.Windows.Forms.Label label_CompanyName;
 		private System.Windows.Forms.TextBox textBox_CompanyName;
+		private System.Windows.Forms.Label label_State;
+		private System.Windows.Forms.ComboBox comboBox_State;
 		private System.Windows.Forms.Label label_FilePath;
 		private System.Windows.Forms.Button button_OK;
 		private System.Windows.Forms.Button button_Cancel;
@@ -54,6 +56,8 @@ namespace PayrollMate
 		{
 			this.label_CompanyName = new System.Windows.Forms.Label();
 			this.textBox_CompanyName = new System.Windows.Forms.TextBox();
+			this.label_State = new System.Windows.Forms.Label();
+			this.comboBox_State = new System.Windows.Forms.ComboBox();
 			this.label_FilePath = new System.Windows.Forms.Label();
 			this.button_OK = new System.Windows.Forms.Button();
 			this.button_Cancel = new System.Windows.Forms.Button();
@@ -76,29 +80,46 @@ namespace PayrollMate
 			this.textBox_CompanyName.TabIndex = 1;
 			this.textBox_CompanyName.TextChanged += new System.EventHandler(this.textBox_CompanyName_TextChanged);
 			// 
+			// label_State
+			// 
+			this.label_State.Location = new System.Drawing.Point(16, 52);
+			this.label_State.Name = "label_State";
+			this.label_State.Size = new System.Drawing.Size(100, 20);
+			this.label_State.TabIndex = 2;
+			this.label_State.Text = "State:";
+			// 
+			// comboBox_State
+			// 
+			this.comboBox_State.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox_State.Location = new System.Drawing.Point(120, 50);
+			this.comboBox_State.MaxDropDownItems = 20;
+			this.comboBox_State.Name = "comboBox_State";
+			this.comboBox_State.Size = new System.Drawing.Size(80, 21);
+			this.comboBox_State.TabIndex = 3;
+			// 
 			// label_FilePath
 			// 
-			this.label_FilePath.Location = new System.Drawing.Point(16, 52);
+			this.label_FilePath.Location = new System.Drawing.Point(16, 84);
 			this.label_FilePath.Name = "label_FilePath";
 			this.label_FilePath.Size = new System.Drawing.Size(448, 40);
-			this.label_FilePath.TabIndex = 2;
+			this.label_FilePath.TabIndex = 4;
 			// 
 			// button_OK
 			// 
 			this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.button_OK.Location = new System.Drawing.Point(304, 100);
+			this.button_OK.Location = new System.Drawing.Point(304, 132);
 			this.button_OK.Name = "button_OK";
 			this.button_OK.Size = new System.Drawing.Size(75, 24);
-			this.button_OK.TabIndex = 3;
+			this.button_OK.TabIndex = 5;
 			this.button_OK.Text = "&Create";
 			// 
 			// button_Cancel
 			// 
 			this.button_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.button_Cancel.Location = new System.Drawing.Point(389, 100);
+			this.button_Cancel.Location = new System.Drawing.Point(389, 132);
 			this.button_Cancel.Name = "button_Cancel";
 			this.button_Cancel.Size = new System.Drawing.Size(75, 24);
-			this.button_Cancel.TabIndex = 4;
+			this.button_Cancel.TabIndex = 6;
 			this.button_Cancel.Text = "Cancel";
 			// 
 			// CompanyNewModifyWizard
@@ -106,9 +127,11 @@ namespace PayrollMate
 			this.AcceptButton = this.button_OK;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.CancelButton = this.button_Cancel;
-			this.ClientSize = new System.Drawing.Size(480, 136);
+			this.ClientSize = new System.Drawing.Size(480, 168);
 			this.Controls.Add(this.label_CompanyName);
 			this.Controls.Add(this.textBox_CompanyName);
+			this.Controls.Add(this.label_State);
+			this.Controls.Add(this.comboBox_State);
 			this.Controls.Add(this.label_FilePath);
 			this.Controls.Add(this.button_OK);
 			this.Controls.Add(this.button_Cancel);
@@ -119,6 +142,7 @@ namespace PayrollMate
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "New Company";
+			this.Load += new System.EventHandler(this.CompanyNewModifyWizard_Load);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.CompanyNewModifyWizard_Closing);
 			this.ResumeLayout(false);
 			this.PerformLayout();
@@ -159,6 +183,41 @@ namespace PayrollMate
 			get { return MainForm.strCompaniesPath + "\\" + textBox_CompanyName.Text.Trim() + MainForm.strFileExtension; }
 		}
 
+		private static void CopyTemplate(string strPath)
+		{
+			using (Stream streamTemplate = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(strTemplateResourceName))
+			using (FileStream streamFile = File.Create(strPath))
+			{
+				streamTemplate.CopyTo(streamFile);
+			}
+		}
+
+		/// <summary>
+		/// The states are those of the template's States table.
+		/// </summary>
+		private void CompanyNewModifyWizard_Load(object sender, System.EventArgs e)
+		{
+			string strTemplate = Path.GetTempFileName();
+			try
+			{
+				CopyTemplate(strTemplate);
+				using (OleDbConnection cnn = new OleDbConnection(MainForm.strCnnStringStart + strTemplate + MainForm.strCnnStringEnd))
+				{
+					cnn.Open();
+					OleDbDataReader dr = new OleDbCommand("SELECT StateAbbrev FROM States ORDER BY ID", cnn).ExecuteReader();
+					while (dr.Read())
+					{
+						comboBox_State.Items.Add(dr.GetString(0));
+					}
+					dr.Close();
+				}
+			}
+			finally
+			{
+				File.Delete(strTemplate);
+			}
+		}
+
 		private void textBox_CompanyName_TextChanged(object sender, System.EventArgs e)
 		{
 			label_FilePath.Text = "Company file: " + NewCompanyFilePath;
@@ -177,7 +236,11 @@ namespace PayrollMate
 
 			string strPath = NewCompanyFilePath;
 			string strError;
-			if (!IsThisPathValid(strPath, out strError))
+			if (IsThisPathValid(strPath, out strError) && null == comboBox_State.SelectedItem)
+			{
+				strError = "Please select the company's state.";
+			}
+			if ("" != strError)
 			{
 				MessageBox.Show(strError, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				e.Cancel = true;
@@ -186,16 +249,13 @@ namespace PayrollMate
 
 			try
 			{
-				using (Stream streamTemplate = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(strTemplateResourceName))
-				using (FileStream streamFile = File.Create(strPath))
-				{
-					streamTemplate.CopyTo(streamFile);
-				}
+				CopyTemplate(strPath);
 				using (OleDbConnection cnn = new OleDbConnection(MainForm.strCnnStringStart + strPath + MainForm.strCnnStringEnd))
 				{
 					cnn.Open();
-					OleDbCommand cmd = new OleDbCommand("UPDATE CompanyGeneralInformation SET CompanyName = ?", cnn);
+					OleDbCommand cmd = new OleDbCommand("UPDATE CompanyGeneralInformation SET CompanyName = ?, State = ?", cnn);
 					cmd.Parameters.Add(new OleDbParameter("CompanyName", textBox_CompanyName.Text.Trim()));
+					cmd.Parameters.Add(new OleDbParameter("State", comboBox_State.SelectedItem.ToString()));
 					cmd.ExecuteNonQuery();
 				}
 			}

@@ -459,6 +459,7 @@ namespace PayrollMate
 			ShowChildForms();
 
 			frmChecks.BringToFront();
+			ShowThisPane("navigationPaneChecks");
 
 			SetColorScheme();
 			DetermineActiveToolbar();
