@@ -1383,13 +1383,12 @@ namespace PayrollMate
 			// linkLabel_NavigateToSelectionPage
 			// 
 			this.linkLabel_NavigateToSelectionPage.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
-			this.linkLabel_NavigateToSelectionPage.Location = new System.Drawing.Point(408, 24);
+			this.linkLabel_NavigateToSelectionPage.Location = new System.Drawing.Point(456, 24);
 			this.linkLabel_NavigateToSelectionPage.Name = "linkLabel_NavigateToSelectionPage";
-			this.linkLabel_NavigateToSelectionPage.Size = new System.Drawing.Size(256, 16);
+			this.linkLabel_NavigateToSelectionPage.Size = new System.Drawing.Size(208, 16);
 			this.linkLabel_NavigateToSelectionPage.TabIndex = 8;
 			this.linkLabel_NavigateToSelectionPage.TabStop = true;
 			this.linkLabel_NavigateToSelectionPage.Text = "Choose another Federal Form";
-			this.linkLabel_NavigateToSelectionPage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.linkLabel_NavigateToSelectionPage.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel_NavigateToSelectionPage_LinkClicked);
 			// 
 			// flatComboBox_Employees
