@@ -226,6 +226,19 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
+        public void AnEmployeePaidNothingTaxableIsListedAsABlankW2()
+        {
+            AddEmployee(3, "Carl", "Cole", "777-88-9999", false);
+            AddCheck(3, "6/15/2026", "0", "0", "0", "0", "0", "0", "0", "0");
+            Forms_W2_Form frmW2 = NewW2Form();
+
+            ArrayList arrBlank = new ArrayList();
+            Call(frmW2, "FindBlankW2Employees", arrBlank);
+            Assert.Equal(new[] { "3" }, arrBlank.Cast<MyComboBoxItem>().Select(item => item.strItemId));
+            Assert.Equal(0, ((System.Windows.Forms.ComboBox)Get(frmW2, "flatComboBox_Employees")).SelectedIndex);
+        }
+
+        [Fact]
         public void DisagreeingWithheldTaxIsADiscrepancy()
         {
             Forms_W2_Form frmW2 = NewW2Form();
