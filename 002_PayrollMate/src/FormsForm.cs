@@ -114,6 +114,7 @@ namespace PayrollMate
 		internal Forms_FederalQuarterly m_frmFederalQuarterly;
 
 		private Forms_941_Form m_frm941 = null;
+		private Forms_941_FormAdjustments m_frm941Adjustments = null;
 		private Forms_943_Form m_frm943 = null;
 		private Forms_W2_Form m_frmW2 = null;
 		private Forms_W3_Form m_frmW3 = null;
@@ -595,19 +596,27 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// The 941 screen asks for its adjustments: they are edited in a dialog for the quarter,
-		/// and saved when it closes.
+		/// The 941 screen asks for its adjustments page, and the page for the 941 again; on the
+		/// way back the adjustments are saved and the 941 refilled.
 		/// </summary>
 		private void Form941AdjustmentsSwitchView(object sender, Form941AdjustmentsSwitchViewEventArgs e)
 		{
-			if (e.m_switchTo != Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView)
+			if (e.m_switchTo == Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView)
 			{
-				return;
+				if (m_frm941Adjustments == null)
+				{
+					m_frm941Adjustments = new Forms_941_FormAdjustments();
+					m_frm941Adjustments.Form941AdjustmentsSwitchView += new Form941AdjustmentsSwitchViewEventHandler(Form941AdjustmentsSwitchView);
+				}
+				m_frm941Adjustments.Initialize(dataSet_Forms1, e.m_nCurrentYear, e.m_nCurrentQuarter);
+				ShowPage(m_frm941Adjustments.panel_Main);
 			}
-
-			Forms_941_FormAdjustments dlg = new Forms_941_FormAdjustments(dataSet_Forms1, e.m_nCurrentYear, e.m_nCurrentQuarter);
-			dlg.ShowDialog();
-			FormsDataSetNeedToBeUpdated(sender, null);
+			else
+			{
+				FormsDataSetNeedToBeUpdated(sender, null);
+				m_frm941.RespondToAdjustmentsChange();
+				ShowPage(m_frm941.panel_Main);
+			}
 		}
 
 		#endregion

@@ -89,7 +89,7 @@ namespace PayrollMate
 		{
 			// Quarters for which IsCorona is true are filled by a separate path and return early,
 			// so nothing below runs for them.
-			bool bIsCorona = this.IsCorona(m_nCurrentYear, m_nCurrentQuarter);
+			bool bIsCorona = IsCorona(m_nCurrentYear, m_nCurrentQuarter);
 			if (bIsCorona)
 			{
 				// The editing state has to be set before the relief-credit fields are filled.

@@ -535,17 +535,17 @@ namespace PayrollMate
         #region linkLabel_ClickToEditAdjustments_LinkClicked
 
         /// <summary>
-        /// Asks the owner through ge to switch to the adjustments view for this period. The fields
+        /// Asks the owner through Form941AdjustmentsSwitchView to switch to the adjustments view for this period. The fields
         /// are refilled either way, so that edited adjustments show up.
         /// </summary>
         private void linkLabel_ClickToEditAdjustments_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            if (ge != null)
+            if (Form941AdjustmentsSwitchView != null)
             {
                 FormsForm.Form941AdjustmentsSwitchViewEventArgs ee = new FormsForm.Form941AdjustmentsSwitchViewEventArgs(FormsForm.Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView);
                 ee.m_nCurrentYear = m_nCurrentYear;
                 ee.m_nCurrentQuarter = m_nCurrentQuarter;
-                ge(this, ee);
+                Form941AdjustmentsSwitchView(this, ee);
             }
 
             FillFields(false);
@@ -716,10 +716,10 @@ namespace PayrollMate
 
                     row[dcExtraText1] = Format_5e_TaxDueOnUnreportedTips(dt5e_TaxDueOnUnreportedTipsDate, m_str5e_TaxDueOnUnreportedTipsValue);
 
-                    // gf is raised only after a row has actually changed.
-                    if (gf != null)
+                    // FormsDataSetNeedToBeUpdated is raised only after a row has actually changed.
+                    if (FormsDataSetNeedToBeUpdated != null)
                     {
-                        gf(this, null);
+                        FormsDataSetNeedToBeUpdated(this, null);
                     }
 
                     bNotFound = false;
@@ -837,9 +837,9 @@ namespace PayrollMate
 
                 t941.AddForm941Row(form941Row);
 
-                if (gf != null)
+                if (FormsDataSetNeedToBeUpdated != null)
                 {
-                    gf(this, null);
+                    FormsDataSetNeedToBeUpdated(this, null);
                 }
 
             }

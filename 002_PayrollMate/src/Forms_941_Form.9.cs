@@ -640,14 +640,14 @@ namespace PayrollMate
 			{
 				MessageBox.Show(strForm914NotApplicableMessage_944, "Attention", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				FormsForm.FormsSelectionPageRequestedEventArgs eventTemp = new FormsForm.FormsSelectionPageRequestedEventArgs( FormsForm.FormCategory.FederalYearly );
-				this._gotofederalForm_EventHandler.Invoke( this, eventTemp );
+				this.FormsSelectionPageRequested.Invoke( this, eventTemp );
 				return false;
 			}
 			else 
 			{
 				MessageBox.Show(strForm914NotApplicableMessage_943, "Attention", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				FormsForm.FormsSelectionPageRequestedEventArgs eventTemp = new FormsForm.FormsSelectionPageRequestedEventArgs( FormsForm.FormCategory.FederalYearly );
-				this._gotofederalForm_EventHandler.Invoke( this, eventTemp );
+				this.FormsSelectionPageRequested.Invoke( this, eventTemp );
 				return false;
 			}
 		}

@@ -58,10 +58,10 @@ namespace PayrollMate
 			}
 
 			// Otherwise, move on
-			if(null != ParentSelectionPageRequestedChanged)
+			if(null != FormsSelectionPageRequested)
 			{
 				FormsForm.FormsSelectionPageRequestedEventArgs args = new FormsForm.FormsSelectionPageRequestedEventArgs(FormsForm.FormCategory.FederalYearly);
-				ParentSelectionPageRequestedChanged(this, args);
+				FormsSelectionPageRequested(this, args);
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace PayrollMate
 		/// <summary>
 		/// Formats to two decimals and then applies the blank-on-zero rule of the string overload.
 		/// </summary>
-		private void ParseWholeFraction(double dNumber, out string strWhole, out string strFraction)
+		private static void ParseWholeFraction(double dNumber, out string strWhole, out string strFraction)
 		{
 			string strNumber = String.Format("{0:F2}",dNumber);
 
@@ -429,7 +429,7 @@ namespace PayrollMate
 		/// Returns two blank strings when the input equals strZero or is empty. Otherwise it
 		/// behaves like the zero-preserving overload.
 		/// </summary>
-		private void ParseWholeFraction(string strNumber, out string strWhole, out string strFraction)
+		private static void ParseWholeFraction(string strNumber, out string strWhole, out string strFraction)
 		{
 			strWhole = strFraction = "";
 			if(strZero == strNumber)
@@ -475,7 +475,7 @@ namespace PayrollMate
 		/// A general version of the overloads above. Blanking of zero and bracketing of negatives
 		/// are each controlled by their own flag.
 		/// </summary>
-		private void ParseWholeFraction(bool bSetZeroToBlank, bool bConvertNegativeToBrackets, string strNumber, out string strWhole, out string strFraction)
+		private static void ParseWholeFraction(bool bSetZeroToBlank, bool bConvertNegativeToBrackets, string strNumber, out string strWhole, out string strFraction)
 		{
 			strWhole = strFraction = "";
 			if(bSetZeroToBlank && strZero == strNumber)

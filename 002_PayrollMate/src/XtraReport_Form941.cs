@@ -462,5 +462,14 @@ namespace PayrollMate {
         /// </summary>
         public DevExpress.XtraReports.UI.XRLabel xrLabel_Page2_EmployerIdNumber_Part1;
         public DevExpress.XtraReports.UI.XRLabel xrLabel_Page2_EmployerIdNumber_Part2;
+
+        /// <summary>
+        /// Builds the layout (InitializeComponent and its parts 2 to 9); the fields are filled
+        /// afterwards through the public labels.
+        /// </summary>
+        public XtraReport_Form941()
+        {
+            InitializeComponent();
+        }
     }
 }
