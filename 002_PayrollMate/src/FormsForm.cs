@@ -156,7 +156,27 @@ namespace PayrollMate
 			m_frmFederalQuarterly = new Forms_FederalQuarterly();
 			m_frmFederalQuarterly.FederalQuarterlyFormSelected += new Forms_FederalQuarterly.FederalQuarterlyFormSelectedEventHandler(FederalQuarterlyFormSelected);
 
+			DropMissingTileImages(m_frmFederalYearly.panel_Main);
+			DropMissingTileImages(m_frmFederalQuarterly.panel_Main);
+
 			ShowPage(m_frmFederalYearly.panel_Main);
+		}
+
+		/// <summary>
+		/// The tiles' icons are not shipped (their image lists are empty), and under Mono a label
+		/// whose ImageIndex points past its image list throws on every paint: such a label is drawn
+		/// without an image, framed by the panel behind it, with its link text below.
+		/// </summary>
+		private static void DropMissingTileImages(Control parent)
+		{
+			foreach (Control ctrl in parent.Controls)
+			{
+				Label lbl = ctrl as Label;
+				if (lbl != null && lbl.ImageList != null && lbl.ImageList.Images.Count == 0)
+				{
+					lbl.ImageList = null;
+				}
+			}
 		}
 
 		protected override void Dispose(bool disposing)

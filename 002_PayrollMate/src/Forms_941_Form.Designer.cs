@@ -457,9 +457,9 @@ namespace PayrollMate
 			// 
 			// button_Wages_Note
 			// 
-			this.button_Wages_Note.Location = new System.Drawing.Point(548, 64);
+			this.button_Wages_Note.Location = new System.Drawing.Point(544, 64);
 			this.button_Wages_Note.Name = "button_Wages_Note";
-			this.button_Wages_Note.Size = new System.Drawing.Size(24, 20);
+			this.button_Wages_Note.Size = new System.Drawing.Size(28, 20);
 			this.button_Wages_Note.TabIndex = 20;
 			this.button_Wages_Note.Text = "?";
 			this.button_Wages_Note.Click += new System.EventHandler(this.button_Wages_Note_Click);
@@ -828,7 +828,7 @@ namespace PayrollMate
 			// 
 			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.Location = new System.Drawing.Point(446, 328);
 			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.Name = "linkLabel_ClickToEditTaxDueOnUnreportedTax";
-			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.Size = new System.Drawing.Size(112, 16);
+			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.Size = new System.Drawing.Size(122, 16);
 			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.TabIndex = 51;
 			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.Text = "Click to edit";
 			this.linkLabel_ClickToEditTaxDueOnUnreportedTax.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_ClickToEditTaxDueOnUnreportedTax_LinkClicked);
