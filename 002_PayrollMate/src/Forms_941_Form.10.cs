@@ -171,6 +171,7 @@ namespace PayrollMate
             else
             {
                 // We are currently NOT in editing mode
+                label_EditingModeCurrentlyEnabled.Text = "";
                 button_OverrideCalculations.Text = "Override Calculations";
 
                 // Now make all textboxes of that group enabled or disabled like they were

@@ -204,12 +204,11 @@ namespace PayrollMate
 			if ( null != strContent && 0 < strContent.Length )
 			{
 				// The payload is framed by begin/end markers with "||" separating fields, tax year
-				// and quarter-ending month first; the receiving e-filing program parses this
-				// layout, so changing marker text, order or separators breaks the import. Example:
-				// quarter 2 of 2021 gives "[Begin Return941
-				// Data]TaxYr:2021||QuarterEndingDt:06||...[End Return941 Data]".
+				// and quarter-ending month first (the end marker closes what FillReportFields
+				// returns); the receiving e-filing program parses this layout, so changing marker
+				// text, order or separators breaks the import. Example: quarter 2 of 2021 gives
+				// "[Begin Return941 Data]TaxYr:2021||QuarterEndingDt:06||...[End Return941 Data]".
 				strContent		= "[Begin Return941 Data]" + "TaxYr:" + strProgramYear + "||" + "QuarterEndingDt:" + strQuarterEndingDate + "||" + strContent;
-				strContent += "[End Return941 Data]";
 
 				// Passing true keeps the data on the clipboard after this application exits, so
 				// the e-filing program can still paste it.
