@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using AMS.TextBox;
 using ICSharpCode.SharpZipLib.Zip;
@@ -12,6 +13,202 @@ namespace PayrollMate
 	/// </summary>
 	public partial class StateForms_Illinois: System.Windows.Forms.Form
 	{
+		const string strMyDefaultExceptionMessage = "Internal Error";
+		const string strILStateIdentifier = "17";
+		private const string strFilingTypeDiskette = "D3";
+		private const string strFilingTypeModem = "ED";
+
+		#region static
+		/// <summary>
+		/// The name is "L", then up to 7 characters of the state UI account number, a dot, the last
+		/// two digits of the year and the quarter. For example, account 1234567, year 2023 and
+		/// quarter 2 give "L1234567.232".
+		/// </summary>
+		internal static string GetDefaultFileName(DataSet1 dsCompany, int nFormYear, int nFormQuarter)
+		{
+			//inits
+			string strDefaultFileName = "";
+
+			//get the account# of the company
+			//local typed datatable with local vars for column names
+			DataSet1.CompanyTaxInformationDataTable tblCompanyTaxInformation = dsCompany.CompanyTaxInformation;
+			DataColumn colAccount = tblCompanyTaxInformation.StateUnemploymentAccountNumberColumn;
+
+			string strAccountNumber = tblCompanyTaxInformation.Rows[0][colAccount].ToString();
+			strAccountNumber = StateForms_PlayMaker.LimitStringLength(strAccountNumber, 7);
+
+			//the remaining part of the name
+			string strLastTwoDigitsOfYear = StateForms_PlayMaker.GetLastNChars(nFormYear.ToString(), 2);
+			string strQuarterNuber = StateForms_PlayMaker.LimitStringLength(nFormQuarter.ToString(), 1);
+
+			//concatenate all to one result
+			strDefaultFileName = "L" + strAccountNumber + "." + strLastTwoDigitsOfYear + strQuarterNuber;
+			
+			//return value
+			return strDefaultFileName;
+		}
+
+		/// <summary>
+		/// When bCreateFile is false, no file is opened or written, but the records are still built
+		/// and the summary is still filled, so this can serve as a preview. Any exception returns
+		/// false with its message in strErrorMessage.
+		/// </summary>
+		internal static bool GenerateForm_New(bool bCreateFile, StateForms_PlayMaker.StateFormClientInputs stateFormInputs, StateForms_Wizard.CompanySpecificInfo companySpecificInfo, StateForms_Wizard.TransmitterSpecificInfo transmitterSpecificInfo, out string strErrorMessage, ref StateForms_Wizard.SummaryInfo summaryInfo)
+		{
+			#region inits
+			bool bReturnValue = true;
+			strErrorMessage = "";
+
+			//stream writer for table-based approach
+			StreamWriter sw = null;
+			#endregion
+			try
+			{
+				#region create info objects
+				//get the date when report generated
+				DateTime date = DateTime.Now;
+
+				//new scenario
+				if(bCreateFile)
+				{
+					sw = new StreamWriter(stateFormInputs.m_strFilePath);
+				}
+
+				//system-supplied info
+				StateForms_Illinois.TransmitterInfo _TransmitterInfo;
+				_TransmitterInfo = new StateForms_Illinois.TransmitterInfo();
+				ReadTransmitterInfo(stateFormInputs.m_dsCompany, ref _TransmitterInfo);
+
+				StateForms_Illinois.AuthorizationInfo _AuthorizationInfo;
+				_AuthorizationInfo = new StateForms_Illinois.AuthorizationInfo();
+				ReadAuthorizationInfo(stateFormInputs.m_dsCompany, ref _AuthorizationInfo);
+
+				StateForms_Illinois.EmployerInfo _EmployerInfo;
+				_EmployerInfo = new StateForms_Illinois.EmployerInfo();
+				ReadEmployerInfo(stateFormInputs.m_dsCompany, ref _EmployerInfo);
+				// The employee array is changed in place with the state-specific values before the
+				// totals are worked out from it, so this step must come before
+				// PrepareTotals_PerEmployeeMethod.
+				UpdateEmployeesArrayWithStateSpecificInfo(ref stateFormInputs.m_arrEmployees, _EmployerInfo);
+					
+				StateForms_Illinois.TotalsInfo _TotalsInfo;
+				_TotalsInfo = new StateForms_Illinois.TotalsInfo();
+				PrepareTotals_PerEmployeeMethod(ref _TotalsInfo, stateFormInputs.m_arrEmployees, stateFormInputs.m_dsCompany, stateFormInputs.m_dsChecks, stateFormInputs.m_nFormYear, stateFormInputs.m_nFormQuarter, stateFormInputs.m_dPreviousQuartersUITaxableWages);
+
+				StateForms_Illinois.FinalInfo _FinalInfo;
+				_FinalInfo = new StateForms_Illinois.FinalInfo();
+				PrepareFinal(ref _FinalInfo, _TotalsInfo);
+				#endregion
+
+				#region create explicit records
+				//explicit log-in records
+				PmHelper.ICESA_EFile.TransmitterRecord _TransmitterRecord = new PmHelper.ICESA_EFile.TransmitterRecord();
+				PmHelper.ICESA_EFile.AuthorizationRecord _AuthorizationRecord = new PmHelper.ICESA_EFile.AuthorizationRecord();
+
+				//explicit reg. records
+				PmHelper.ICESA_EFile.EmployerRecord _EmployerRecord = new PmHelper.ICESA_EFile.EmployerRecord();
+				PmHelper.ICESA_EFile.EmployeeRecord[] _EmployeeRecords = null;
+				PmHelper.ICESA_EFile.TotalRecord _TotalRecord = new PmHelper.ICESA_EFile.TotalRecord();
+				PmHelper.ICESA_EFile.FinalRecord _FinalRecord = new PmHelper.ICESA_EFile.FinalRecord();
+				#endregion
+
+				#region fill info objects with client-supplied info
+				//system-supplied info
+				FillTransmitterRecord(stateFormInputs.m_nFormYear, date, ref _TransmitterRecord, _TransmitterInfo, transmitterSpecificInfo);
+				FillAuthorizationRecord(stateFormInputs.m_nFormYear, ref _AuthorizationRecord, _AuthorizationInfo, transmitterSpecificInfo);
+				FillEmployerRecord(stateFormInputs.m_nFormYear, stateFormInputs.m_nFormQuarter, ref _EmployerRecord, _EmployerInfo, companySpecificInfo);
+				FillEmployeesRecords(ref _EmployeeRecords, stateFormInputs.m_arrEmployees);
+				FillTotalRecord(ref _TotalRecord, _TotalsInfo, companySpecificInfo);
+				FillFinalRecord(ref _FinalRecord, _FinalInfo);
+				#endregion
+
+				//error message of the file generation unit
+				string strRunErrorMessage = "";
+				
+				//the ICESA(Illinois) E-file specific object, through which the ICESA-Illinois E-file would be generated.
+
+				PmHelper.ICESA_EFile.ICESA_Illinois _ICESA_Illinois;
+
+				if(bCreateFile)
+				{
+					//create the Illinois E-file specific object
+					_ICESA_Illinois = new PmHelper.ICESA_EFile.ICESA_Illinois(sw, 
+																				 _TransmitterRecord, 
+																				 _AuthorizationRecord, 
+																				 _EmployerRecord, 
+																				 _EmployeeRecords, 
+																				 _TotalRecord, 
+																				 _FinalRecord);
+				
+					//run the file generation unit
+					bReturnValue = _ICESA_Illinois.Run(ref strRunErrorMessage);
+				}
+
+				//check error
+				if(false == bReturnValue)
+				{
+					//fill the error message
+					strErrorMessage = strRunErrorMessage;
+				}
+				
+				if(bCreateFile)
+				{
+					// The writer is closed before the summary is filled and closed again in
+					// finally. Closing a StreamWriter twice does no harm, and the second close
+					// covers exceptions that happen earlier.
+					sw.Close();
+				}
+
+				#region fill the result summary
+				summaryInfo.m_strCompanyName = _EmployerRecord.strEmployerName;
+				summaryInfo.m_strReportingQuarter = stateFormInputs.m_nFormQuarter.ToString();
+				summaryInfo.m_strFederalEIN = _EmployerRecord.strFederalEIN;
+				summaryInfo.m_strUIEmployerAccountNumber = _EmployerRecord.strStateUIEmployerAccountNumber;
+				// _EmployeeRecords starts as null and is set only by FillEmployeesRecords. If it
+				// is still null here, the exception is caught below and turns into a false return.
+				summaryInfo.m_strNuberOfEmployeesInQuarter = _EmployeeRecords.Length.ToString();
+				summaryInfo.m_strNumberOfEmployeesInMonth1 = _TotalRecord.strMonth1EmploymentForEmployer;
+				summaryInfo.m_strNumberOfEmployeesInMonth2 = _TotalRecord.strMonth2EmploymentForEmployer;
+				summaryInfo.m_strNumberOfEmployeesInMonth3 = _TotalRecord.strMonth3EmploymentForEmployer;
+				summaryInfo.m_strTotalWagesPaid = _TotalRecord.strStateQuarterlyUnemploymentInsuranceTotalWagesForEmployer;
+				summaryInfo.m_strExcessWages = _TotalRecord.strStateQuarterlyUnemploymentExcessWagesForEmployer;
+				summaryInfo.m_strTaxablesWages = _TotalRecord.strStateQuarterlyUnemploymentInsuranceTaxableWagesForEmployer;
+				summaryInfo.m_strTax = _TotalRecord.strStateQuarterlyContributionDue;
+				summaryInfo.m_strTaxRate = _TotalRecord.strUITaxRateThisQuarter;
+				summaryInfo.m_strPrevQuarterUnderpayment = _TotalRecord.strPreviousQuartersUnderpayment;
+				summaryInfo.m_strInterest = _TotalRecord.strInterest;
+				summaryInfo.m_strPenalty = _TotalRecord.strPenalty;
+				summaryInfo.m_strOverpayment = _TotalRecord.strCredit_Overpayment;
+				summaryInfo.m_strTotalAmountDue = _TotalRecord.strTotalPaymentDue;
+				// The summary receives a reference to every employee object. The list is not
+				// copied, so later edits show in both.
+				for(int i=0; i<stateFormInputs.m_arrEmployees.Count; i++)
+				{
+					summaryInfo.m_arrEmployees.Add(stateFormInputs.m_arrEmployees[i]);
+				}
+				#endregion
+			}
+			catch(Exception ex)
+			{
+				bReturnValue = false;
+				strErrorMessage = ex.Message;
+			}
+			finally
+			{
+				if(bCreateFile)
+				{
+					//ensure all resources get cleared up.
+					if(sw != null)
+					{
+						sw.Close();
+					}
+				}
+			}
+			//prepare the result
+			return bReturnValue;
+		}
+		#endregion
+
 		#region helpers
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace PayrollMate
 	/// The host of the state forms wizard: it answers the wizard's events from the company's
 	/// data and holds the helpers the state file writers share.
 	/// </summary>
-	internal static partial class StateForms_PlayMaker
+	public static partial class StateForms_PlayMaker
 	{
 		#region StateFormClientInputs
 

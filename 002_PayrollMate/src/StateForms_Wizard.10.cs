@@ -131,7 +131,7 @@ namespace PayrollMate
 					}
 					dataGridVirtualTable = new System.Data.DataTable("DataGridVirtualTable");
 
-					string strSSN = this.strEmployeesTable_ColumnName_SSN;
+					string strSSN = strEmployeesTable_ColumnName_SSN;
 					string strName = "Name";
 
 					string strUIWageWhole = "UIWageWhole";

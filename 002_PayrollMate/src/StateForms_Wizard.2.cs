@@ -225,7 +225,7 @@ namespace PayrollMate
             {
                 // With no handler attached, the branch is skipped and the code falls through to
                 // the normal page advance at the end.
-                if(null != dg_GetEmployeeList)
+                if(null != GetEmployeeListEvent)
                 {
                     this.Cursor = Cursors.WaitCursor;
 
@@ -245,9 +245,9 @@ namespace PayrollMate
                                                                                     , reportedTaxInfo.m_strReportedTaxName);
                     // Returns without moving to the next page. Nothing in this method advances the
                     // page after the employee list is requested.
-                    dg_GetEmployeeList(this, evParam);
+                    GetEmployeeListEvent(this, evParam);
                     return;
-                }//if(null != dg_GetEmployeeList)
+                }//if(null != GetEmployeeListEvent)
             }
             //when user selected the reporting method and has pressed Next button
             else if(WizardPage.WizardPage_ReportingMethod == GetCurrentWizardPage())
@@ -356,7 +356,7 @@ namespace PayrollMate
 
                                 // Monthly selection fetches one month of data. Any other selection
                                 // fetches the full quarter again.
-                                if(StateForms_Wizard_ReportingPeriod_Detail.StateForms_Wizard_ReportingPeriod_Detail_Selection.Monthly == m_reportingPeriod_Detail_Selection)
+                                if(StateForms_Wizard_ReportingPeriod_Detail.StateForms_Wizard_ReportingPeriod_Detail_Selection.FullQuarter != m_reportingPeriod_Detail_Selection)
                                 {
                                     int nMonth = frmReportingPeriod_Detail.m_nReportingPeriodMonth;
                                     // A month of zero or less skips the monthly fetch. The branch
@@ -371,7 +371,7 @@ namespace PayrollMate
                                         nMonth += nFirsQuarterMonth;
 
                                         
-                                        if(null != dg_GetMonthlyEmployeeList)
+                                        if(null != GetMonthlyEmployeeListEvent)
                                         {
                                             this.Cursor = Cursors.WaitCursor;
 
@@ -387,7 +387,7 @@ namespace PayrollMate
                                                                                             , dateEndOfMonth
                                                                                             , reportedTaxInfo_02_2004.m_reportedTaxType
                                                                                             , reportedTaxInfo_02_2004.m_strReportedTaxName);
-                                            dg_GetMonthlyEmployeeList(this, evParam);
+                                            GetMonthlyEmployeeListEvent(this, evParam);
 
 
                                             // The table, grid and bindings are rebuilt after the
@@ -405,10 +405,10 @@ namespace PayrollMate
 
                                             //return means that we don't proceed to the next page
                                             return;
-                                        }//if(null != dg_GetMonthlyEmployeeList)
+                                        }//if(null != GetMonthlyEmployeeListEvent)
                                     }//if(nMonth > 0)
                                 }
-                                else if(null != dg_GetEmployeeList)
+                                else if(null != GetEmployeeListEvent)
                                 {
                                     this.Cursor = Cursors.WaitCursor;
 
@@ -421,7 +421,7 @@ namespace PayrollMate
                                         , GetSelectedQuarter()
                                         , reportedTaxInfo_02_2004.m_reportedTaxType
                                         , reportedTaxInfo_02_2004.m_strReportedTaxName);
-                                    dg_GetEmployeeList(this, evParam);
+                                    GetEmployeeListEvent(this, evParam);
 
 
                                     CreateEmployeesTable(reportedTaxInfo_02_2004.m_reportedTaxType, strStateAbrev_02_2004
@@ -433,7 +433,7 @@ namespace PayrollMate
                                     SetDataGridDataBinding(reportedTaxInfo_02_2004.m_reportedTaxType, strStateAbrev_02_2004
                                         , reportingMethodType_02_2004, GetSelectedQuarter());
                                     return;
-                                }//if(null != dg_GetEmployeeList)
+                                }//if(null != GetEmployeeListEvent)
                             }
                             else
                             {
@@ -516,7 +516,7 @@ namespace PayrollMate
                 // it can show it.
                 if(IsThisFilePathValid(strFilePath, out strFinalFilePath))
                 {
-                    if(null != dg_GenerateFile)
+                    if(null != GenerateFileEvent)
                     {
                         this.Cursor = Cursors.WaitCursor;
 
@@ -574,9 +574,9 @@ namespace PayrollMate
                                                                 , m_NewYork_NYS45_Options_OLD);
                         // Returns without advancing. Moving on after generation is not done in
                         // this method.
-                        dg_GenerateFile(this, e_param);
+                        GenerateFileEvent(this, e_param);
                         return;
-                    }//if(null != dg_GenerateFile)
+                    }//if(null != GenerateFileEvent)
                 }
                 else
                 {
@@ -606,7 +606,7 @@ namespace PayrollMate
 
                         MainForm.AddToLog(PmHelper.MyLog.OperationType.CSVFileGenerated, "FilePath:" + strFilePath);
 
-                        if(null != dg_GetInstructions)
+                        if(null != GetInstructionsEvent)
                         {
                             ReportingMethodType reportingMethodType = GetSelectedReportingMethodType();
                             ReportedTaxInfo reportedTaxInfo = GetSelectedReportedTax();
@@ -619,8 +619,8 @@ namespace PayrollMate
 
 
                             this.Cursor = Cursors.WaitCursor;
-                            dg_GetInstructions(this, evParam);
-                        }//if(null != dg_GetInstructions)
+                            GetInstructionsEvent(this, evParam);
+                        }//if(null != GetInstructionsEvent)
                     }
                     else
                     {
@@ -807,8 +807,11 @@ namespace PayrollMate
                 Control control = (Control)arrControlsToBeTested[i];
 
                 // Only the direct children of each group box are tested. Controls nested deeper
-                // are not visited.
-                foreach(Control control1 in control.Controls)
+                // are not visited. They are copied first: under Mono SetError adds its icon
+                // control to the same parent.
+                Control[] arrChildren = new Control[control.Controls.Count];
+                control.Controls.CopyTo(arrChildren, 0);
+                foreach(Control control1 in arrChildren)
                 {
                     bool bError = false;
 
@@ -897,7 +900,7 @@ namespace PayrollMate
             // The warning box appears only for errors on the Wait page.
             if(false == m_bIsValid && WizardPage.WizardPage_Wait == wizardPage)
             {
-                MessageBox.Show(this.strTransmitterPageErrorMsg, strGeneralWarningCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(strTransmitterPageErrorMsg, strGeneralWarningCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }//if(false == m_bIsValid && WizardPage.WizardPage_Wait == wizardPage)
             
             arrControlsToBeTested.Clear();

@@ -53,37 +53,37 @@ namespace PayrollMate
 			m_dtEmployeesTable = new DataTable(StateForms_Wizard.strEmployeesTableName);
 			// The id, array index and checked columns come first for every state and method. The
 			// row-filling code depends on these always being present.
-			DataColumn	aDataColumnId = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Id, typeof(string), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnId = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Id, typeof(string), null, MappingType.Element);
 			// Each column records its own name under the internal-name key, so code that reads the
 			// extended property gets the same name as the column lookup.
 			aDataColumnId.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_Id);
 			m_dtEmployeesTable.Columns.Add(aDataColumnId);
 			// Holds the employee's position in the list passed to FillEmployeesTable. It maps a
 			// row back to its list entry only while that list keeps its order.
-			DataColumn	aDataColumnArrayIndex = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_ArrayIndex, typeof(int), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnArrayIndex = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_ArrayIndex, typeof(int), null, MappingType.Element);
 			aDataColumnArrayIndex.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_ArrayIndex);
 			m_dtEmployeesTable.Columns.Add(aDataColumnArrayIndex);
-			DataColumn	aDataColumnChecked = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Checked, typeof(bool), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnChecked = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Checked, typeof(bool), null, MappingType.Element);
 			aDataColumnChecked.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_Checked);
 			m_dtEmployeesTable.Columns.Add(aDataColumnChecked);
 
 			// The amount columns below are typed as string, so any sort on them is textual. For
 			// example, "100.00" sorts before "20.00".
-			DataColumn	aDataColumnSSN = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_SSN, typeof(string), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnSSN = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_SSN, typeof(string), null, MappingType.Element);
 			aDataColumnSSN.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_SSN);
 			m_dtEmployeesTable.Columns.Add(aDataColumnSSN);
-			DataColumn aDataColumnFirstName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_FirstName, typeof(string), null, MappingType.SimpleContent);
+			DataColumn aDataColumnFirstName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_FirstName, typeof(string), null, MappingType.Element);
 			aDataColumnFirstName.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_FirstName);
 			m_dtEmployeesTable.Columns.Add(aDataColumnFirstName);
-			DataColumn	aDataColumnMiddleName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_MiddleName, typeof(string), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnMiddleName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_MiddleName, typeof(string), null, MappingType.Element);
 			aDataColumnMiddleName.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_MiddleName);
 			m_dtEmployeesTable.Columns.Add(aDataColumnMiddleName);
-			DataColumn	aDataColumnLastName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_LastName, typeof(string), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnLastName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_LastName, typeof(string), null, MappingType.Element);
 			aDataColumnLastName.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_LastName);
 			m_dtEmployeesTable.Columns.Add(aDataColumnLastName);
 			// The combined display name sits alongside the separate name parts. AddNewEmployeesRow
 			// fills both.
-			DataColumn	aDataColumnEmployeeName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_EmployeeName, typeof(string), null, MappingType.SimpleContent);
+			DataColumn	aDataColumnEmployeeName = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_EmployeeName, typeof(string), null, MappingType.Element);
 			aDataColumnEmployeeName.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_EmployeeName);
 			m_dtEmployeesTable.Columns.Add(aDataColumnEmployeeName);
 
@@ -96,47 +96,47 @@ namespace PayrollMate
 					// taxable wages take the place of withholding taxable wages.
 					if (SpecialHandlilngType.CA_Reconciliation == this.m_specialHandlilngType)
 					{
-						DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 						aDataColumnUITotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
 						m_dtEmployeesTable.Columns.Add(aDataColumnUITotalWages);
-						DataColumn	aDataColumnUITaxableTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnUITaxableTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.Element);
 						aDataColumnUITaxableTotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages);
 						m_dtEmployeesTable.Columns.Add(aDataColumnUITaxableTotalWages);
-						DataColumn	aDataColumnWithholdingSDITaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_SDITaxableWages, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnWithholdingSDITaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_SDITaxableWages, typeof(string), null, MappingType.Element);
 						aDataColumnWithholdingSDITaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_SDITaxableWages);
 						m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingSDITaxableWages);
-						DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.Element);
 						aDataColumnWithholdingTax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax);
 						m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
 					}
 					else
 					{
-						DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 						aDataColumnUITotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
 						m_dtEmployeesTable.Columns.Add(aDataColumnUITotalWages);
-						DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.Element);
 						aDataColumnTaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages);
 						m_dtEmployeesTable.Columns.Add(aDataColumnTaxableWages);
-						DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.SimpleContent);
+						DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.Element);
 						aDataColumnWithholdingTax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax);
 						m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
 					}
 				}
 				else if (ReportingMethodType.Electronic == reportingMethod)
 				{
-					DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.SimpleContent);
+					DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 					aDataColumnUITotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
 					m_dtEmployeesTable.Columns.Add(aDataColumnUITotalWages);
-					DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.SimpleContent);
+					DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.Element);
 					aDataColumnTaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages);
 					m_dtEmployeesTable.Columns.Add(aDataColumnTaxableWages);
-					DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.SimpleContent);
+					DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.Element);
 					aDataColumnWithholdingTax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax);
 					m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
 					// The wage plan code column exists only for California electronic filing. For
 					// every other case the lookup in AddNewEmployeesRow returns null, and that
 					// column is never written.
-					DataColumn	aDataColumnWithholdingPlanCode = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_CA_WagePlanCode, typeof(string), null, MappingType.SimpleContent);
+					DataColumn	aDataColumnWithholdingPlanCode = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_CA_WagePlanCode, typeof(string), null, MappingType.Element);
 					aDataColumnWithholdingPlanCode.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_CA_WagePlanCode);
 					m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingPlanCode);
 				}
@@ -149,29 +149,29 @@ namespace PayrollMate
 				// Because && binds tighter than ||, this branch means New York with paper or
 				// electronic filing. New York with any other method falls through to the tax-type
 				// branches below.
-				DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 				aDataColumnUITotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnUITotalWages);
-				DataColumn	aDataColumnUITaxableTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnUITaxableTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.Element);
 				aDataColumnUITaxableTotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnUITaxableTotalWages);
-				DataColumn	aDataColumnWithholdingTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnWithholdingTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.Element);
 				aDataColumnWithholdingTaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTaxableWages);
-				DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.Element);
 				aDataColumnWithholdingTax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax);
 				m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
-				DataColumn	aDataColumnWithholding_NYC_Tax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_NYC_Tax, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnWithholding_NYC_Tax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_NYC_Tax, typeof(string), null, MappingType.Element);
 				aDataColumnWithholding_NYC_Tax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_NYC_Tax);
 				m_dtEmployeesTable.Columns.Add(aDataColumnWithholding_NYC_Tax);
-				DataColumn	aDataColumnWithholding_Yonkers_Tax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_Yonkers_Tax, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnWithholding_Yonkers_Tax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_Yonkers_Tax, typeof(string), null, MappingType.Element);
 				aDataColumnWithholding_Yonkers_Tax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_Withholding_Yonkers_Tax);
 				m_dtEmployeesTable.Columns.Add(aDataColumnWithholding_Yonkers_Tax);
 				// The annual totals columns exist only in this New York branch.
-				DataColumn	aDataColumn_NY_AnnualGrossWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualGrossWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumn_NY_AnnualGrossWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualGrossWages, typeof(string), null, MappingType.Element);
 				aDataColumn_NY_AnnualGrossWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualGrossWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumn_NY_AnnualGrossWages);
-				DataColumn	aDataColumn_NY_AnnualTotalTaxWithheld = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualTotalTaxWithheld, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumn_NY_AnnualTotalTaxWithheld = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualTotalTaxWithheld, typeof(string), null, MappingType.Element);
 				aDataColumn_NY_AnnualTotalTaxWithheld.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_NY_AnnualTotalTaxWithheld);
 				m_dtEmployeesTable.Columns.Add(aDataColumn_NY_AnnualTotalTaxWithheld);
 			}
@@ -180,19 +180,19 @@ namespace PayrollMate
 				// Any state other than California or New York gets the unemployment insurance
 				// columns when that tax type is chosen. If neither listed tax type matches, only
 				// the base columns remain.
-				DataColumn	aDataColumnTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnTotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 				aDataColumnTotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnTotalWages);
-				DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages, typeof(string), null, MappingType.Element);
 				aDataColumnTaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITaxableWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnTaxableWages);
 			}
 			else if (ReportedTaxType.IndividualIncomeTax == reportedTaxType)
 			{
-				DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnTaxableWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages, typeof(string), null, MappingType.Element);
 				aDataColumnTaxableWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTaxableWages);
 				m_dtEmployeesTable.Columns.Add(aDataColumnTaxableWages);
-				DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.SimpleContent);
+				DataColumn	aDataColumnWithholdingTax = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax, typeof(string), null, MappingType.Element);
 				aDataColumnWithholdingTax.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_WithholdingTax);
 				m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
 			}

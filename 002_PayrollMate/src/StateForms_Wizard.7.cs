@@ -633,7 +633,7 @@ namespace PayrollMate
 		{
 			// Any monthly selection goes to the Illinois monthly writer before the state is
 			// checked, so every state gets that layout for a monthly period.
-			if(StateForms_Wizard_ReportingPeriod_Detail.StateForms_Wizard_ReportingPeriod_Detail_Selection.monthly == reportingPeriod_Detail_Selection)
+			if(StateForms_Wizard_ReportingPeriod_Detail.StateForms_Wizard_ReportingPeriod_Detail_Selection.FullQuarter != reportingPeriod_Detail_Selection)
 			{
 				return GenerateMonthlyCSV_Illinois(strFilePath);
 			}

@@ -682,7 +682,7 @@ namespace PayrollMate
 
 			// If a handler is attached, the data is handed to it through the event. Otherwise the
 			// summary is built and filled here.
-			if ( this.ih != null )
+			if ( this.FillGenericReportEvent != null )
 			{
 				// all employees are checked
 				// just prepare all employees for output
@@ -720,7 +720,7 @@ namespace PayrollMate
 
 
 				// fire report data ready event
-				ih( this, fillGenericReportEventArgs_IL );
+				FillGenericReportEvent( this, fillGenericReportEventArgs_IL );
 			}
 			else
 			{

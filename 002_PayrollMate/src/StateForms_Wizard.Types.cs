@@ -38,12 +38,16 @@ namespace PayrollMate
 			WizardType_Electronic_NewYork
 		}
 
+		/// <summary>
+		/// The wizard's parts name the demo Development (one employee listed, instructions
+		/// hidden), DemoMode and Evaluation (EVAL marks on the forms): one value.
+		/// </summary>
 		public enum WorkingMode
 		{
 			Demo,
 			Disabled,
 			Enabled,
-			Development,
+			Development = Demo,
 			DemoMode = Demo,
 			Evaluation = Demo
 		}
@@ -362,8 +366,17 @@ namespace PayrollMate
 			public bool m_bFinalReport = false;
 		}
 
+		/// <summary>
+		/// The DE 9 (quarterly contribution return) answers of StateForms_Wizard_California_DE7; rates in percent.
+		/// </summary>
 		public class California_DE7_Options
 		{
+			public bool m_bNoWages = false;
+			public bool m_bOutOfBusiness = false;
+			public string m_strOutOfBusinessDate = "";
+			public string m_strETTRate = "0.1";
+			public string m_strSDIRate = "";
+			public string m_strPreviousPayments = "0.00";
 		}
 
 		/// <summary>

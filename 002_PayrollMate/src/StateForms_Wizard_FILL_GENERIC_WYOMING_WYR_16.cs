@@ -18,7 +18,7 @@ namespace PayrollMate
 		/// </summary>
 		void GenericCalculations_UnemploymentInsurance()
 		{
-			if (null != ih)
+			if (null != FillGenericReportEvent)
 			{
 				// The output employee list must be prepared before the event args are built,
 				// because the args carry m_arrEmployeesList_Output.
@@ -40,7 +40,7 @@ namespace PayrollMate
 					companySpecificInfo,
 					transmitterSpecificInfo);
 
-				ih.Invoke(this,e);
+				FillGenericReportEvent.Invoke(this,e);
 			}
 			else
 			{
