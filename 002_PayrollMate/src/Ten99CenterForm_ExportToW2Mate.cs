@@ -135,7 +135,7 @@ namespace PayrollMate
 					else
 						strWarning += "No";
 
-					MainForm.AddToLog(MyLog.OperationType.Export1099Forms, strWarning);
+					MainForm.AddToLog(MyLog.OperationType.Vendors_Export_W2Mate, strWarning);
 					arrWarnings.Clear ();
 				} 
 				catch (Exception excp)

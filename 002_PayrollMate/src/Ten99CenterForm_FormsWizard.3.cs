@@ -111,7 +111,7 @@ namespace PayrollMate
 					rpt_Form1099.ShowPreview();
 
 					// add to audit log
-					MainForm.AddToLog( MyLog.OperationType.Vendor1099MiscPreview, "");
+					MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1099Misc_Preview, "");
 
 					// show regular cursor again
 					this.Cursor = displayCursor;
@@ -201,7 +201,7 @@ namespace PayrollMate
 					rpt_Form1099_NEC.ShowPreview();
 
 					// add to audit log
-					MainForm.AddToLog( MyLog.OperationType.Vendor1099NEC_Preview, "");
+					MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1099NEC_Preview, "");
 
 					// show regular cursor again
 					this.Cursor = displayCursor;
@@ -302,7 +302,7 @@ namespace PayrollMate
 					rpt_Form1099.PrintDialog();
 
 					// add to audit log
-					MainForm.AddToLog( MyLog.OperationType.Vendor1099MiscPrint, "");
+					MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1099Misc_Print, "");
 
 					// show regular cursor again
 					this.Cursor = displayCursor;
@@ -391,7 +391,7 @@ namespace PayrollMate
 					rpt_Form1099_NEC.PrintDialog();
 
 					// add to audit log
-					MainForm.AddToLog( MyLog.OperationType.Vendor1099NEC_Print, "");
+					MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1099NEC_Print, "");
 
 					// show regular cursor again
 					this.Cursor = displayCursor;
@@ -482,7 +482,7 @@ namespace PayrollMate
 				rpt_Form1096.ShowPreview();
 
 				// add to audit log
-				MainForm.AddToLog( MyLog.OperationType.Vendor1096Preview, "");
+				MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1096_Preview, "");
 
 				// show regular cursor again
 				this.Cursor = displayCursor;
@@ -574,7 +574,7 @@ namespace PayrollMate
 				rpt_Form1096.PrintDialog();
 
 				// add to audit log
-				MainForm.AddToLog( MyLog.OperationType.Vendor1096Print, "");
+				MainForm.AddToLog( MyLog.OperationType.Vendors_Forms_1096_Print, "");
 
 				// show regular cursor again
 				this.Cursor = displayCursor;
