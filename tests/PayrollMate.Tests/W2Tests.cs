@@ -281,6 +281,78 @@ namespace PayrollMate.Tests
         }
 
         /// <summary>
+        /// Runs the action and closes each modal dialog it opens, returning their types in order.
+        /// </summary>
+        static ArrayList ClosingDialogs(Action action)
+        {
+            ArrayList arrDialogs = new ArrayList();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                        if (form.Modal) { arrDialogs.Add(form.GetType().Name); form.Close(); break; }
+                };
+                timer.Start();
+                action();
+            }
+            return arrDialogs;
+        }
+
+        Forms_W2_W3_Wizard NewWizard(Forms_W2_Form frmW2, Forms_W3_Form frmW3)
+        {
+            return new Forms_W2_W3_Wizard(frmW2, frmW3, new MainForm(), m_dsCommon, m_dsCompany, m_dsEmployees, m_dsChecks, m_dsForms, m_dsMaster);
+        }
+
+        [Fact]
+        public void WizardOverridesGoOnTheW3AndInTheElectronicFileButNotBackToTheW2Screen()
+        {
+            Forms_W2_Form frmW2 = NewW2Form();
+            Forms_W3_Form frmW3 = new Forms_W3_Form();
+            Forms_W2_W3_Wizard wizard = NewWizard(frmW2, frmW3);
+            Call(wizard, "HandleEditingModeChange", true);
+            System.Windows.Forms.Control wages = (System.Windows.Forms.Control)Get(wizard, "numericTextBox_Wages");
+            wages.Text = "50000";
+            Call(wizard, "W2Box_Leave", wages, EventArgs.Empty);
+            Select(wizard, 1);
+            Select(wizard, 0);
+            Assert.Equal("50000.00", wages.Text);
+
+            // as the W-3 page's Preview does
+            typeof(Forms_W3_Form).GetField("m_forms_W2_W3_Wizard", Any).SetValue(frmW3, wizard);
+            typeof(Forms_W3_Form).GetField("m_bPrintThroughWizard", Any).SetValue(frmW3, true);
+            XtraReport_W3 report = new XtraReport_W3();
+            Call(frmW3, "FillFields");
+            Call(frmW3, "FillBlankFormValues", report);
+            Assert.Equal("80006.60", report.xrLabel_Wages.Text);
+
+            // the EFW2 file, behind the demo's refusal
+            string strFile = Path.Combine(m_strFolder, "W2REPORT");
+            typeof(Forms_W2_W3_Wizard).GetField("m_strEFW2OutputfilePath", Any).SetValue(wizard, strFile);
+            typeof(Forms_W2_W3_Wizard).GetField("m_strEFW2LogFilePath", Any).SetValue(wizard, strFile + ".log");
+            Assert.Equal(new[] { "Efiling_W2_Finish_NEW_Dialog" }, ClosingDialogs(() => Call(wizard, "CreatEfw2File")).Cast<string>());
+            string[] arrRecords = File.ReadAllLines(strFile);
+            Assert.Equal(new[] { "RA", "RE", "RW", "RW", "RT", "RF" }, arrRecords.Select(record => record.Substring(0, 2)));
+            Assert.StartsWith("RA123456789", arrRecords[0]);
+            Assert.Equal("111223333ALICE", arrRecords[2].Substring(2, 14));
+            Assert.Equal("00005000000", arrRecords[2].Substring(187, 11));           // box 1 in cents
+            Assert.Equal("000000008000660", arrRecords[4].Substring(9, 15));        // RT: the two box 1s
+            Assert.False(File.Exists(strFile + ".log"));                              // no verifier finding
+            Assert.Equal("45600.00", Text(NewW2Form(), "numericTextBox_Wages"));
+        }
+
+        [Fact]
+        public void TheDemoRefusesTheElectronicFile()
+        {
+            Forms_W2_W3_Wizard wizard = NewWizard(NewW2Form(), new Forms_W3_Form());
+            string strFile = Path.Combine(m_strFolder, "W2REPORT");
+            typeof(Forms_W2_W3_Wizard).GetField("m_strEFW2OutputfilePath", Any).SetValue(wizard, strFile);
+
+            Assert.Equal(new[] { "FeatureNotEnabled" }, ClosingDialogs(() => Click(wizard, "button_Efiling_W2_W3_Click")).Cast<string>());
+            Assert.False(File.Exists(strFile));
+        }
+
+        /// <summary>
         /// Prints the document's pages into 100 dpi bitmaps through its own BeginPrint / PrintPage handlers.
         /// </summary>
         static ArrayList PrintPages(object form)
