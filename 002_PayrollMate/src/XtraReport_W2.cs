@@ -1220,6 +1220,9 @@ namespace PayrollMate
       // 
       // xrPictureBox2
       // 
+      // White behind the lower copy's form art, so the sample labels behind it stay hidden when the
+      // art is absent.
+      this.xrPictureBox2.BackColor = System.Drawing.Color.White;
       this.xrPictureBox2.Image = ((System.Drawing.Image)(resources.GetObject("xrPictureBox2.Image")));
       this.xrPictureBox2.Location = new System.Drawing.Point(20, 575);
       this.xrPictureBox2.Name = "xrPictureBox2";
