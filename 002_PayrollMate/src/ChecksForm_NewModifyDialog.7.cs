@@ -123,7 +123,7 @@ namespace PayrollMate
                     // The change behavior is resolved lazily on the first edit and cached in the
                     // control's Tag, so the lookup runs once per deduction row.
                     if(myDeductionCheckBoxValueInstance.changeBehavior ==
-                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.DeductionAmountChangeBehaviorNotDefined)
+                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.NotDefined)
                     {
                         if(CanWeReflectThisDeductionAmountOnTaxesAmounts(myDeductionCheckBoxValueInstance.strDeductionId))
                             myDeductionCheckBoxValueInstance.changeBehavior = 
@@ -145,7 +145,7 @@ namespace PayrollMate
                     // By now the behavior must be resolved; an undefined value here means the Tag
                     // was not updated.
                     if(myDeductionCheckBoxValueInstance.changeBehavior ==
-                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.DeductionAmountChangeBehaviorNotDefined)
+                        ChecksForm_NewModifyDialog.DeductionAmountChangeBehavior.NotDefined)
                         throw new Exception(strMyDefaultExceptionMessage);
 
                     // 1 ------------------
@@ -732,10 +732,6 @@ namespace PayrollMate
                         MyDeductionCheckBoxValue t1 =
                             (MyDeductionCheckBoxValue)thisDedAmountControl.Tag;
 
-                        // Reread on every pass; this resets dNetPay to the displayed base, so
-                        // every deduction sees the same base and subtractions do not carry over
-                        // between passes.
-                        dNetPay = Convert.ToDouble(label_CheckSummaryNetPayThisCheck.Text);
                         // When a percentage deduction was edited by hand, the typed amounts are
                         // kept and only totaled.
                         if(!m_bLeaveEventFiredByPercentageOfNetPayDeduction)
@@ -860,7 +856,7 @@ namespace PayrollMate
                 if(!(controlInstance.Tag is MyIncomeCheckBoxValue))
                     continue;
 
-                MyIncomeCheckBoxValue  t1 = controlInstance.Tag as MyIncomeCheckBoxValue;
+                MyIncomeCheckBoxValue  t1 = (MyIncomeCheckBoxValue)controlInstance.Tag;
 
                 if(t1.nRowIndex == value1.nRowIndex)
                 {

@@ -1389,7 +1389,6 @@ namespace PayrollMate
 			this.linkLabel_NavigateToSelectionPage.TabIndex = 8;
 			this.linkLabel_NavigateToSelectionPage.TabStop = true;
 			this.linkLabel_NavigateToSelectionPage.Text = "Choose another Federal Form";
-			this.linkLabel_NavigateToSelectionPage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.linkLabel_NavigateToSelectionPage.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel_NavigateToSelectionPage_LinkClicked);
 			// 
 			// flatComboBox_Employees

@@ -149,7 +149,7 @@ namespace PayrollMate
             m_frmW2.m_w2PrintOptions.nStateIdFontSize = m_nStateIdFontSize;
 
             Forms_W2_Form_PrintOptions print_dlg = new Forms_W2_Form_PrintOptions(m_frmW2.m_w2PrintOptions);
-            PayrollMate.Forms_W2_Form.CenterChildFormWithinParent(print_dlg, m_frmMain);
+            MyUtilities.CenterChildFormWithinParent(print_dlg, m_frmMain);
             if (DialogResult.OK == print_dlg.ShowDialog())
             {
                 // The chosen size is written back to both the form options and the wizard, so the
@@ -556,7 +556,7 @@ namespace PayrollMate
 
         /// <summary>
         /// The steps run in a fixed order: init, submitter, employer, employees, finish. A negative
-        /// result shows its own code (-100, -200, -300 or -500) and skips every later step. The
+        /// result shows its own code (-100, -200, -300, -400 or -500) and skips every later step. The
         /// error flag is set only by the finish step.
         /// </summary>
         private void CreatEfw2File()
@@ -591,11 +591,17 @@ namespace PayrollMate
                     }
                     else
                     {
-                        this.EFiling_W2_SetEmployeesInfos(efw2Wrapper);
-                        efilingResult = this.EFiling_W2_Finish(efw2Wrapper, ref bErrorsDetected);
-                        if (efilingResult < 0)
+                        if (this.EFiling_W2_SetEmployeesInfos(efw2Wrapper) < 0)
                         {
-                            this.ShowEfileFunctionError(-500);
+                            this.ShowEfileFunctionError(-400);
+                        }
+                        else
+                        {
+                            efilingResult = this.EFiling_W2_Finish(efw2Wrapper, ref bErrorsDetected);
+                            if (efilingResult < 0)
+                            {
+                                this.ShowEfileFunctionError(-500);
+                            }
                         }
                     }
                 }
