@@ -131,6 +131,8 @@ namespace PayrollMate
 
 				// employer inputs
 				FillEmployerInputs( dsCompany, ref employerInputs, companySpecificInfo, dGrossWages, dTaxableWages, nFormYear, nFormQuarter );
+				foreach( EmployeeInputs employeeInput in arrEmployeeInput )
+					employeeInput.strEmployerAccountNumber = employerInputs.strEmployerAccountNumber;
 				#endregion	// Initialise
 
 				// When bCreateFile is false no writer is created here.

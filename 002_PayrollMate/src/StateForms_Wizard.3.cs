@@ -122,7 +122,7 @@ namespace PayrollMate
 						m_dtEmployeesTable.Columns.Add(aDataColumnWithholdingTax);
 					}
 				}
-				else if (ReportingMethodType.Electronic == reportingMethod)
+				else if (ReportingMethodType.Electronic == reportingMethod || ReportingMethodType.CSV == reportingMethod)
 				{
 					DataColumn	aDataColumnUITotalWages = new DataColumn(StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages, typeof(string), null, MappingType.Element);
 					aDataColumnUITotalWages.ExtendedProperties.Add(StateForms_Wizard.strColumnInternalName, StateForms_Wizard.strEmployeesTable_ColumnName_UITotalWages);
@@ -331,7 +331,7 @@ namespace PayrollMate
 						aDataRow[aDataColumnWithholdingTax] = strWithholdingTax;
 					}
 				}
-				else if (ReportingMethodType.Electronic == reportingMethod)
+				else if (ReportingMethodType.Electronic == reportingMethod || ReportingMethodType.CSV == reportingMethod)
 				{
 					aDataRow[aDataColumnUITotalWages] = strUITotalWages;
 

@@ -236,7 +236,7 @@ namespace PayrollMate
 						dataGridTableStyle.GridColumnStyles.Add(colStyle08_WithholdingTax);
 					}
 				}
-				else if(ReportingMethodType.Electronic == reportingMethod)
+				else if(ReportingMethodType.Electronic == reportingMethod || ReportingMethodType.CSV == reportingMethod)
 				{
 					// UI Total Wages...
 					nEmployeesTable_ColumnIndex_UITotalWages = nColumnIndex++;

@@ -350,9 +350,9 @@ namespace PayrollMate
 			System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			System.Drawing.Font fontLabel = new System.Drawing.Font(
-				"Arial", 12, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Display);
+				"Arial", 12, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
 			System.Drawing.Font fontValue = new System.Drawing.Font(
-				"Arial", 12, System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Display);
+				"Arial", 12, System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point);
 
 			System.Drawing.SolidBrush Brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);  
 			System.Drawing.StringFormat strFormat=new System.Drawing.StringFormat();
@@ -933,7 +933,7 @@ namespace PayrollMate
 			System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			System.Drawing.Font fontTitle = new System.Drawing.Font(
-				"Arial", 14, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Display);
+				"Arial", 14, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
 			System.Drawing.SolidBrush Brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);  
 			System.Drawing.StringFormat strFormat=new System.Drawing.StringFormat();
 			strFormat.Alignment=System.Drawing.StringAlignment.Center;

@@ -170,6 +170,7 @@ namespace PayrollMate
 					LoadThisWizardPages( WizardType.WizardType_ICESA );
 					break;
 
+				case ReportingMethodType.Csv_ScheduleP:
 				case ReportingMethodType.CSV:
 					LoadThisWizardPages( WizardType.WizardType_CSV );
 					break;

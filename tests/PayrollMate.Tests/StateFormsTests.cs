@@ -289,16 +289,22 @@ namespace PayrollMate.Tests
             Assert.Equal("12000.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control2")).Text);
             Assert.Equal("360.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control3")).Text);
 
-            // The printed summary: one page (totals, then the employee).
+            // The printed summary: the totals' page, then a page of (up to 20) employees.
             PrintDocument document = (PrintDocument)Get(m_wizard, "printDocument1");
             Call(m_wizard, "printDocument1_BeginPrint", document, new PrintEventArgs());
+            int nPages = 0;
             using (Bitmap bitmap = new Bitmap(850, 1100))
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
-                PrintPageEventArgs page = new PrintPageEventArgs(graphics, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), new PageSettings());
-                Call(m_wizard, "printDocument1_PrintPage", document, page);
-                Assert.False(page.HasMorePages);
+                PrintPageEventArgs page;
+                do
+                {
+                    page = new PrintPageEventArgs(graphics, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), new PageSettings());
+                    Call(m_wizard, "printDocument1_PrintPage", document, page);
+                    nPages++;
+                } while (page.HasMorePages && nPages < 5);
             }
+            Assert.Equal(2, nPages);
         }
 
         [Fact]
