@@ -9,6 +9,7 @@ using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using AMS.TextBox;
 using DevExpress.XtraReports.UI;
@@ -231,6 +232,34 @@ namespace PayrollMate.Tests
             Click(pane, "button_DeleteVendor_Click");
             Assert.Equal(2, Query("SELECT * FROM Vendor_BasicInformation").Rows.Count);
             Assert.Equal(new[] { "2", "2", "3" }, Query("SELECT VendorID FROM Vendor_Checks ORDER BY VendorID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        [Fact]
+        public void VendorCheckPrintsThePayeeAndTheAmountInFiguresAndWordsMarkedDemo()
+        {
+            AddVendorsAndChecks();
+            Ten99CenterForm pane = OpenPane();
+            // the pane takes the company from Company Setup through its main window
+            MainForm frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+            CompanySetupForm frmCompanySetup = new CompanySetupForm();
+            using (OleDbConnection conn = new OleDbConnection(m_strConnection))
+                new OleDbDataAdapter("SELECT * FROM CompanyGeneralInformation", conn).Fill(frmCompanySetup.CompanyDataset, "CompanyGeneralInformation");
+            typeof(MainForm).GetField("frmCompanySetup", Any).SetValue(frmMain, frmCompanySetup);
+            typeof(Ten99CenterForm).GetField("m_frmMain", Any).SetValue(pane, frmMain);
+
+            // Bob's first check, 1500.00 on 03/02/2026
+            Get<ListView>(pane, "checksView").Items[0].Selected = true;
+            Click(pane, "button_PreviewCheck_Click");
+            List<string> texts = PreviewTexts();
+            Assert.Contains("**1500.00", texts);
+            Assert.Contains(texts, t => t.StartsWith("One Thousand Five Hundred and 00/100*"));
+            Assert.Contains("Bob Plumbing", texts);
+            Assert.Contains("03/02/2026", texts);
+            Assert.Contains(texts, t => t.StartsWith("Acme Widgets Inc, "));
+            Assert.Contains("DEMO", texts);
+            // the paycheck's own stub lines stay hidden
+            Assert.DoesNotContain("Fed Filing Status", texts);
         }
 
         [Fact]
