@@ -900,10 +900,10 @@ namespace PayrollMate
 
             #region Buggy code regarding new added datagrid
 
-            // The DataMember and the table style's MappingName must both equal the DataTable name
-            // given above. Otherwise the custom column styles are not applied and the grid shows
-            // default columns.
-            dataGrid_Accounts.DataMember = "DataGridVirtualTable";
+            // The table style's MappingName must equal the DataTable name given above, the list
+            // name of its DefaultView. Otherwise the custom column styles are not applied and the
+            // grid shows default columns. The view is the list itself, so it has no DataMember.
+            dataGrid_Accounts.DataMember = "";
 
             // Set datasource
             m_dtDataGridVirtualTable.DefaultView.AllowNew = false;
