@@ -55,7 +55,6 @@ namespace PayrollMate
 			m_reportOptions.dtEndDate = System.DateTime.Now;
 			if(m_reportOptions.dtEndDate < m_reportOptions.dtBeginDate)
 				m_reportOptions.dtEndDate = MyUtilities.MyConvertToDateTime(Reports_TaxDed_Report.strDefaultReportEndDate);
-			m_reportOptions.strQuickenCategoryName = "Wages";
 			m_reportOptions.strEmployeeId = "";
 			m_reportOptions.arrSelectedEmployees = new ArrayList();
 		}
