@@ -107,11 +107,9 @@ namespace PayrollMate
 			{
 				try
 				{
-					// The /Select switch opens the containing folder with the result file
-					// highlighted. Failures such as a missing path are shown to the user instead
-					// of thrown.
-					System.Diagnostics.Process.Start( "explorer.exe", 
-						"/Select," + textBox_UploadInstructions_ResultFilePath.Text );
+					// Opens the folder that holds the result file. Failures such as a missing path
+					// are shown to the user instead of thrown.
+					System.Diagnostics.Process.Start( System.IO.Path.GetDirectoryName( textBox_UploadInstructions_ResultFilePath.Text ) );
 				}
 				catch (Exception ex)
 				{
