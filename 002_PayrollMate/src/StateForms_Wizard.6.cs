@@ -586,14 +586,13 @@ namespace PayrollMate
 
 			if(ReportedTaxType.UnemploymentInsurance == m_SummaryReportTaxType) 
 			{
-				// The rate is stored as a fraction and shown as a percentage with six decimals.
-				// For example, "0.0275" becomes "2.750000%". Text that does not parse prints as
-				// 0.000000%.
+				// The rate is stored in percent (as the ICESA records take it) and shown with six
+				// decimals. For example, "2.75" becomes "2.750000%". Text that does not parse prints
+				// as 0.000000%.
 				double dTaxRate = 0.0;
 				try
 				{
 					dTaxRate = Convert.ToDouble(summaryInfo.m_strTaxRate);
-					dTaxRate *= 100;
 				}
 				catch
 				{
