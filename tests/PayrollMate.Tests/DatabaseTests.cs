@@ -130,7 +130,6 @@ namespace PayrollMate.Tests
             Assert.Equal(15, read().Rows.Count);
         }
 
-#if COMPANY_SETUP_FORM_BUILT
         // Enabled once CompanySetupForm compiles in PayrollMate: add COMPANY_SETUP_FORM_BUILT to DefineConstants in
         // PayrollMate.Tests.csproj.
 
@@ -219,6 +218,5 @@ namespace PayrollMate.Tests
                 Assert.Equal(expected[strTable], upgraded[strTable]);
             Assert.EndsWith("\n2.6", upgraded["MyMaster"].Split('|')[0]);
         }
-#endif
     }
 }

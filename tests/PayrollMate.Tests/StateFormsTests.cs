@@ -1,6 +1,5 @@
 // Enabled once the state forms wizard compiles in PayrollMate (it waits for MainForm, ChecksForm and ControlError):
 // add STATE_WIZARD_BUILT to DefineConstants in PayrollMate.Tests.csproj, or drop this guard.
-#if STATE_WIZARD_BUILT
 using System;
 using System.Collections;
 using System.Data;
@@ -379,4 +378,3 @@ namespace PayrollMate.Tests
         }
     }
 }
-#endif

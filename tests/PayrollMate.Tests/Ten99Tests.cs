@@ -1,6 +1,5 @@
 // Enabled once Ten99CenterForm compiles in PayrollMate (it waits for MainForm): add TEN99_CENTER_BUILT to
 // DefineConstants in PayrollMate.Tests.csproj, or drop this guard.
-#if TEN99_CENTER_BUILT
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -370,4 +369,3 @@ namespace PayrollMate.Tests
         }
     }
 }
-#endif

@@ -1,6 +1,5 @@
 // Enabled once Forms_W2_Form compiles in PayrollMate (it waits for FormsForm and MainForm): add W2_FORMS_BUILT to
 // DefineConstants in PayrollMate.Tests.csproj, or drop this guard.
-#if W2_FORMS_BUILT
 using System;
 using System.Collections;
 using System.Data;
@@ -425,4 +424,3 @@ namespace PayrollMate.Tests
         }
     }
 }
-#endif
