@@ -613,6 +613,7 @@ namespace PayrollMate
 			this.dataGridEmployees.Name = "dataGridEmployees";
 			this.dataGridEmployees.Size = new System.Drawing.Size(760, 460);
 			this.dataGridEmployees.TabIndex = 0;
+			this.dataGridEmployees.TabStop = false;
 			this.dataGridEmployees.CaptionVisible = false;
 			this.dataGridEmployees.DataMember = "";
 			this.dataGridEmployees.Dock = System.Windows.Forms.DockStyle.Fill;
