@@ -1,6 +1,3 @@
-// Enabled with the company setup pane (COMPANY_SETUP_FORM_BUILT in PayrollMate.Tests.csproj): the employees
-// pane, its wizard and the imports compile with it, once MainForm is in the build.
-#if COMPANY_SETUP_FORM_BUILT
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -527,4 +524,3 @@ namespace PayrollMate.Tests
         }
     }
 }
-#endif
