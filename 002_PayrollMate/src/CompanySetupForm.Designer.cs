@@ -2166,7 +2166,10 @@ namespace PayrollMate
 			this.Controls.Add(this.button_CompanySetupForm_CancelAll);
 			this.Controls.Add(this.button_CompanySetupForm_UpdateAll);
 			this.Controls.Add(this.tabControlCompanySetup);
+			this.ControlBox = false;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "CompanySetupForm";
+			this.ShowInTaskbar = false;
 			this.Text = "Company Setup";
 			this.Load += new System.EventHandler(this.CompanySetupForm_Load);
 			this.Activated += new System.EventHandler(this.CompanySetupForm_Activated);

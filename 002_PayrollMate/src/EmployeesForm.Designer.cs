@@ -630,7 +630,10 @@ namespace PayrollMate
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(760, 460);
 			this.Controls.Add(this.dataGridEmployees);
+			this.ControlBox = false;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "EmployeesForm";
+			this.ShowInTaskbar = false;
 			this.Text = "Employees";
 			this.Load += new System.EventHandler(this.EmployeesForm_Load);
 			this.Activated += new System.EventHandler(this.EmployeesForm_Activated);
