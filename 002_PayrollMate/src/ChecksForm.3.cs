@@ -241,6 +241,10 @@ namespace PayrollMate
 			}
 
 			SelectThisCheckInChecksTreeView(strCheckId);
+			// The stub lines are read from the details pane. A check the list's period filter
+			// hides cannot be selected there, so the pane is shown that check directly.
+			if (m_strCurrentCheckId != strCheckId)
+				paneRight.Subject_IssueDataChanged(this, new CurrentCheckChangedEventArgs(strCheckId, false));
 			FillCompanyPrintedInfo(rprtPrintCheck);
 			// Throws if the check or its employee cannot be found, and the fills after it are then
 			// skipped.
