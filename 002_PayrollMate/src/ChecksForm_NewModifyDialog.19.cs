@@ -323,7 +323,9 @@ namespace PayrollMate
 				m_label_Help_TaxCal_FedTax.Click += new System.EventHandler(ChecksForm_NewModifyDialog.label_Help_TaxCal_FedTax_Click);
 
 				m_label_Help_TaxCal_FedTax.ImageList = m_frmMain.imageList1;
-				m_label_Help_TaxCal_FedTax.ImageIndex = 3;
+				// Mono fails painting a label whose index lies past the end of its list (the icons are not in the resources).
+				if (m_frmMain.imageList1.Images.Count > 3)
+					m_label_Help_TaxCal_FedTax.ImageIndex = 3;
 				
 				m_label_Help_TaxCal_FedTax.Visible = true;
 				m_label_Help_TaxCal_FedTax.Tag = m_federalTaxCalcDetails;

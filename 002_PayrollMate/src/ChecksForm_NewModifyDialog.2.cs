@@ -1133,7 +1133,8 @@ namespace PayrollMate
       //
       // label_Help_OneBBB_Tips
       //
-      this.label_Help_OneBBB_Tips.ImageIndex = 3;
+      // (Mono fails painting a label whose index lies past the end of its list: the icons are not in the resources)
+      if (this.imageList1.Images.Count > 3) this.label_Help_OneBBB_Tips.ImageIndex = 3;
       this.label_Help_OneBBB_Tips.ImageList = this.imageList1;
       this.label_Help_OneBBB_Tips.Location = new System.Drawing.Point(544, 0);
       this.label_Help_OneBBB_Tips.Name = "label_Help_OneBBB_Tips";
@@ -1150,7 +1151,8 @@ namespace PayrollMate
       //
       // label_Help_OneBBB_Overtime
       //
-      this.label_Help_OneBBB_Overtime.ImageIndex = 3;
+      // (Mono fails painting a label whose index lies past the end of its list: the icons are not in the resources)
+      if (this.imageList1.Images.Count > 3) this.label_Help_OneBBB_Overtime.ImageIndex = 3;
       this.label_Help_OneBBB_Overtime.ImageList = this.imageList1;
       this.label_Help_OneBBB_Overtime.Location = new System.Drawing.Point(232, 0);
       this.label_Help_OneBBB_Overtime.Name = "label_Help_OneBBB_Overtime";
