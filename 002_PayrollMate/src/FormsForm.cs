@@ -114,6 +114,7 @@ namespace PayrollMate
 		internal Forms_FederalQuarterly m_frmFederalQuarterly;
 
 		private Forms_941_Form m_frm941 = null;
+		private Forms_941_FormAdjustments m_frm941Adjustments = null;
 		private Forms_943_Form m_frm943 = null;
 		private Forms_W2_Form m_frmW2 = null;
 		private Forms_W3_Form m_frmW3 = null;
@@ -155,7 +156,27 @@ namespace PayrollMate
 			m_frmFederalQuarterly = new Forms_FederalQuarterly();
 			m_frmFederalQuarterly.FederalQuarterlyFormSelected += new Forms_FederalQuarterly.FederalQuarterlyFormSelectedEventHandler(FederalQuarterlyFormSelected);
 
+			DropMissingTileImages(m_frmFederalYearly.panel_Main);
+			DropMissingTileImages(m_frmFederalQuarterly.panel_Main);
+
 			ShowPage(m_frmFederalYearly.panel_Main);
+		}
+
+		/// <summary>
+		/// The tiles' icons are not shipped (their image lists are empty), and under Mono a label
+		/// whose ImageIndex points past its image list throws on every paint: such a label is drawn
+		/// without an image, framed by the panel behind it, with its link text below.
+		/// </summary>
+		private static void DropMissingTileImages(Control parent)
+		{
+			foreach (Control ctrl in parent.Controls)
+			{
+				Label lbl = ctrl as Label;
+				if (lbl != null && lbl.ImageList != null && lbl.ImageList.Images.Count == 0)
+				{
+					lbl.ImageList = null;
+				}
+			}
 		}
 
 		protected override void Dispose(bool disposing)
@@ -595,19 +616,27 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// The 941 screen asks for its adjustments: they are edited in a dialog for the quarter,
-		/// and saved when it closes.
+		/// The 941 screen asks for its adjustments page, and the page for the 941 again; on the
+		/// way back the adjustments are saved and the 941 refilled.
 		/// </summary>
 		private void Form941AdjustmentsSwitchView(object sender, Form941AdjustmentsSwitchViewEventArgs e)
 		{
-			if (e.m_switchTo != Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView)
+			if (e.m_switchTo == Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView)
 			{
-				return;
+				if (m_frm941Adjustments == null)
+				{
+					m_frm941Adjustments = new Forms_941_FormAdjustments();
+					m_frm941Adjustments.Form941AdjustmentsSwitchView += new Form941AdjustmentsSwitchViewEventHandler(Form941AdjustmentsSwitchView);
+				}
+				m_frm941Adjustments.Initialize(dataSet_Forms1, e.m_nCurrentYear, e.m_nCurrentQuarter);
+				ShowPage(m_frm941Adjustments.panel_Main);
 			}
-
-			Forms_941_FormAdjustments dlg = new Forms_941_FormAdjustments(dataSet_Forms1, e.m_nCurrentYear, e.m_nCurrentQuarter);
-			dlg.ShowDialog();
-			FormsDataSetNeedToBeUpdated(sender, null);
+			else
+			{
+				FormsDataSetNeedToBeUpdated(sender, null);
+				m_frm941.RespondToAdjustmentsChange();
+				ShowPage(m_frm941.panel_Main);
+			}
 		}
 
 		#endregion
