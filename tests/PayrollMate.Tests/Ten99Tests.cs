@@ -1,5 +1,3 @@
-// Enabled once Ten99CenterForm compiles in PayrollMate (it waits for MainForm): add TEN99_CENTER_BUILT to
-// DefineConstants in PayrollMate.Tests.csproj, or drop this guard.
 using System;
 using System.Collections;
 using System.Collections.Generic;
