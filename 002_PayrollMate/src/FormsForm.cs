@@ -658,19 +658,17 @@ namespace PayrollMate
 			switch (e.frmType)
 			{
 				case FederalYearlyFormType.Form_W2:
+					// The W-2 screen, with the W-2/W-3 wizard over it: the wizard holds the W-3, the
+					// electronic file and the review the main window reminds of.
 					InitializeFormW2();
+					InitializeFormW3();
 					ShowPage(m_frmW2.panel_Main);
+					new Forms_W2_W3_Wizard(m_frmW2, m_frmW3, GetMainForm(), CommonDataset, CompanyDataset, EmployeesDataset, ChecksDataset, dataSet_Forms1, MasterDataset).ShowDialog(this);
 					break;
 
 				case FederalYearlyFormType.Form_W3:
 					InitializeFormW2();
-					if (m_frmW3 == null)
-					{
-						m_frmW3 = new Forms_W3_Form();
-						m_frmW3.FormsSelectionPageRequested += new FormsSelectionPageRequestedEventHandler(FormsSelectionPageRequested);
-						m_frmW3.MasterDataSetNeedToBeUpdated += new MasterDataSetNeedToBeUpdatedEventHandler(MasterDataSetNeedToBeUpdated);
-					}
-					m_frmW3.Initialize(m_frmW2, GetMainForm(), CommonDataset, CompanyDataset, EmployeesDataset, ChecksDataset, dataSet_Forms1, MasterDataset);
+					InitializeFormW3();
 					ShowPage(m_frmW3.panel_Main);
 					break;
 
@@ -743,6 +741,17 @@ namespace PayrollMate
 				m_frmW2.FormsDataSetNeedToBeUpdated += new FormsDataSetNeedToBeUpdatedEventHandler(FormsDataSetNeedToBeUpdated);
 			}
 			m_frmW2.Initialize(GetMainForm(), CommonDataset, CompanyDataset, EmployeesDataset, ChecksDataset, dataSet_Forms1, MasterDataset);
+		}
+
+		private void InitializeFormW3()
+		{
+			if (m_frmW3 == null)
+			{
+				m_frmW3 = new Forms_W3_Form();
+				m_frmW3.FormsSelectionPageRequested += new FormsSelectionPageRequestedEventHandler(FormsSelectionPageRequested);
+				m_frmW3.MasterDataSetNeedToBeUpdated += new MasterDataSetNeedToBeUpdatedEventHandler(MasterDataSetNeedToBeUpdated);
+			}
+			m_frmW3.Initialize(m_frmW2, GetMainForm(), CommonDataset, CompanyDataset, EmployeesDataset, ChecksDataset, dataSet_Forms1, MasterDataset);
 		}
 
 		/// <summary>
