@@ -321,6 +321,7 @@ namespace PayrollMate
 			// other managed objects may already have been collected.
 			if( disposing )
 			{
+				MyUtilities.FetchInformation.GetEmployeeTaxStateEvent -= FetchInformation_GetEmployeeTaxStateEvent;
 				if(components != null)
 				{
 					components.Dispose();

@@ -109,7 +109,9 @@ namespace System.Data.OleDb
 
 		public new OleDbTransaction BeginTransaction()
 		{
-			return new OleDbTransaction(this, Sqlite.BeginTransaction());
+			// Deferred, as Jet locks only what a transaction writes: another connection of the program may
+			// still write (and commit) while this one has only read.
+			return new OleDbTransaction(this, Sqlite.BeginTransaction(true));
 		}
 
 		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
