@@ -290,9 +290,9 @@ INSERT INTO CompanyTaxCategories (ID, Title, IsPercentageOrFixed, PaidBy, TaxSta
 INSERT INTO CompanyDeductionCategories (ID, Title, IsPercentageOrFixed, Cutoff, ValueQuat1, ValueQuat2, ValueQuat3,
   ValueQuat4, W2Code, PaidBy, DeductionStatus, IsUsedOnW2Box10, IsUsedOnW2Box12, IsUsedOnW2Box14,
   DeductionCategoryVersion, Abbreviation, W2Box14Abbreviation) VALUES
-  (1, '401K (Employee)', 'Percentage', '0', '0', '0', '0', '0', 'D', 'Employee', 'Active', 0, 1, 0, '0', '401K', ''),
-  (2, '401K (Employer)', 'Percentage', '0', '0', '0', '0', '0', '', 'Employer', 'Active', 0, 0, 0, '0', '401K Co', ''),
-  (3, 'Vacation Pay', 'Fixed', '0', '0', '0', '0', '0', '', 'Employee', 'Active', 0, 0, 0, '0', 'Vac.', '');
+  (1, '401K (Employee)', 'Percentage', '', '0', '0', '0', '0', 'D', 'Employee', 'Active', 0, 1, 0, '0', '401K', ''),
+  (2, '401K (Employer)', 'Percentage', '', '0', '0', '0', '0', '', 'Employer', 'Active', 0, 0, 0, '0', '401K Co', ''),
+  (3, 'Vacation Pay', 'Fixed', '', '0', '0', '0', '0', '', 'Employee', 'Active', 0, 0, 0, '0', 'Vac.', '');
 
 -- Every income is paired with every tax and every deduction: the base rows for incomes 1 to 6 with taxes 1 to 9
 -- and deductions 1 to 3, and the rows the upgrade steps 1.7, 2.1 and 2.3 add.
