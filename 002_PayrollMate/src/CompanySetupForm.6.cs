@@ -1009,7 +1009,7 @@ namespace PayrollMate
 				/**
 				 * Make a new PMD file name possible based on user name
 				 * */
-				string strNewFileNamePossibleFullPath = System.IO.Path.Combine(strDir, strNewCompanyNamePossibleFileName + ".PMD");
+				string strNewFileNamePossibleFullPath = strDir + "\\" + strNewCompanyNamePossibleFileName + ".PMD";
 				string strTestpath = strNewFileNamePossibleFullPath;
 				string strError;
 				bool bValid;
