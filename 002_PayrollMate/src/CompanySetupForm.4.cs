@@ -459,13 +459,13 @@ namespace PayrollMate
 
 
 		/// <summary>
-		/// Each grid's style is applied before binding. The grid is then cleared to an empty member
-		/// and a null source and rebound. This makes it rebuild its columns against the fresh data
-		/// set instead of keeping the previous binding.
+		/// Each grid is cleared to an empty member and a null source and rebound, so it rebuilds its
+		/// columns against the fresh data set; its style is applied after the binding, as unbinding
+		/// empties the columns of the style in use (a second load, after a company switch, showed
+		/// rows with no columns).
 		/// </summary>
 		private void SetDataBindings()
 		{
-		 SetIncomeCategoriesDataGridStyle();
          dataGridIncomeCategories.DataMember    =  "";
 		 dataGridIncomeCategories.DataSource    =  null;
 		 // DataMember is set while DataSource is still null. The member name is therefore not
@@ -473,18 +473,19 @@ namespace PayrollMate
 		 // DataSource is assigned.
 		 dataGridIncomeCategories.DataMember    =  "CompanyIncomeCategories";
 		 dataGridIncomeCategories.DataSource    =  dataSet11;
+		 SetIncomeCategoriesDataGridStyle();
 
-		 SetTaxCategoriesDataGridStyle();
          dataGridTaxCategories.DataMember       =  "";
 		 dataGridTaxCategories.DataSource       =  null;
 		 dataGridTaxCategories.DataMember       =  "CompanyTaxCategories";
 		 dataGridTaxCategories.DataSource       =  dataSet11;
+		 SetTaxCategoriesDataGridStyle();
 
-		 SetDeductionCategoriesDataGridStyle();
          dataGridDeductionCategories.DataMember =  "";
 		 dataGridDeductionCategories.DataSource =  null;
 		 dataGridDeductionCategories.DataMember =  "CompanyDeductionCategories";
 		 dataGridDeductionCategories.DataSource =  dataSet11;
+		 SetDeductionCategoriesDataGridStyle();
 		}
 
 

@@ -692,12 +692,24 @@ namespace PayrollMate
 			nTableRowIndexFromDataGrid=GetIncomeCategoriesTableRowIndexFromIncomeCategoriesDataGrid(n);
 			// Calling Delete on a row already marked deleted would throw, so the row state is
 			// checked first. A row added but not yet saved is removed outright instead of being
-			// marked.
+			// marked. Its tax and deduction pairs go with it, so a new category given the same id
+			// starts clean.
 			if(DataRowState.Deleted!=dataSet11.CompanyIncomeCategories.Rows[nTableRowIndexFromDataGrid].RowState)
 			{
+				string strIncomeId = dataSet11.CompanyIncomeCategories.Rows[nTableRowIndexFromDataGrid]["ID"].ToString();
 				dataSet11.CompanyIncomeCategories.Rows[nTableRowIndexFromDataGrid].Delete();
+				DeleteRows(dataSet11.CompanyIncome_TaxPairs, "IncomeCategoryId = " + strIncomeId);
+				DeleteRows(dataSet11.CompanyIncome_DeductionPairs, "IncomeCategoryId = " + strIncomeId);
 			}
 
+		}
+
+		internal static void DeleteRows(DataTable dt, string strFilter)
+		{
+			foreach(DataRow dr in dt.Select(strFilter))
+			{
+				dr.Delete();
+			}
 		}
 		/// <summary>
 		/// Maps a grid row to a table row by matching the ID in grid column 0. Deleted rows are

@@ -21,10 +21,14 @@ namespace PayrollMate
             nIndexInTable = GetTaxCategoriesTableRowIndexFromTaxCategoriesDataGrid(nSelectedRecordPos);
 
             // Delete on a row that is already deleted would throw, so the state is checked first.
-            // On an Added row, Delete removes the row from the table entirely.
+            // On an Added row, Delete removes the row from the table entirely. Its income pairs and
+            // deduction exemptions go with it.
             if (DataRowState.Deleted != this.dataSet11.CompanyTaxCategories.Rows[nIndexInTable].RowState)
             {
+                string strTaxId = this.dataSet11.CompanyTaxCategories.Rows[nIndexInTable]["ID"].ToString();
                 this.dataSet11.CompanyTaxCategories.Rows[nIndexInTable].Delete();
+                DeleteRows(this.dataSet11.CompanyIncome_TaxPairs, "TaxCategoryId = " + strTaxId);
+                DeleteRows(this.dataSet11.CompanyDeduction_TaxExemptions, "TaxId = " + strTaxId);
             }
         }
 
@@ -224,10 +228,13 @@ namespace PayrollMate
             nIndexInTable = GetDeductionCategoriesTableRowIndexFromDeductionCategoriesDataGrid(nSelectedRecordPos);
 
             // Delete on a row that is already deleted would throw. An Added row is removed
-            // outright instead of being marked.
+            // outright instead of being marked. Its income pairs and tax exemptions go with it.
             if (DataRowState.Deleted != this.dataSet11.CompanyDeductionCategories.Rows[nIndexInTable].RowState)
             {
+                string strDeductionId = this.dataSet11.CompanyDeductionCategories.Rows[nIndexInTable]["ID"].ToString();
                 this.dataSet11.CompanyDeductionCategories.Rows[nIndexInTable].Delete();
+                DeleteRows(this.dataSet11.CompanyIncome_DeductionPairs, "DeductionCategoryId = " + strDeductionId);
+                DeleteRows(this.dataSet11.CompanyDeduction_TaxExemptions, "DeductionId = " + strDeductionId);
             }
 
         }

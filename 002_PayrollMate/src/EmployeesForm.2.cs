@@ -484,8 +484,8 @@ namespace PayrollMate
 
         /// <summary>
         /// The employee row is only marked Deleted here; nothing reaches the database until
-        /// UpdateDataBase runs. Rows of the employee in the child pair and payroll tables of this
-        /// dataset are not touched by this method.
+        /// UpdateDataBase runs. Its rows in the other employee tables go with it, so a new employee
+        /// given the same id starts clean.
         /// </summary>
         private void DeleteEmployee()
         {
@@ -504,6 +504,10 @@ namespace PayrollMate
             {
                 dataSet21.EmployeeBasicInformation.Rows[nRow1].Delete();
             }
+            foreach(DataTable dtChild in new DataTable[]{dataSet21.EmployeeEarnings, dataSet21.EmployeeWithholdings, dataSet21.EmployeeTotals,
+                dataSet21.Employee_IncomePairs, dataSet21.Employee_TaxCategoryPairs, dataSet21.Employee_DeductionCateogryPairs})
+                foreach(DataRow drChild in dtChild.Select("EmployeeId = " + strEmployeeId))
+                    drChild.Delete();
 
             // It is neccessary to delete data from all the relevant tables
 
