@@ -818,6 +818,8 @@ namespace PayrollMate
 
                     break;
             }
+            // Mono's grid repaints on a filter change only when the row count changes.
+            dataGridEmployees.Invalidate();
         } // End of OnEmloyeeViewRadioButtonsChanged
 
         /// <summary>
