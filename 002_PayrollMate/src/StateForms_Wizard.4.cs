@@ -320,6 +320,9 @@ namespace PayrollMate
 			// with these columns from the start.
 			SetEmployeesDataGridStyle(reportedTaxType, strSelectedStateAbrev, reportingMethod, nQuarter);
 			dataGridEmployees.DataSource = m_dtEmployeesTable.DefaultView;
+			// Mono's check box column draws row 0 from an edit state it never started until an edit
+			// ends, so row 0 showed unchecked whatever its value; ending that edit draws the value.
+			dataGridEmployees.EndEdit(dataGridEmployees.TableStyles[0].GridColumnStyles[strEmployeesTable_ColumnName_Checked], 0, true);
 		}
 
 		/// <summary>
