@@ -382,6 +382,28 @@ namespace PayrollMate.Tests
             }), Press("Yes")).Run(() => Call(Employees, "OnNewEmployee"));
         }
 
+        [Fact]
+        public void IncomeCategoryDeletedAfterTheCompanyLoadsAgainTakesItsPairsAlong()
+        {
+            new Dialogs(Press("I understand"), On<CompanySetupForm_IncomeNewModify>(dialog =>
+            {
+                Type(Control<Control>(dialog, "textBox_IncomeTitle"), "Holiday Pay");
+                Control<Button>(dialog, "buttonOK").PerformClick();
+            })).Run(() => Click(Control<Button>(CompanySetup, "button_IncomeCategoryAdd")));
+            Assert.NotEmpty(Query("SELECT * FROM CompanyIncome_TaxPairs WHERE IncomeCategoryId = 1001").Rows);
+
+            // A company switch loads the pane again; its grid must still read the selected category's id.
+            Call(CompanySetup, "DataBaseInitialization");
+            DataGrid grid = Control<DataGrid>(CompanySetup, "dataGridIncomeCategories");
+            Assert.NotEqual(IntPtr.Zero, grid.Handle);
+            grid.CurrentRowIndex = CompanyData.CompanyIncomeCategories.Rows.Count - 1;
+            new Dialogs(Press("Yes")).Run(() => Click(Control<Button>(CompanySetup, "button_IncomeCategoryDelete")));
+
+            Assert.Empty(Query("SELECT * FROM CompanyIncomeCategories WHERE ID = 1001").Rows);
+            Assert.Empty(Query("SELECT * FROM CompanyIncome_TaxPairs WHERE IncomeCategoryId = 1001").Rows);
+            Assert.Empty(Query("SELECT * FROM CompanyIncome_DeductionPairs WHERE IncomeCategoryId = 1001").Rows);
+        }
+
         string Csv(string strName, params string[] lines)
         {
             string strPath = Path.Combine(m_strFolder, strName);
@@ -521,6 +543,7 @@ namespace PayrollMate.Tests
             new Dialogs(Press("Yes")).Run(() => Call(Employees, "OnDeleteEmployee"));
             Assert.Equal(new[] { "Ann" }, Query("SELECT FirstName FROM EmployeeBasicInformation").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal(new[] { "Ann" }, view.Cast<DataRowView>().Select(r => r["FirstName"].ToString()));
+            Assert.Empty(Query("SELECT * FROM Employee_IncomePairs WHERE EmployeeId = 2").Rows);
         }
     }
 }
