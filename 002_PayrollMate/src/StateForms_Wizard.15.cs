@@ -225,16 +225,4 @@ namespace PayrollMate
 
 		#endregion
 	}
-
-	/// <summary>
-	/// The report controls' DataBindings.Add(property, data source, member, format) the old
-	/// NYS-45-ATT fill calls, over the report stand-in's XRBinding.
-	/// </summary>
-	internal static class StateForms_XRBindingCollectionExtensions
-	{
-		internal static void Add(this XRBindingCollection bindings, string strPropertyName, object dataSource, string strDataMember, string strFormatString)
-		{
-			bindings.Add(new XRBinding(strPropertyName, dataSource, strDataMember, strFormatString));
-		}
-	}
 }

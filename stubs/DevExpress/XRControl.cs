@@ -67,6 +67,7 @@ namespace DevExpress.XtraReports.UI
 	{
 		private readonly List<XRBinding> m_list = new List<XRBinding>();
 		public void Add(XRBinding binding) { m_list.Add(binding); }
+		public void Add(string propertyName, object dataSource, string dataMember, string formatString) { Add(new XRBinding(propertyName, dataSource, dataMember, formatString)); }
 		public void Clear() { m_list.Clear(); }
 		public IEnumerator GetEnumerator() { return m_list.GetEnumerator(); }
 	}
