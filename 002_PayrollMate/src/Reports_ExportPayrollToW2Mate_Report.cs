@@ -323,21 +323,7 @@ namespace PayrollMate
 
 		private static void MyWriteLine(StreamWriter sw, string strText)
 		{
-			sw.WriteLine(MyEncryptText(strText));
-		}
-
-		/// <summary>
-		/// The character form of the W2 Mate import files (as Ten99CenterForm_ExportToW2Mate
-		/// writes them): each character one code lower.
-		/// </summary>
-		private static string MyEncryptText(string strInput)
-		{
-			char[] chars = strInput.ToCharArray();
-			for(int i = 0; i < chars.Length; i++)
-			{
-				chars[i] = (char)(chars[i] - 1);
-			}
-			return new string(chars);
+			sw.WriteLine(Ten99CenterForm_ExportToW2Mate.MyEncryptText(strText)); // the W2 Mate import files' character form
 		}
 
 		#endregion

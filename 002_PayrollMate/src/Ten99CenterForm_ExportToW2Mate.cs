@@ -297,7 +297,7 @@ namespace PayrollMate
 			sw.WriteLine(MyEncryptText(strText));
 		}
 		/*************************************************************************/
-		private static string MyEncryptText(string strInput)
+		internal static string MyEncryptText(string strInput)
 		{
 			char[] chars = strInput.ToCharArray(); 
 			long[] intChars = new long[chars.Length];  
