@@ -668,7 +668,6 @@ namespace PayrollMate
       //
       // button_OK
       //
-      this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
       this.button_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.button_OK.Location = new System.Drawing.Point(2, 560);
       this.button_OK.Name = "button_OK";

@@ -116,6 +116,7 @@ namespace PayrollMate
 
 			this.Handle_OK_Cancel_MultipleChecksMode(true);
 			this.Cursor = cursor_Current;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void FillChecksTableInformation()

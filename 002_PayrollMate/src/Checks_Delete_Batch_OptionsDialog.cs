@@ -111,7 +111,6 @@ namespace PayrollMate
 			// 
 			// button_OK
 			// 
-			this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_OK.Location = new System.Drawing.Point(136, 112);
 			this.button_OK.Name = "button_OK";
@@ -192,6 +191,7 @@ namespace PayrollMate
 			MyComboBoxItem selected = (MyComboBoxItem)flatComboBox_Employees.SelectedItem;
 			m_reportOptions.strEmployeeId = selected.strItemId;
 			m_reportOptions.strEmployeeName = selected.strItemText;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Checks_Delete_Batch_OptionsDialog_Closing(object sender, System.ComponentModel.CancelEventArgs e)

@@ -141,7 +141,6 @@ namespace PayrollMate
 			// 
 			// button_OK
 			// 
-			this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_OK.Location = new System.Drawing.Point(136, 308);
 			this.button_OK.Name = "button_OK";
@@ -255,6 +254,7 @@ namespace PayrollMate
 			{
 				m_reportOptions.arrSelectedEmployees.Add(item);
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Checks_Delete_MultipleEmployees_OptionsDialog_Closing(object sender, System.ComponentModel.CancelEventArgs e)

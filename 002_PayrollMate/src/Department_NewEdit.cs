@@ -105,7 +105,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Location = new System.Drawing.Point(176, 88);
 			this.button_Ok.Name = "button_Ok";
@@ -179,6 +178,7 @@ namespace PayrollMate
 
 			m_strDepartmentName			= strName;
 			m_strDepartmentAbbreviation	= strAbbreviation;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private static bool IsInList(ArrayList arrValues, string strValue)

@@ -96,7 +96,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 152);
@@ -200,6 +199,8 @@ namespace PayrollMate
 		private void button_Ok_Click(object sender, System.EventArgs e)
 		{
 			this.CheckCodeValidity();
+			if(m_bIsValid)
+				this.DialogResult = DialogResult.OK;
 		}
 
 		private bool TestControlsValidity()

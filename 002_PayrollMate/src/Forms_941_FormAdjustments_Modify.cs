@@ -110,7 +110,6 @@ namespace PayrollMate
 			// 
 			// button_OK
 			// 
-			this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_OK.Location = new System.Drawing.Point(200, 120);
 			this.button_OK.Name = "button_OK";
 			this.button_OK.Size = new System.Drawing.Size(80, 24);

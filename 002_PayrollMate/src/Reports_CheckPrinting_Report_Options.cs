@@ -155,7 +155,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Location = new System.Drawing.Point(432, 512);
 			this.button_Ok.Name = "button_Ok";
@@ -620,6 +619,7 @@ namespace PayrollMate
 			{
 				SaveBlankStockFields();
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Reports_CheckPrinting_Report_Options_Closing(object sender, System.ComponentModel.CancelEventArgs e)

@@ -253,7 +253,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 592);
@@ -1132,8 +1131,8 @@ namespace PayrollMate
         }
 
 		/// <summary>
-		/// The OK button's DialogResult closes the form after this handler returns. Each failed
-		/// check sets m_bIsValid to false, and the Closing handler then cancels the close so the
+		/// This handler closes the form with OK once every check passes. Each failed
+		/// check sets m_bIsValid to false, and the Closing handler then cancels any close so the
 		/// user can correct the input. The checks run in this order: control text, an empty
 		/// employee list, no employee checked, an empty net pay account, and then unmapped items,
 		/// which the user may accept with Yes.
@@ -1232,6 +1231,7 @@ namespace PayrollMate
             ReadPayrollItemsControls();
 
             ReadNetPayAccount();
+            this.DialogResult = DialogResult.OK;
         }
 		
 		// Tests if all visible on the form TextBox, MaskedTextBox and NumericTextBox controls don't have an empty text field.

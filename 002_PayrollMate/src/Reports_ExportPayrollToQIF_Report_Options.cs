@@ -125,7 +125,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 464);
@@ -518,9 +517,8 @@ namespace PayrollMate
 		#region private void button_Ok_Click(object sender, System.EventArgs e)
 		private void button_Ok_Click(object sender, System.EventArgs e)
 		{
-			// The OK button has DialogResult.OK, so the form starts to close after this handler
-			// returns. Each early return sets m_bIsValid to false, and the Closing handler reads
-			// that flag to keep the dialog open.
+			// The form closes with OK only at the end of this handler. Each early return sets
+			// m_bIsValid to false, and the Closing handler reads that flag to keep the dialog open.
 			m_bIsValid = TestControlsValidity();
 			if(m_bIsValid == false)
 				return;
@@ -574,6 +572,7 @@ namespace PayrollMate
 				}
 			}
 			m_reportOptions.strQuickenCategoryName = textBox_Category.Text;
+			this.DialogResult = DialogResult.OK;
 		}
 		#endregion
 		#region private bool TestControlsValidity()

@@ -82,7 +82,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Location = new System.Drawing.Point(8, 392);
 			this.button_Ok.Name = "button_Ok";
@@ -311,6 +310,7 @@ namespace PayrollMate
 				}
 			}
 			m_reportOptions.strEmployeeId = ((MyComboBoxItem)m_reportOptions.arrSelectedEmployees[0]).strItemId;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Reports_TaxDed_Report_Options_Closing(object sender, System.ComponentModel.CancelEventArgs e)

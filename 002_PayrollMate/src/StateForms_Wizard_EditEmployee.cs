@@ -266,7 +266,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(10, 351);
@@ -836,9 +835,8 @@ namespace PayrollMate
 				bRes = TestControlsValidity();
 				if(! bRes)
 				{
-					// OK has DialogResult.OK set in the designer, so the form starts to close
-					// after this click. This flag is what the Closing handler uses to veto that
-					// close.
+					// The form closes with OK only at the end of this click. This flag is what the
+					// Closing handler uses to veto any other close.
 					m_bIsValid = false;
 				}
 				else
@@ -852,6 +850,7 @@ namespace PayrollMate
 			// Member fields are updated only after validation passes. On Cancel or on failed
 			// validation, they keep the values passed to the constructor.
 			ReadAllFields();
+			this.DialogResult = DialogResult.OK;
 
 		}
 		#endregion // private void button_Ok_Click
@@ -869,7 +868,7 @@ namespace PayrollMate
 		private bool TestControlsValidity()
 		{
 			// valid - returns TRUE; invalid - FALSE
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			bool rRes = false;
 
 			bool bIsCurControlInvalid;

@@ -143,7 +143,6 @@ namespace PayrollMate
             // 
             // button_Ok
             // 
-            this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.button_Ok.Location = new System.Drawing.Point(8, 240);
@@ -351,9 +350,8 @@ namespace PayrollMate
 
 
         /// <summary>
-        /// OK carries DialogResult.OK, so the form would close on any click. This handler only
-        /// records whether the input passed. The Closing handler then keeps the form open when it
-        /// did not.
+        /// OK closes the form only once this handler finds the input valid. m_bIsValid records
+        /// whether it passed, and the Closing handler keeps the form open when it did not.
         /// </summary>
         private void button_Ok_Click(object sender, System.EventArgs e)
         {
@@ -380,6 +378,7 @@ namespace PayrollMate
                 return;
 
             ReadAllFields( m_bIsEditVendorCheckMode, m_nVendorID, m_nCheckID );
+            this.DialogResult = DialogResult.OK;
         }
 
 
@@ -462,8 +461,8 @@ namespace PayrollMate
         /// </summary>
         private bool TestControlsValidity()
         {
-            // A zero blink rate keeps the error icon steady instead of flashing.
-            errorProvider1.BlinkRate = 0;
+            // NeverBlink keeps the error icon steady instead of flashing.
+            errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             bool bIsControlError = false;
             foreach (Control c in this.Controls)
             {

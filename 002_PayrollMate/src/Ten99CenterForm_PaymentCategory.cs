@@ -92,7 +92,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 136);
@@ -196,8 +195,7 @@ namespace PayrollMate
 
 
 		/// <summary>
-		/// The OK button's DialogResult closes the form after each click, so a failed validation
-		/// cancels the close here to keep the dialog open.
+		/// A failed OK validation cancels any close here to keep the dialog open.
 		/// </summary>
 		private void Ten99CenterForm_PayVendor_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -238,6 +236,7 @@ namespace PayrollMate
 			}
 
 			ReadAllFields();
+			this.DialogResult = DialogResult.OK;
 		}
 
 
@@ -266,8 +265,8 @@ namespace PayrollMate
 		private bool TestControlsValidity()
 		{
 
-			// BlinkRate 0 keeps the error icon steady instead of blinking.
-			errorProvider1.BlinkRate = 0;
+			// NeverBlink keeps the error icon steady instead of blinking.
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 
 			bool bReturnedFocusForControl = false;
 

@@ -92,7 +92,6 @@ namespace PayrollMate
             // 
             // button_Ok
             // 
-            this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
             this.button_Ok.Location = new System.Drawing.Point(8, 552);
@@ -426,7 +425,7 @@ namespace PayrollMate
         }
         
         /// <summary>
-        /// The OK button has DialogResult.OK, so the form tries to close after this handler runs.
+        /// The form closes with OK only once every check below passes.
         /// The Closing handler reads m_bIsValid and keeps the dialog open when any check below
         /// fails.
         /// </summary>
@@ -480,6 +479,7 @@ namespace PayrollMate
             m_reportOptions.bSortCheckNumber    = this.radioButton_Sort_CheckNumber.Checked;
             m_reportOptions.bSortVendorName     = this.radioButton_Sort_VendorName.Checked;
             m_reportOptions.bSortPaymentCat     = this.radioButton_Sort_PaymentCat.Checked;
+            this.DialogResult = DialogResult.OK;
         }
         
         /// <summary>

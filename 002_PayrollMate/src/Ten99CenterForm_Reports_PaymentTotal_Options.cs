@@ -80,7 +80,6 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
         // 
         // button_Ok
         // 
-        this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
         this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
         this.button_Ok.Location = new System.Drawing.Point(8, 552);
@@ -360,7 +359,7 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
 
     private void button_Ok_Click( object sender, EventArgs e ) {
 
-	// The OK button's DialogResult is OK, so the form tries to close after this handler. Every
+	// The form closes with OK only at the end of this handler. Every
 	// failing path sets m_bIsValid to false so the Closing handler keeps the dialog open.
 	m_bIsValid = TestControlsValidity();
 
@@ -404,6 +403,7 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
 		m_reportOptions.arrSelectedVendors.Add( vendorIntItem.nItemId );
 	    }
 	}
+	this.DialogResult = DialogResult.OK;
 
     }
 

@@ -315,7 +315,6 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Location = new System.Drawing.Point(8, 336);
 			this.button_Ok.Name = "button_Ok";
@@ -389,7 +388,7 @@ namespace PayrollMate
 			this.BackColor = Ten99CenterForm.clrBackColor;
 		}
 
-		/// <summary>OK closes the form; a failed test keeps it open through the Closing handler.</summary>
+		/// <summary>OK closes the form only when the test passes; m_bIsValid also keeps it open through the Closing handler.</summary>
 		private void button_Ok_Click(object sender, System.EventArgs e)
 		{
 			m_bIsValid = TestControlsValidity();
@@ -397,6 +396,7 @@ namespace PayrollMate
 				return;
 
 			ReadAllFields();
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void Ten99CenterForm_VendorNewModify_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -416,7 +416,7 @@ namespace PayrollMate
 		/// <summary>An empty text box with a message in m_arrControlsErrors is an error; true when there is none.</summary>
 		private bool TestControlsValidity()
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			bool bIsValid = true;
 			foreach (Control control in this.Controls)
 			{
