@@ -189,9 +189,9 @@ namespace PayrollMate
 				if ( true == bIsOutOfSequenceDetected )
 				{
 
-					// A blink rate of zero keeps the error icon steady instead of flashing. The
+					// The error icon stays steady instead of flashing. The
 					// warning is advisory and does not block saving.
-					errorProvider1.BlinkRate = 0;
+					errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink; // Mono refuses a blink rate of 0 once an error shows
 
 					errorProvider1.SetError ( this.dateTimePicker_PayDate , 
 						"The \"Pay Date\" you picked will cause Payroll Mate to create a check \nthat is out of sequential order. \nThis will cause calculation problems for taxes and deductions with \nwagebase and cutoff limits. \nThese problems might appear in this check or in subsequent checks." );

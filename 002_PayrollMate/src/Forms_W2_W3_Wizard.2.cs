@@ -221,7 +221,7 @@ namespace PayrollMate
         {
 
 			// Set blinking rate
-			errorProvider1.BlinkRate = 0;        
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink; // Mono refuses a blink rate of 0 once an error shows        
 
 			bool bIsNotValid						= false;
 			string strResultingErrorString			= null;

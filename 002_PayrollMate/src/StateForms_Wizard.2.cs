@@ -772,7 +772,7 @@ namespace PayrollMate
         private void TestControlsValidity()
         {
             // A blink rate of 0 keeps the error icons steady instead of blinking.
-            errorProvider1.BlinkRate = 0;
+            errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink; // Mono refuses a blink rate of 0 once an error shows
 
 
             bool bAreAnyErrorsPresent = false;

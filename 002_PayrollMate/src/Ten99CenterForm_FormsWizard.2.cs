@@ -212,7 +212,7 @@ namespace PayrollMate
 		private void TestControlsValidity()
 		{
 			// A blink rate of 0 keeps the error icon steady instead of flashing.
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink; // Mono refuses a blink rate of 0 once an error shows
 
 			bool bPageNotValid = false;
 			string strErrorText = null;
