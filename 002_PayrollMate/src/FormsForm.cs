@@ -88,7 +88,7 @@ namespace PayrollMate
 		/// </summary>
 		public static void SetLabelBorder_3D(Label lbl)
 		{
-			lbl.BorderStyle = BorderStyle.Fixed3D;
+			DrawLabelBorder(lbl, Border3DStyle.Raised);
 		}
 
 		/// <summary>
@@ -96,12 +96,38 @@ namespace PayrollMate
 		/// </summary>
 		public static void SetLabelBorder_Selected(Label lbl)
 		{
-			lbl.BorderStyle = BorderStyle.FixedSingle;
+			DrawLabelBorder(lbl, Border3DStyle.Flat);
 		}
 
 		public static void SetLabelBorder_Normal(Label lbl)
 		{
-			lbl.BorderStyle = BorderStyle.None;
+			DrawLabelBorder(lbl, null);
+		}
+
+		private static Label s_lblWithBorder;
+		private static Border3DStyle? s_borderStyle;
+
+		/// <summary>
+		/// Draws the border over the tile rather than changing its BorderStyle: under Mono a new
+		/// BorderStyle makes the label a new window, which loses the click under way and raises
+		/// mouse events that change the border again, without end.
+		/// </summary>
+		private static void DrawLabelBorder(Label lbl, Border3DStyle? style)
+		{
+			if (lbl == s_lblWithBorder && style == s_borderStyle)
+			{
+				return;
+			}
+			s_lblWithBorder = lbl;
+			s_borderStyle = style;
+			lbl.Refresh();
+			if (style.HasValue)
+			{
+				using (Graphics g = lbl.CreateGraphics())
+				{
+					ControlPaint.DrawBorder3D(g, lbl.ClientRectangle, style.Value);
+				}
+			}
 		}
 
 		#endregion
@@ -156,25 +182,28 @@ namespace PayrollMate
 			m_frmFederalQuarterly = new Forms_FederalQuarterly();
 			m_frmFederalQuarterly.FederalQuarterlyFormSelected += new Forms_FederalQuarterly.FederalQuarterlyFormSelectedEventHandler(FederalQuarterlyFormSelected);
 
-			DropMissingTileImages(m_frmFederalYearly.panel_Main);
-			DropMissingTileImages(m_frmFederalQuarterly.panel_Main);
+			FitLinkLabels(m_frmFederalYearly.panel_Main);
+			FitLinkLabels(m_frmFederalQuarterly.panel_Main);
 
 			ShowPage(m_frmFederalYearly.panel_Main);
 		}
 
 		/// <summary>
-		/// The tiles' icons are not shipped (their image lists are empty), and under Mono a label
-		/// whose ImageIndex points past its image list throws on every paint: such a label is drawn
-		/// without an image, framed by the panel behind it, with its link text below.
+		/// Mono draws a link label's centred text shifted to the right and cut off at its left,
+		/// so the forms' names are unreadable: each link is sized to its text and centred where
+		/// it stood.
 		/// </summary>
-		private static void DropMissingTileImages(Control parent)
+		private static void FitLinkLabels(Control parent)
 		{
 			foreach (Control ctrl in parent.Controls)
 			{
-				Label lbl = ctrl as Label;
-				if (lbl != null && lbl.ImageList != null && lbl.ImageList.Images.Count == 0)
+				LinkLabel lnk = ctrl as LinkLabel;
+				if (lnk != null && lnk.TextAlign != ContentAlignment.TopLeft)
 				{
-					lbl.ImageList = null;
+					int nCenter = lnk.Left + lnk.Width / 2;
+					lnk.TextAlign = ContentAlignment.TopLeft;
+					lnk.AutoSize = true;
+					lnk.Left = nCenter - lnk.Width / 2;
 				}
 			}
 		}

@@ -161,5 +161,24 @@ namespace PayrollMate.Tests
             Assert.Equal("940", report.xrLabel_Page1_IncomeTaxWithheld_Whole.Text);
             Assert.Equal("2378", report.xrLabel_Page1_TotalTaxAfterAdjustmentsAndCredits_Whole.Text);
         }
+
+        /// <summary>
+        /// A tile's hover and pressed borders leave it the same window: under Mono a new BorderStyle makes a new
+        /// one, which loses the click on the tile.
+        /// </summary>
+        [Fact]
+        public void AFormTileKeepsItsWindowWhileHoveredAndPressed()
+        {
+            using (Forms_FederalYearly page = new Forms_FederalYearly())
+            {
+                page.Show();
+                Label tile = (Label)Field(page, "label_FormW2");
+                IntPtr handle = tile.Handle;
+                FormsForm.SetLabelBorder_3D(tile);
+                FormsForm.SetLabelBorder_Selected(tile);
+                FormsForm.SetLabelBorder_Normal(tile);
+                Assert.Equal(handle, tile.Handle);
+            }
+        }
     }
 }

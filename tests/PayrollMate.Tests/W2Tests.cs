@@ -1,5 +1,3 @@
-// Enabled once Forms_W2_Form compiles in PayrollMate (it waits for FormsForm and MainForm): add W2_FORMS_BUILT to
-// DefineConstants in PayrollMate.Tests.csproj, or drop this guard.
 using System;
 using System.Collections;
 using System.Data;
