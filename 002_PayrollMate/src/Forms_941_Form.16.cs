@@ -15,7 +15,8 @@ namespace PayrollMate
 		/// The fractions-of-cents adjustments are left out: they bring the rate-times-taxable
 		/// figures of lines 5a-5d to these recorded taxes, so with them the months would count the
 		/// difference twice. As the recorded taxes are used, bCalculateSSTaxableFromSSTax (taxables
-		/// rebuilt from the taxes) changes nothing here. Days with no check stay empty.
+		/// rebuilt from the taxes) changes nothing here. Days with no check and no tax or adjustment
+		/// dated on them stay empty.
 		/// </summary>
 		private void CalculateDetailedField10(bool bCalculateSSTaxableFromSSTax, ref ThisDayResult[] arrDaysResults,
 			ArrayList arrThisQuarterChecksRecords, ArrayList arrThisQuarterCheckTaxRecords,
@@ -58,7 +59,9 @@ namespace PayrollMate
 
 				ArrayList arrThisDayChecksRecords = new ArrayList();
 				GetThisDayChecksTableRecords(arrThisQuarterChecksRecords, m_nCurrentYear, nMonth, nDay, ref arrThisDayChecksRecords);
-				if (0 == arrThisDayChecksRecords.Count)
+				double dThisDayAdjustments = CalculateThisDayTotalAdjustments_ExcludeFractionOfCent(arrThisQuarterAdjustmentsRecords, nMonth, nDay)
+					+ GetValueOf5e_TaxDueOnUnreportedTipsOnThisDate(m_nCurrentYear, nMonth, nDay);
+				if (0 == arrThisDayChecksRecords.Count && 0 == dThisDayAdjustments)
 				{
 					continue;
 				}
@@ -70,10 +73,7 @@ namespace PayrollMate
 
 				double dThisDayTaxes = GetFederalIncomeTaxWithheldTotal(arrThisDayCheckTaxesRecords)
 					+ GetSocialSecurityTaxWithheldTotal_ExemptHIRE(arrThisDayCheckTaxesRecords, arrQualifiedEmployeesThisQuarter)
-					+ GetMedicareTaxWithheldTotal(arrThisDayCheckTaxesRecords)
-					+ GetValueOf5e_TaxDueOnUnreportedTipsOnThisDate(m_nCurrentYear, nMonth, nDay);
-
-				double dThisDayAdjustments = CalculateThisDayTotalAdjustments_ExcludeFractionOfCent(arrThisQuarterAdjustmentsRecords, nMonth, nDay);
+					+ GetMedicareTaxWithheldTotal(arrThisDayCheckTaxesRecords);
 
 				arrDaysResults[nSlot].bIsEmpty = false;
 				arrDaysResults[nSlot].dValue = dThisDayTaxes + dThisDayAdjustments - GetAdvanceEICPaymentsTotal(arrThisDayChecksRecords);

@@ -130,13 +130,14 @@ namespace PayrollMate.Tests
             Assert.Equal("531", ((DevExpress.XtraReports.UI.Band)Field(report, "Detail")).Controls["xrLabel_ScheduleB_Month3_Day13_Whole"].Text);
             Assert.Equal("", ((DevExpress.XtraReports.UI.Band)Field(report, "Detail")).Controls["xrLabel_ScheduleB_Month1_Day14_Whole"].Text);
 
-            // a sick-pay adjustment entered on the adjustments page counts on line 8 and in the totals
+            // a sick-pay adjustment entered on the adjustments page counts on line 8, in the totals and on its day,
+            // a day with no check
             Forms_941_FormAdjustments page = new Forms_941_FormAdjustments();
             Call(page, "Initialize", m_dsForms, 2026, 1);
             DataRow row = m_dsForms.Form941Adjustments.NewRow();
             row["ID"] = typeof(Forms_941_FormAdjustments_Modify).GetMethod("GetNextId", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { m_dsForms });
             m_dsForms.Form941Adjustments.Rows.Add(row);
-            Forms_941_FormAdjustments_Modify dlg = new Forms_941_FormAdjustments_Modify(m_dsForms, 2026, 1, true, new DateTime(2026, 2, 13), "50");
+            Forms_941_FormAdjustments_Modify dlg = new Forms_941_FormAdjustments_Modify(m_dsForms, 2026, 1, true, new DateTime(2026, 2, 2), "50");
             ((ComboBox)Field(dlg, "flatComboBox_AdjustmentType")).SelectedIndex = 1;
             Call(dlg, "button_OK_Click", null, EventArgs.Empty);
             Call(page, "WriteRow", row, dlg);
