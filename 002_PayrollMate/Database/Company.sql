@@ -301,6 +301,9 @@ INSERT INTO CompanyIncome_TaxPairs (IncomeCategoryId, TaxCategoryId)
 INSERT INTO CompanyIncome_DeductionPairs (DeductionCategoryId, IncomeCategoryId)
   SELECT d.ID, i.ID FROM CompanyIncomeCategories i, CompanyDeductionCategories d ORDER BY i.ID, d.ID;
 
+-- A 401K (Employee) deduction is taken before federal and state income tax.
+INSERT INTO CompanyDeduction_TaxExemptions (DeductionId, TaxId) VALUES (1, 1), (1, 7);
+
 INSERT INTO States (ID, StateAbbrev, StateName) VALUES
   (1, 'AK', 'Alaska'), (2, 'AL', 'Alabama'), (3, 'AR', 'Arkansas'), (4, 'AZ', 'Arizona'), (5, 'CA', 'California'),
   (6, 'CO', 'Colorado'), (7, 'CT', 'Connecticut'), (8, 'DC', 'District of Columbia'), (9, 'DE', 'Delaware'),
