@@ -16,6 +16,8 @@ namespace DevExpress.XtraReports.UI
 	internal class ReportPage
 	{
 		internal readonly List<KeyValuePair<XRControl, RectangleF>> Items = new List<KeyValuePair<XRControl, RectangleF>>();
+		/// <summary>Whether a band of the report's body printed something here (not only margins, page header, footer).</summary>
+		internal bool HasBody;
 	}
 
 	/// <summary>The page being drawn, and sizes in the drawing's unit (dpi of them to the inch).</summary>
@@ -106,6 +108,9 @@ namespace DevExpress.XtraReports.UI
 			}
 			PrintBand(m_report.Bands.Find<ReportFooterBand>(), m_row);
 			PlaceFixed(m_report.Bands.Find<PageFooterBand>(), m_limit);
+			// A page the body left empty (a tall band whose controls there are all hidden) is not printed.
+			if (Pages.Exists(p => p.HasBody))
+				Pages.RemoveAll(p => !p.HasBody);
 		}
 
 		private static object FieldValue(object row, string field)
@@ -226,6 +231,8 @@ namespace DevExpress.XtraReports.UI
 				boxes[i] = new RectangleF(b.X + m_report.Margins.Left, Math.Max(start, start + b.Top - cut), b.Width, b.Height);
 			}
 			Put(items, pages.ToList(), boxes.ToList());
+			for (int i = 0; i < items.Count; i++)
+				pages[i].HasBody |= items[i].Key.Visible;
 			m_y = start + band.HeightF - cut;
 		}
 
