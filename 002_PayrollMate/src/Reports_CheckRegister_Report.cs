@@ -21,21 +21,21 @@ namespace PayrollMate
 
 		public event ReportsForm.ReportsSelectionPageRequestedEventHandler ReportsSelectionPageRequested;
 
-		private Reports_TaxDed_Report.ReportOptions m_reportOptions;
+		protected Reports_TaxDed_Report.ReportOptions m_reportOptions;
 		private MainForm m_frmMain;
 		private DataSet1 m_dsCompany;
-		private DataSet2 m_dsEmployees;
-		private DataSet3 m_dsChecks;
+		protected DataSet2 m_dsEmployees;
+		protected DataSet3 m_dsChecks;
 		private bool m_bIsOptionsButtonClicked = false;
 		// one row per printed line; the report binds to its DefaultView
 		internal DataTable m_dtReportTable = null;
 
 		public System.Windows.Forms.Panel panel_Main;
 		private System.Windows.Forms.LinkLabel linkLabel_NavigateToSelectionPage;
-		private System.Windows.Forms.GroupBox groupBox_Title;
+		protected System.Windows.Forms.GroupBox groupBox_Title;
 		private System.Windows.Forms.Button button_ReportOptions;
 		private System.Windows.Forms.GroupBox groupBox3;
-		private System.Windows.Forms.Label label1;
+		protected System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Button button_Preview;
 		private System.Windows.Forms.Button button_Print;
@@ -246,7 +246,7 @@ namespace PayrollMate
 		/// One row per check of the selected employees in the period: check number, pay date,
 		/// employee and net pay.
 		/// </summary>
-		internal void BuildReportTable()
+		internal virtual void BuildReportTable()
 		{
 			m_dtReportTable = new DataTable("CheckRegisterTable");
 			m_dtReportTable.Columns.Add("CheckNumber", typeof(string));
@@ -275,7 +275,7 @@ namespace PayrollMate
 			m_dtReportTable.DefaultView.Sort = "CheckDate, CheckNumberSort";
 		}
 
-		internal XtraReport_ReportCheckRegister CreateReport()
+		internal virtual DevExpress.XtraReports.UI.XtraReport CreateReport()
 		{
 			XtraReport_ReportCheckRegister rprtCheckRegister = new XtraReport_ReportCheckRegister();
 			rprtCheckRegister.PrintingSystem.ShowMarginsWarning = false;
@@ -324,7 +324,7 @@ namespace PayrollMate
 			}
 		}
 
-		private void SetReportHeader(DevExpress.XtraReports.UI.XRLabel xrLabel_ReportName, DevExpress.XtraReports.UI.XRLabel xrLabel_CompanyName, DevExpress.XtraReports.UI.XRLabel xrLabel_DateRange, string strReportName)
+		protected void SetReportHeader(DevExpress.XtraReports.UI.XRLabel xrLabel_ReportName, DevExpress.XtraReports.UI.XRLabel xrLabel_CompanyName, DevExpress.XtraReports.UI.XRLabel xrLabel_DateRange, string strReportName)
 		{
 			xrLabel_ReportName.Text = strReportName;
 			xrLabel_CompanyName.Text = m_dsCompany.CompanyGeneralInformation.Rows[0][m_dsCompany.CompanyGeneralInformation.CompanyNameColumn].ToString();
