@@ -592,6 +592,34 @@ namespace PayrollMate
 		}
 
 		/// <summary>
+		/// Fills the list with the employees paid from dtBeginDate to dtEndDate; those in
+		/// arrSelectedEmployees come checked, the others unchecked.
+		/// </summary>
+		internal static void FillEmployeesWithChecksInSpecifiedDateRange(CheckedListBox checkedListBox, DataSet2 dsEmployees, DataSet3 dsChecks, DateTime dtBeginDate, DateTime dtEndDate, ArrayList arrSelectedEmployees)
+		{
+			checkedListBox.Items.Clear();
+			DataSet2.EmployeeBasicInformationDataTable dt = dsEmployees.EmployeeBasicInformation;
+			foreach(DataRow row in dt.Rows)
+			{
+				if(DataRowState.Deleted == row.RowState)
+					continue;
+				if(DoesEmployeeHaveChecksInSpecifiedDateRange(dsChecks, row[dt.EmployeeIdColumn].ToString(), dtBeginDate, dtEndDate))
+				{
+					MyComboBoxItem item = new MyComboBoxItem();
+					item.strItemText = MyUtilities.FormatEmployeeName(row[dt.FirstNameColumn].ToString(), row[dt.LastNameColumn].ToString(), "");
+					item.strItemId = row[dt.EmployeeIdColumn].ToString();
+					bool bWasSelected = false;
+					foreach(MyComboBoxItem selected in arrSelectedEmployees)
+					{
+						if(selected.strItemId == item.strItemId)
+							bWasSelected = true;
+					}
+					checkedListBox.Items.Add(item, bWasSelected);
+				}
+			}
+		}
+
+		/// <summary>
 		/// The stub captions of the leave hours name the leave by the company's vacation and sick
 		/// pay incomes (ids 14 and 15): the first word of the income's name, cut to three letters
 		/// and a dot past four ("Vacation Pay Hourly" gives "Vac.", "Sick Pay Hourly" "Sick").

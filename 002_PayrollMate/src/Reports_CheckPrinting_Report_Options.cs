@@ -635,27 +635,8 @@ namespace PayrollMate
 		#region Utilities
 		private void FillSelectedEmployeesCheckedListBox()
 		{
-			checkedListBox_SelectedEmployees.Items.Clear();
-			DataSet2.EmployeeBasicInformationDataTable dt = m_dsEmployees.EmployeeBasicInformation;
-			foreach(DataRow row in dt.Rows)
-			{
-				if(DataRowState.Deleted == row.RowState)
-					continue;
-				if(Reports_CheckPrinting_Report.DoesEmployeeHaveChecksInSpecifiedDateRange(m_dsChecks, row[dt.EmployeeIdColumn].ToString(),
-					dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value))
-				{
-					MyComboBoxItem item = new MyComboBoxItem();
-					item.strItemText = MyUtilities.FormatEmployeeName(row[dt.FirstNameColumn].ToString(), row[dt.LastNameColumn].ToString(), "");
-					item.strItemId = row[dt.EmployeeIdColumn].ToString();
-					bool bWasSelected = false;
-					foreach(MyComboBoxItem selected in m_reportOptions.arrSelectedEmployees)
-					{
-						if(selected.strItemId == item.strItemId)
-							bWasSelected = true;
-					}
-					checkedListBox_SelectedEmployees.Items.Add(item, bWasSelected);
-				}
-			}
+			Reports_CheckPrinting_Report.FillEmployeesWithChecksInSpecifiedDateRange(checkedListBox_SelectedEmployees, m_dsEmployees, m_dsChecks,
+				dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value, m_reportOptions.arrSelectedEmployees);
 		}
 
 		private TextBox[] BlankStockTextBoxes()

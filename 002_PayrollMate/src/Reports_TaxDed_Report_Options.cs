@@ -265,22 +265,8 @@ namespace PayrollMate
 		/// </summary>
 		private void FillSelectedEmployeesCheckedListBox()
 		{
-			checkedListBox_SelectedEmployees.Items.Clear();
-			DataSet2.EmployeeBasicInformationDataTable dt = m_dsEmployees.EmployeeBasicInformation;
-			foreach(DataRow row in dt.Rows)
-			{
-				if(DataRowState.Deleted == row.RowState)
-					continue;
-
-				if(Reports_CheckPrinting_Report.DoesEmployeeHaveChecksInSpecifiedDateRange(m_dsChecks, row[dt.EmployeeIdColumn].ToString(),
-					dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value))
-				{
-					MyComboBoxItem item = new MyComboBoxItem();
-					item.strItemText = MyUtilities.FormatEmployeeName(row[dt.FirstNameColumn].ToString(), row[dt.LastNameColumn].ToString(), "");
-					item.strItemId = row[dt.EmployeeIdColumn].ToString();
-					checkedListBox_SelectedEmployees.Items.Add(item, CheckState.Unchecked);
-				}
-			}
+			Reports_CheckPrinting_Report.FillEmployeesWithChecksInSpecifiedDateRange(checkedListBox_SelectedEmployees, m_dsEmployees, m_dsChecks,
+				dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value, new System.Collections.ArrayList());
 		}
 
 		private void button_Ok_Click(object sender, System.EventArgs e)
