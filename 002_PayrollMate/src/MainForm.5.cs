@@ -514,7 +514,7 @@ namespace PayrollMate
 						// included, are exported; the built destination path is used only to read
 						// the extension.
 						if(strFileExtension == tempFileInfo.Extension)
-						{ arrAllPayrollMateCompaniesInMasterDirectories.Add(allPayrollMateCompaniesInMasterDirectories[i]); }
+						{ arrAllPayrollMateCompaniesInMasterDirectories.Add(strFilesFolder + "\\" + strTempFileName); }
 					}
 					// Step 3: Convert the array list to an array
 					string[] arrCompaniesFilesPaths = new string[arrAllPayrollMateCompaniesInMasterDirectories.Count];

@@ -306,6 +306,13 @@ namespace PayrollMate.Tests
             MyUtilities.ZipUnzip.Unzip(strExport, m_strFolder, "Copy.PMD");
             Assert.Equal(0, Scalar(m_strFolder + "\\Copy.PMD", "SELECT COUNT(*) FROM Checks"));
             Assert.Equal(1, Scalar(strAcme, "SELECT COUNT(*) FROM Checks"));
+            using (Answers answers = new Answers("OK", "OK"))
+            {
+                Call("menuItem_MainFormHelp_TechnicalSupport_ExportAllCompaniesWithoutChecks_Activate", null, null);
+                Assert.Equal(0, answers.Left);
+            }
+            string strExportAll = Assert.Single(Directory.GetDirectories(m_strFolder, "Payroll Mate *"));
+            Assert.Equal(strExport, m_strFolder + "\\" + Path.GetFileName(Assert.Single(Directory.GetFiles(strExportAll))));
 
             object[] args = new object[] { "Acme Widgets.PMDTEMP2025", false };
             Assert.True((bool)Call("IsThisAnImportExportWithoutChecksTempFile", args));
