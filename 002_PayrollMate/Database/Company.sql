@@ -130,7 +130,8 @@ CREATE TABLE Checks (
   SocialSecurityTaxTaxableIncomes TEXT(50), MedicareTaxTaxableIncomes TEXT(50), SocialSecurityTips TEXT(50),
   AutomaticallyCalculated YESNO NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   ExtraText1 TEXT(100), ExtraText2 TEXT(100), ExtraText3 TEXT(100), ExtraText4 TEXT(100),
-  WasUsedInDirectDeposit YESNO NOT NULL ON CONFLICT REPLACE DEFAULT 0);
+  WasUsedInDirectDeposit YESNO NOT NULL ON CONFLICT REPLACE DEFAULT 0,
+  WasExportedToQuickBooks YESNO NOT NULL ON CONFLICT REPLACE DEFAULT 0);
 
 CREATE TABLE CheckIncomeDetails (
   CheckId INT, EmployeeId INT, IncomeId INT, IncomeTitle TEXT(50), IncomeType TEXT(50), IncomeCategoryVersion TEXT(50),

@@ -255,8 +255,9 @@ namespace PayrollMate
         }
 
         /// <summary>
-        /// Deletes every row from __Checks inside a transaction. Returns true when the delete
-        /// commits, and false after a rollback and a message to the user. The table itself is kept.
+        /// Deletes every row from __Checks and adds the Checks column that records an export to a
+        /// QuickBooks IIF file, inside a transaction. Returns true when both commit, and false after
+        /// a rollback and a message to the user. The __Checks table itself is kept.
         /// </summary>
         private bool ClearOldChecksTable(OleDbConnection conn)
         {
@@ -270,12 +271,14 @@ namespace PayrollMate
                 cmd.Connection   = conn;
 
                 string  Checks_old = "__Checks";
+                string  strChecksTableName = "Checks";
 
                 // The statements sit in an array, so more can be added and still commit or roll
                 // back together.
                 string[] astrSQLCommand = new string[] 
                 {
-                    "DELETE * FROM " + Checks_old + ";"
+                    "DELETE * FROM " + Checks_old + ";",
+                    "ALTER TABLE " + strChecksTableName + " ADD COLUMN  WasExportedToQuickBooks  YESNO;"
                 };
 
                 

@@ -135,6 +135,8 @@ namespace PayrollMate {
             
             private DataColumn columnWasUsedInDirectDeposit;
             
+            private DataColumn columnWasExportedToQuickBooks;
+            
             internal ChecksDataTable() : 
                     base("Checks") {
                 this.InitClass();
@@ -278,6 +280,12 @@ namespace PayrollMate {
                 }
             }
             
+            internal DataColumn WasExportedToQuickBooksColumn {
+                get {
+                    return this.columnWasExportedToQuickBooks;
+                }
+            }
+            
             public void AddChecksRow(ChecksRow row) {
                 this.Rows.Add(row);
             }
@@ -314,6 +322,7 @@ namespace PayrollMate {
                 this.columnExtraText3 = base.Columns["ExtraText3"];
                 this.columnExtraText4 = base.Columns["ExtraText4"];
                 this.columnWasUsedInDirectDeposit = base.Columns["WasUsedInDirectDeposit"];
+                this.columnWasExportedToQuickBooks = base.Columns["WasExportedToQuickBooks"];
             }
             
             private void InitClass() {
@@ -363,6 +372,8 @@ namespace PayrollMate {
                 base.Columns.Add(this.columnExtraText4);
                 this.columnWasUsedInDirectDeposit = new DataColumn("WasUsedInDirectDeposit", typeof(bool), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWasUsedInDirectDeposit);
+                this.columnWasExportedToQuickBooks = new DataColumn("WasExportedToQuickBooks", typeof(bool), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWasExportedToQuickBooks);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
                                 this.columnCheckId}, true));
                 this.columnCheckId.AllowDBNull = false;

@@ -16,6 +16,9 @@ namespace PayrollMate
 	/// </summary>
 	public class Reports_ExportPayrollToIIF_Report : Reports_ExportPayroll_Report
 	{
+		private const string strNoChecksNotExportedBeforeWarningMessage = "There are no payroll checks in the specified period that have not been previously exported to QuickBooks IIF file(s).";
+		private const string strNoChecksNotExportedBeforeWarningCaption = "Attention";
+
 		public struct ReportOptions
 		{
 			public DateTime dtBeginDate;
@@ -66,12 +69,35 @@ namespace PayrollMate
 			MainForm.AddToLog(PmHelper.MyLog.OperationType.Reports_Export_QuickBooks_Options, "");
 			// the dialog wrote the account names into the company data set
 			m_frmMain.frmCompanySetup.OnQuickBooksIIFAccountsNamesChanged();
+			if(0 == GetCheckRecordsToExport().Count)
+			{
+				MessageBox.Show(strNoChecksNotExportedBeforeWarningMessage, strNoChecksNotExportedBeforeWarningCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return false;
+			}
 			return true;
 		}
 
 		protected override void WriteFile(string strFilePath)
 		{
 			WriteIIFFile(strFilePath);
+			// the Checks pane saves the checks' exported flags
+			m_frmMain.frmChecks.OnPeachtreeChecksExportedFlagsChanged();
+		}
+
+		/// <summary>
+		/// The checks of the selected employees in the period; with the option ticked, those
+		/// written to an IIF file before are left out.
+		/// </summary>
+		private ArrayList GetCheckRecordsToExport()
+		{
+			ArrayList arrCheckRecords = Reports_TaxDed_Report.GetCheckRecords(m_dsChecks, m_reportOptions.dtBeginDate, m_reportOptions.dtEndDate, m_reportOptions.arrSelectedEmployees);
+			for(int i = arrCheckRecords.Count - 1; 0 <= i; i--)
+			{
+				DataRow dr = ((Reports_TaxDed_Report.MyTableRecord)arrCheckRecords[i]).dr;
+				if(m_reportOptions.bExcludeChecksProcessedBefore && true.Equals(dr[m_dsChecks.Checks.WasExportedToQuickBooksColumn]))
+					arrCheckRecords.RemoveAt(i);
+			}
+			return arrCheckRecords;
 		}
 
 		#region IIF file
@@ -84,11 +110,12 @@ namespace PayrollMate
 		/// <summary>
 		/// Writes the IIF headers, then for each check of the selected employees in the period
 		/// (in the order of the selection, then by pay date) its CHECK transaction and one
-		/// GENERAL JOURNAL transaction per employer paid tax or deduction.
+		/// GENERAL JOURNAL transaction per employer paid tax or deduction. Each check written is
+		/// marked as exported once the file is closed.
 		/// </summary>
 		internal void WriteIIFFile(string strFilePath)
 		{
-			ArrayList arrCheckRecords = Reports_TaxDed_Report.GetCheckRecords(m_dsChecks, m_reportOptions.dtBeginDate, m_reportOptions.dtEndDate, m_reportOptions.arrSelectedEmployees);
+			ArrayList arrCheckRecords = GetCheckRecordsToExport();
 			string strNetPayAccount = m_dsCompany.CompanyGeneralInformation.Rows[0][m_dsCompany.CompanyGeneralInformation.ExtraText3Column].ToString();
 			int nCheckNumber = m_reportOptions.nNewCheckNumbers_Start;
 
@@ -124,6 +151,11 @@ namespace PayrollMate
 				}
 
 				PmHelper.MyExport.IIF_4(sw);
+			}
+
+			foreach(Reports_TaxDed_Report.MyTableRecord rec in arrCheckRecords)
+			{
+				rec.dr[m_dsChecks.Checks.WasExportedToQuickBooksColumn] = true;
 			}
 		}
 

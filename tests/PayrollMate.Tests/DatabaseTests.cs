@@ -179,7 +179,7 @@ namespace PayrollMate.Tests
             dropColumns("EmployeeBasicInformation", numbered("ExtraShortText", 20));
             dropColumns("EmployeeBasicInformation", numbered("ExtraLongText", 10));
             dropColumns("EmployeeBasicInformation", numbered("ExtraBool", 10));
-            dropColumns("Checks", new[] { "WasUsedInDirectDeposit" });
+            dropColumns("Checks", new[] { "WasUsedInDirectDeposit", "WasExportedToQuickBooks" });
             dropColumns("CompanyTaxInformation", numbered("SUIEmployeeRate", 4));
             dropColumns("CompanyTaxInformation", numbered("SDIEmployeeRate", 4));
             dropColumns("CompanyTaxInformation", numbered("SDICompanyRate", 4));

@@ -329,5 +329,93 @@ namespace PayrollMate.Tests
                 frmMain.Dispose();
             }
         }
+
+        /// <summary>
+        /// The IIF export with "Exclude checks that have been previously exported" ticked, its options dialog answered as
+        /// a user would, on the checks of the Checks pane of a MainForm on the company file: the first export writes every
+        /// check and the pane saves them marked; the second finds none left and says so; a check added later is then the
+        /// only one; with the option unticked every check is written again.
+        /// </summary>
+        [Fact]
+        public void IifExportWithExcludeTickedWritesOnlyTheChecksNotExportedBefore()
+        {
+            string strCompany = Path.Combine(m_strFolder, "Acme.PMD");
+            typeof(MainForm).GetField("strCnnStringFull", Any).SetValue(null, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strCompany + ";");
+            MainForm frmMain = new MainForm();
+            Call(frmMain, "AddChildForms");
+            ChecksForm frmChecks = (ChecksForm)Get(frmMain, "frmChecks");
+            Call(frmChecks, "DataBaseInitialization");
+            frmChecks.ChecksDataSet.Merge(m_dsChecks);
+            m_dsChecks.AcceptChanges();
+            Reports_ExportPayrollToIIF_Report page = new Reports_ExportPayrollToIIF_Report();
+            Call(page, "Initialize", frmMain, null, m_dsCompany, m_dsEmployees, frmChecks.ChecksDataSet, null, null);
+
+            // the page's steps after its button: the options dialog, then the file written; message boxes answered OK
+            List<string> messages = new List<string>();
+            Func<bool, string[]> export = bExclude =>
+            {
+                Form acted = null;
+                Timer timer = new Timer { Interval = 150 };
+                timer.Tick += (sender, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                    if (top == null || top == acted)
+                        return;
+                    acted = top;
+                    if (!(top is Reports_ExportPayrollToIIF_Report_Options))
+                    {
+                        messages.Add(top.Text);
+                        top.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                    top.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        ((DateTimePicker)Get(top, "dateTimePicker_BeginDate")).Value = Jan1;
+                        ((DateTimePicker)Get(top, "dateTimePicker_EndDate")).Value = Dec31;
+                        Call(top, "dateTimePicker_BeginDate_Leave", null, EventArgs.Empty);
+                        ((CheckBox)Get(top, "checkBox_ExcludeChecksProcessedBefore")).Checked = bExclude;
+                        Click(top, "button_SelectAll");
+                        Click(top, "button_Ok");
+                    }));
+                };
+                timer.Start();
+                try
+                {
+                    if (!(bool)Call(page, "ChooseOptions"))
+                        return new string[0];
+                    string strPath = Write(page, "WriteFile", "payroll.iif");
+                    return File.ReadAllLines(strPath).Select(l => l.Split('\t')).Where(r => r[0] == "TRNS" && r[1] == "CHECK").Select(r => r[6]).ToArray();
+                }
+                finally
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                }
+            };
+            Func<string[]> marked = () => Filled<DataSet3>(strCompany).Checks.Rows.Cast<DataRow>()
+                .Where(r => true.Equals(r["WasExportedToQuickBooks"])).Select(r => r["CheckNumber"].ToString()).OrderBy(n => n).ToArray();
+            try
+            {
+                Assert.Equal(new[] { "1001", "1003", "1002" }, export(true));
+                Assert.Equal(new[] { "1001", "1002", "1003" }, marked());
+                Assert.Empty(messages);
+
+                File.Delete(Path.Combine(m_strFolder, "payroll.iif"));
+                Assert.Empty(export(true));
+                Assert.False(File.Exists(Path.Combine(m_strFolder, "payroll.iif")));
+                Assert.Equal(new[] { "Attention" }, messages);
+
+                AddCheck(4, 2, "1004", "03/13/2026", new[,] { { 3, 2000.0 } }, new[,] { { 1, 250.0 } }, new double[0, 2], "8*0*4*0*", "40*1*0*0*");
+                frmChecks.ChecksDataSet.Merge(m_dsChecks.GetChanges());
+                Assert.Equal(new[] { "1004" }, export(true));
+                Assert.Equal(new[] { "1001", "1003", "1002", "1004" }, export(false));
+                Assert.Equal(new[] { "1001", "1002", "1003", "1004" }, marked());
+                Assert.Single(messages);
+            }
+            finally
+            {
+                frmMain.Dispose();
+            }
+        }
     }
 }
