@@ -309,6 +309,9 @@ namespace PayrollMate
 
 			employerInputs.strGrossWages = dGrossWages.ToString();
 			employerInputs.strTaxableWages = dTaxableWages.ToString();
+			// The employee rate is typed in the wizard as a percent of the gross wages; dRate is the fraction of the taxable ones.
+			employerInputs.strEmployeeWithholding = ( dGrossWages * MyUtilities.MyConvertStringToDouble( companySpecificInfo.m_strPennsylvania_EmployeeUITaxRate ) / 100 ).ToString();
+			employerInputs.strEmployerContributions = ( dTaxableWages * dRate ).ToString();
 		}
 		#endregion	// Fill Fields
 
@@ -371,8 +374,6 @@ namespace PayrollMate
 				WriteField( streamW, new FormField( "Number of Employees2ndMonth", FieldType.Integer, 5, employerInputs.strNumberOfEmployeesMonth2 ) );
 				WriteField( streamW, new FormField( "Number of Employees3rdMonth", FieldType.Integer, 5, employerInputs.strNumberOfEmployeesMonth3 ) );
 				WriteField( streamW, new FormField( "Gross Wages", FieldType.Double, 13, employerInputs.strGrossWages ) );
-				// Employee withholding and employer contributions are never filled, so they stay
-				// empty and are written as 13 zeros.
 				WriteField( streamW, new FormField( "Employee Withholding", FieldType.Double, 13, employerInputs.strEmployeeWithholding ) );
 				WriteField( streamW, new FormField( "Taxable Wages", FieldType.Double, 13, employerInputs.strTaxableWages ) );
 				WriteLastField( streamW, new FormField( "Employer Contributions", FieldType.Double, 13, employerInputs.strEmployerContributions ) );

@@ -488,10 +488,9 @@ namespace PayrollMate
 				}
 				else if(m_statesInfos.m_strPennsylvaniaStateAbrev == e.m_strStateAbrev)
 				{
-					summaryInfo = PrepareSummary(e.m_reportedTaxType, new ArrayList(), m_dsCompany, m_dsChecks, e.m_strStateAbrev, e.m_nYear, e.m_nQuarter, e.m_companyInfo);
 					bSuccess = StateForms_Pennsylvania.GenerateForm(true, e.m_strFilePath, inputs.m_arrEmployees, e.m_companyInfo, e.m_transmitterInfo, m_dsCompany,
 						e.m_nYear, e.m_nQuarter, DateTime.Now, out strErrorMessage, false, ref summaryInfo);
-					summaryInfo.m_strNuberOfEmployeesInQuarter = summaryInfo.m_arrEmployees.Count.ToString();
+					summaryInfo = PrepareSummary(e.m_reportedTaxType, summaryInfo.m_arrEmployees, m_dsCompany, m_dsChecks, e.m_strStateAbrev, e.m_nYear, e.m_nQuarter, e.m_companyInfo);
 				}
 				else
 				{

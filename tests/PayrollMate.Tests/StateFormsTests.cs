@@ -180,6 +180,30 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
+        public void PennsylvaniaFileCarriesTheQuarterAmountsAndItsSummary()
+        {
+            MakeCompany("PA");
+            OpenWizard("PA", 0, 0);
+            Click("button_Next_Click");
+            Assert.Equal(StateForms_Wizard.WizardPage.WizardPage_UserInputs, Page());
+            ((TextBox)Get(m_wizard, "numericTextBox_UserInputs_1")).Text = "0.07";
+            Click("button_Next_Click");
+            Click("button_Next_Click");
+            string strFile = Path.Combine(m_strFolder, "PAUC.txt");
+            ((TextBox)Get(m_wizard, "textBox_Wait_FilePath")).Text = strFile;
+            Click("button_Next_Click");
+
+            Assert.Equal(StateForms_Wizard.WizardPage.WizardPage_Summary, Page());
+            // Alice's 12000.00: gross, 0.07 % of it withheld (8.40), taxable, 2.7 % of it contributed (324.00).
+            Assert.Equal("E,001234567, ,20261,00000,00000,00000,0000001200000,0000000000840,0000001200000,0000000032400",
+                File.ReadAllLines(strFile).Single(r => r.StartsWith("E")));
+            Assert.Equal("1", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control1")).Text);
+            Assert.Equal("12000.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control2")).Text);
+            Assert.Equal("324.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control4")).Text);
+            Assert.Equal("1", ((StateForms_Wizard.SummaryInfo)Get(m_wizard, "m_SummaryInfo")).m_strNumberOfEmployeesInMonth3);
+        }
+
+        [Fact]
         public void IllinoisIcesaFileIsWrittenUnderItsDefaultName()
         {
             MakeCompany("IL");
