@@ -14,7 +14,8 @@ namespace PayrollMate.Tests
 {
     /// <summary>
     /// The Checks pane as the program joins it: a MainForm with its panes on a company made from the shipped
-    /// template (John Smith, hourly, weekly, Georgia; Mary Jones, salaried, bi-weekly, Texas). The jobs start at
+    /// template (John Smith, hourly, weekly, Georgia, 2019 W-4 with one allowance; Mary Jones, salaried, bi-weekly,
+    /// Texas, 2020 W-4 with the Step 2 box and 2,000.00 of dependents). The jobs start at
     /// the pane's own entry points; the dialogs they open are answered from a timer inside their modal loops.
     /// </summary>
     public class ChecksTests : IDisposable
@@ -39,8 +40,8 @@ namespace PayrollMate.Tests
                     "(1, 'John', '', 'Smith', '123-45-6789', '12 Oak Ave', 'Atlanta', 'GA', '30302', 'Active', 1, '0*0*0*0*'), " +
                     "(2, 'Mary', '', 'Jones', '987-65-4321', '34 Elm St', 'Austin', 'TX', '73301', 'Active', 1, '0*0*0*0*')",
                 "INSERT INTO EmployeeEarnings (EmployeeId, PayFrequency) VALUES (1, 'Weekly (52 Pay Periods)'), (2, 'Bi-Weekly (26 Pay Periods)')",
-                "INSERT INTO EmployeeWithholdings (EmployeeId, FilingStatus, Allowances, StateInfo1, StateInfo2, StateInfo3, StateInfo4, StateInfo5, AdditionalFederalWithholding, AdditionalStateWithholding) VALUES " +
-                    "(1, 'Single', '0', '0', '0', 'GA', '0', '0', '0', '0'), (2, 'Married', '0', '0', '0', 'TX', '0', '0', '0', '0')",
+                "INSERT INTO EmployeeWithholdings (EmployeeId, FilingStatus, Allowances, StateInfo1, StateInfo2, StateInfo3, StateInfo4, StateInfo5, AdditionalFederalWithholding, AdditionalStateWithholding, ExtraText2) VALUES " +
+                    "(1, 'Single', '1', '0', '0', 'GA', '0', '0', '0', '0', ''), (2, 'Married', '0', '0', '0', 'TX', '0', '0', '0', '0', '1*1*0*2000.00*0.00*0.00*')",
                 "INSERT INTO Employee_IncomePairs (EmployeeId, IncomeId, IncomeValue) VALUES (1, 1, '25.00'), (1, 2, '37.50'), (2, 3, '65000.00')",
                 "INSERT INTO Employee_TaxCategoryPairs (EmployeeId, TaxCategoryId, TaxValue) VALUES " +
                     "(1,1,''),(1,2,''),(1,3,''),(1,4,''),(1,5,''),(1,6,''),(1,7,''),(1,8,''),(2,1,''),(2,2,''),(2,3,''),(2,4,''),(2,5,''),(2,6,''),(2,7,''),(2,8,'')");
@@ -189,7 +190,10 @@ namespace PayrollMate.Tests
                 .ToDictionary(r => r["TaxId"].ToString(), r => Amount(r["TaxAmount"]));
             Assert.Equal(62.00, taxes["2"]);
             Assert.Equal(14.50, taxes["4"]);
-            Assert.True(taxes["1"] > 0 && taxes["7"] > 0);
+            // Publication 15-T Worksheet 1A, Single, 52,000 less one allowance of 4,300: (1,192.50 + 12 % x (47,700 - 18,325))
+            // / 52; Georgia 5.19 %
+            Assert.Equal(90.72, taxes["1"]);
+            Assert.Equal(51.90, taxes["7"]);
             Assert.Equal(1000 - taxes["1"] - taxes["2"] - taxes["4"] - taxes["7"], Amount(check["NetPay"]), 2);
             Assert.Equal("2", Query("SELECT NextCheckNumber FROM CompanyGeneralInformation").Rows[0][0]);
             Assert.Equal("1000", Query("SELECT SocialSecurityIncomesTotal FROM EmployeeTotals WHERE EmployeeId = 1").Rows[0][0].ToString());
@@ -205,11 +209,17 @@ namespace PayrollMate.Tests
         {
             OpenCompany();
             NewCheckForJohn("40");
+            // meanwhile John hands in a 2020 W-4 (no Step 2 box) and the company rounds federal withholding to the dollar
+            CloseCompany();
+            Execute("UPDATE EmployeeWithholdings SET ExtraText2 = '1*0*0*0.00*0.00*0.00*' WHERE EmployeeId = 1", "UPDATE CompanyTaxInformation SET FederalDoesRound = 1");
+            OpenCompany();
             Answer(() => Call(Checks, "OnEditCheck"), On("ChecksForm_NewModifyDialog", Check("45")));
 
             DataRow check = Query("SELECT * FROM Checks").Rows.Cast<DataRow>().Single();
             Assert.Equal("1125.00", check["TotalIncome"]);
             Assert.Equal("69.75", Query("SELECT TaxAmount FROM CheckTaxDetails WHERE TaxId = 2").Rows[0][0]);
+            // 58,500 less line 1g's 8,600: (1,192.50 + 12 % x (49,900 - 18,325)) / 52 = 95.80, rounded
+            Assert.Equal(96.00, Amount(Query("SELECT TaxAmount FROM CheckTaxDetails WHERE TaxId = 1").Rows[0][0]));
         }
 
         [Fact]
@@ -235,6 +245,27 @@ namespace PayrollMate.Tests
             Assert.Equal(new[] { "1", "2" }, Query("SELECT EmployeeId FROM Checks ORDER BY EmployeeId").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal("2500.00", Query("SELECT TotalIncome FROM Checks WHERE EmployeeId = 2").Rows[0][0]);
             Assert.Equal(0, Amount(Query("SELECT TaxAmount FROM CheckTaxDetails WHERE EmployeeId = 2 AND TaxId = 7").Rows[0][0]));
+            // Mary's Step 2 box: the married checkbox schedule on 65,000, 5,578.50 + 22 % x (65,000 - 63,475) = 5,914.00,
+            // / 26 = 227.46, less the dependents' 2,000.00 / 26 = 76.92
+            Assert.Equal(150.54, Amount(Query("SELECT TaxAmount FROM CheckTaxDetails WHERE EmployeeId = 2 AND TaxId = 1").Rows[0][0]));
+        }
+
+        [Fact]
+        public void CheckAfterTheYearsEarlierPayStopsAtTheWageBasesAndAddsTheAdditionalMedicare()
+        {
+            // an earlier check this year: 184,000 subject to Social Security (base 184,500), 199,500 to Medicare (0.9 % more
+            // over 200,000), 6,800 to FUTA (base 7,000)
+            Execute("INSERT INTO Checks (CheckId, EmployeeId, CheckNumber, PayDate, SocialSecurityTaxTaxableIncomes, MedicareTaxTaxableIncomes, SocialSecurityTips) " +
+                    "VALUES (1, 1, '1', '01/01/" + DateTime.Now.Year + "', '184000', '199500', '0')",
+                "INSERT INTO CheckTaxDetails (CheckId, EmployeeId, TaxId, TaxAmount, TaxableIncomes) VALUES (1, 1, 6, '40.80', '6800')");
+            OpenCompany();
+            NewCheckForJohn("40");
+
+            // of the 1,000.00: Social Security on 500 (employee, employer), Medicare 500 x 1.45 % + 500 x 2.35 % (the
+            // employer 1.45 % of all), FUTA 0.6 % of 200
+            Dictionary<string, double> taxes = Query("SELECT TaxId, TaxAmount FROM CheckTaxDetails WHERE CheckId <> 1").Rows.Cast<DataRow>()
+                .ToDictionary(r => r["TaxId"].ToString(), r => Amount(r["TaxAmount"]));
+            Assert.Equal(new[] { 31.00, 31.00, 19.00, 14.50, 1.20 }, new[] { "2", "3", "4", "5", "6" }.Select(strId => taxes[strId]));
         }
 
         [Fact]
@@ -263,8 +294,8 @@ namespace PayrollMate.Tests
             Call(Checks, "FillPrintedCheckValues", Checks.ChecksDataSet.Checks.Rows[0]["CheckId"].ToString(), rprtPrintCheck, null);
 
             Assert.Contains("Smith", rprtPrintCheck.xrLabel_Check_EmployeeName1.Text);
-            Assert.StartsWith("Seven Hundred Seventy and 96/100", rprtPrintCheck.xrLabel_Check_CheckValueInWords.Text);
-            Assert.Equal("**770.96", rprtPrintCheck.xrLabel_Check_CheckValueInArabicNumerals.Text);
+            Assert.StartsWith("Seven Hundred Eighty and 88/100", rprtPrintCheck.xrLabel_Check_CheckValueInWords.Text);
+            Assert.Equal("**780.88", rprtPrintCheck.xrLabel_Check_CheckValueInArabicNumerals.Text);
             Assert.Equal("Regular.", rprtPrintCheck.xrPanel_Stub1.Controls[rprtPrintCheck.strIncomeTitleStub1ControlName + "1"].Text);
             Assert.Equal("Regular.", rprtPrintCheck.xrPanel_Stub2.Controls[rprtPrintCheck.strIncomeTitleStub2ControlName + "1"].Text);
             Assert.Equal("Total Gross Pay", rprtPrintCheck.xrPanel_Stub1.Controls[rprtPrintCheck.strIncomeTitleStub1ControlName + "3"].Text);

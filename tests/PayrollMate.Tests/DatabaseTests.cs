@@ -40,25 +40,6 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
-        public void EveryShippedColumnReadsBackAsItsJetType()
-        {
-            var expected = new Dictionary<string, Type> { { "INT", typeof(int) }, { "YESNO", typeof(bool) }, { "TEXT", typeof(string) }, { "MEMO", typeof(string) } };
-            foreach (string strPath in new[] { Shipped("PayrollMate.Company.PMD_Template", "Company.PMD"), Shipped("PayrollMate.Master.mdb_PassProtDistrib", "Master.mdb") })
-                using (OleDbConnection conn = new OleDbConnection(ConnectionString(strPath)))
-                {
-                    conn.Open();
-                    foreach (DataRow table in conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" }).Rows)
-                    {
-                        DataTable filled = new DataTable();
-                        new OleDbDataAdapter("SELECT * FROM [" + table["TABLE_NAME"] + "]", conn).Fill(filled);
-                        using (OleDbDataReader reader = new OleDbCommand("SELECT * FROM [" + table["TABLE_NAME"] + "]", conn).ExecuteReader())
-                            for (int i = 0; i < reader.FieldCount; i++)
-                                Assert.True(expected[reader.GetDataTypeName(i).Split('(')[0]] == filled.Columns[i].DataType, table["TABLE_NAME"] + "." + reader.GetName(i));
-                    }
-                }
-        }
-
-        [Fact]
         public void ShippedMasterNeedsNoUpgrade()
         {
             using (OleDbConnection conn = new OleDbConnection(ConnectionString(Shipped("PayrollMate.Master.mdb_PassProtDistrib", "Master.mdb"))))

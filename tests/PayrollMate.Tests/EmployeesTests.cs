@@ -234,6 +234,18 @@ namespace PayrollMate.Tests
             control.Text = strText;
         }
 
+        /// <summary>Types into an empty box key by key as the window gets them (WM_CHAR), so that the box's own key filter runs.</summary>
+        static void TypeKeys(TextBoxBase box, string strKeys)
+        {
+            box.Focus();
+            box.Text = "";
+            foreach (char ch in strKeys)
+            {
+                box.SelectionStart = box.Text.Length;
+                typeof(Control).GetMethod("WndProc", Any).Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)ch, IntPtr.Zero) });
+            }
+        }
+
         /// <summary>Raises a button's Click as a mouse click does (the panes' MDI parent is never shown here, so PerformClick would not).</summary>
         static void Click(Button button) { typeof(Button).GetMethod("OnClick", Any).Invoke(button, new object[] { EventArgs.Empty }); }
 
@@ -284,7 +296,8 @@ namespace PayrollMate.Tests
                 Next(wizard);
                 Type(Control<Control>(wizard, "textBox_Genearl_FirstName"), "John");
                 Type(Control<Control>(wizard, "textBox_Genearl_LastName"), "Public");
-                Type(Control<Control>(wizard, "maskedTextBox_Genearl_SocialSecurityNumber"), "123-45-6789");
+                // the mask places the dashes and refuses a letter and a tenth digit
+                TypeKeys(Control<TextBoxBase>(wizard, "maskedTextBox_Genearl_SocialSecurityNumber"), "12a3456-78990");
                 Type(Control<Control>(wizard, "textBox_Genearl_Address1"), "12 Oak St");
                 Type(Control<Control>(wizard, "textBox_Genearl_City"), "Davis");
                 Type(Control<Control>(wizard, "maskedTextBox_Genearl_ZipCode"), "95616");
@@ -298,7 +311,8 @@ namespace PayrollMate.Tests
                 Next(wizard);
                 Next(wizard);
                 Type(Control<Control>(wizard, "numericTextBox_Leave_VacHrsErndPerCheck"), "1.5");
-                Type(Control<Control>(wizard, "numericTextBox_Leave_VacHrsMaxErndPerYear"), "80");
+                // past the box's range of 0 to 20, which typing does not hold to
+                TypeKeys(Control<TextBoxBase>(wizard, "numericTextBox_Leave_VacHrsMaxErndPerYear"), "80");
                 Type(Control<Control>(wizard, "numericTextBox_Leave_SickHrsErndPerCheck"), "1");
                 Type(Control<Control>(wizard, "numericTextBox_Leave_SickHrsMaxErndPerYear"), "40");
                 Next(wizard);
@@ -358,17 +372,21 @@ namespace PayrollMate.Tests
             new Dialogs(Press("I understand"), On<CompanySetupForm_DeductionNewModify>(dialog =>
             {
                 Type(Control<Control>(dialog, "textBox_DeductionTitle"), "Union Dues");
-                Type(Control<Control>(dialog, "alphanumericTextBox_Abbreviation"), "UNION");
+                TypeKeys(Control<TextBoxBase>(dialog, "alphanumericTextBox_Abbreviation"), "UN'I%O*N");
                 Control<Button>(dialog, "buttonOK").PerformClick();
             }), On<CompanySetupForm_DeductionNewModify>(dialog =>
             {
+                // the boxes refuse what breaks their settings: a minus, letters, a third whole digit of a rate, a second
+                // point, a third decimal of the cutoff (the rate shown with six decimals on leaving its box)
                 foreach (string strQuarter in new[] { "1", "2", "3", "4" })
-                    Type(Control<Control>(dialog, "numericTextBox_ValueQuart" + strQuarter), "1.5");
+                    TypeKeys(Control<TextBoxBase>(dialog, "numericTextBox_ValueQuart" + strQuarter), "-1a23.5");
+                TypeKeys(Control<TextBoxBase>(dialog, "numericTextBox_Cutoff"), "1x250.7.59");
                 Control<Button>(dialog, "buttonOK").PerformClick();
             })).Run(() => Click(Control<Button>(CompanySetup, "button_DeductionCategoryAdd")));
 
             DataRow deduction = Query("SELECT * FROM CompanyDeductionCategories WHERE Title = 'Union Dues'").Rows.Cast<DataRow>().Single();
             string strId = deduction["ID"].ToString();
+            Assert.Equal(new object[] { "UNION", "12.500000", "1250.75" }, new[] { deduction["Abbreviation"], deduction["ValueQuat1"], deduction["Cutoff"] });
             Assert.True(int.Parse(strId) > 1000, "user-defined deductions are numbered from 1001, got " + strId);
             Assert.NotEmpty(Query("SELECT * FROM CompanyIncome_DeductionPairs WHERE DeductionCategoryId = " + strId).Rows);
 

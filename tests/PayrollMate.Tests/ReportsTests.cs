@@ -312,7 +312,8 @@ namespace PayrollMate.Tests
             ReportsForm frmReports = (ReportsForm)Get(frmMain, "frmReports");
             try
             {
-                Call(frmMain, "menuItem_MainFormTools_ExportPayrollDatato_QIF_Activate", null, EventArgs.Empty);
+                // chosen from the Tools menu, whose item raises Activate
+                ((ToolStripItem)Get(frmMain, "menuItem_MainFormTools_ExportPayrollDatato_QIF")).PerformClick();
 
                 Panel panel_Host = (Panel)Get(frmReports, "panel_Host");
                 Form page = (Form)Get(frmReports, "m_frmExportPayrollToQIF");

@@ -145,14 +145,19 @@ namespace PayrollMate.Tests
             return pane;
         }
 
-        /// <summary>The texts on the pages of the report preview opened last.</summary>
-        static List<string> PreviewTexts()
+        /// <summary>The pages of the report preview opened last.</summary>
+        static List<ReportPage> PreviewPages()
         {
             Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text.EndsWith("Print Preview"));
             object document = preview.GetType().GetField("m_document", Any).GetValue(preview);
-            List<ReportPage> pages = (List<ReportPage>)document.GetType().GetField("Pages", Any).GetValue(document);
             preview.Close();
-            return pages.SelectMany(p => p.Items).Select(i => i.Key.Text).ToList();
+            return (List<ReportPage>)document.GetType().GetField("Pages", Any).GetValue(document);
+        }
+
+        /// <summary>The texts on the pages of the report preview opened last.</summary>
+        static List<string> PreviewTexts()
+        {
+            return PreviewPages().SelectMany(p => p.Items).Select(i => i.Key.Text).ToList();
         }
 
         static Ten99CenterForm_FormsWizard OpenWizard(DataTable dtWizard, DataSet1 dsCompany)
@@ -316,6 +321,13 @@ namespace PayrollMate.Tests
         public void CheckRegisterAndPaymentsTotalShowTheSelectedVendorsChecks()
         {
             AddVendorsAndChecks();
+            // and Dan paid daily from July 1, 10.00 up to 65.00: 60 lines, more than a page holds
+            for (int i = 0; i < 56; i++)
+            {
+                DateTime dtDay = new DateTime(2026, 7, 1).AddDays(i);
+                Execute("INSERT INTO Vendor_Checks (CheckID, VendorID, CheckDate, CheckYear, CheckMonth, CheckDay, CheckNumber, CheckAmount, PaymentCatID) VALUES (?, 3, ?, 2026, ?, ?, ?, ?, 13)",
+                    6 + i, dtDay.ToString("MM/dd/yyyy"), dtDay.Month, dtDay.Day, (105 + i).ToString(), (10 + i) + ".00");
+            }
             Ten99CenterForm pane = OpenPane();
             DataSet_Vendors dsVendors = Get<DataSet_Vendors>(pane, "dataSet_Vendors1");
 
@@ -330,10 +342,16 @@ namespace PayrollMate.Tests
             });
             Assert.Equal(DialogResult.OK, New<Ten99CenterForm_Reports_CheckRegister_Options>(dsVendors, options).ShowDialog());
             Call(register, "ShowReport");
-            List<string> texts = PreviewTexts();
-            // the 2026 checks in date order; the 2025 check is before the period
-            Assert.Equal(new[] { "1500.00", "800.00", "250.00", "100.00" }, texts.Where(t => t.EndsWith(".00")));
+            List<ReportPage> pages = PreviewPages();
+            List<string> texts = pages.SelectMany(p => p.Items).Select(i => i.Key.Text).ToList();
+            // the 2026 checks once each in date order; the 2025 check is before the period
+            Assert.Equal(new[] { "1500.00", "800.00", "250.00", "100.00" }.Concat(Enumerable.Range(10, 56).Select(n => n + ".00")), texts.Where(t => t.EndsWith(".00")));
             Assert.Contains("Carol Design ", texts);
+            // the lines go on over the second page from its top margin (54), 17 high one under the other, in the amount
+            // column (left margin 20 + 450)
+            Assert.Equal(2, pages.Count);
+            List<System.Drawing.RectangleF> amounts = pages[1].Items.Where(i => i.Key.Name == "xrLabel_Amount").Select(i => i.Value).ToList();
+            Assert.Equal(Enumerable.Range(0, amounts.Count).Select(i => new System.Drawing.PointF(470, 54 + 17 * i)), amounts.Select(a => a.Location));
 
             Type total = typeof(Ten99CenterForm_Reports_PaymentTotal);
             Call(total, "Initialize", dsVendors, CompanyDataset());
