@@ -250,13 +250,10 @@ namespace DevExpress.XtraReports.UI
 		#endregion
 
 		#region drawing and printing
-		/// <summary>
-		/// Draws one page with its top-left corner at the graphics' origin, in the graphics' unit: pixels on the
-		/// screen, points on the printer (the units in which Mono's drawing places both lines and texts alike).
-		/// </summary>
-		internal void DrawPage(Graphics g, int nPageIndex)
+		/// <summary>Draws one page with its top-left corner at the graphics' origin, dpi of the graphics' units to the inch.</summary>
+		internal void DrawPage(Graphics g, int nPageIndex, float dpi)
 		{
-			PageDrawing page = new PageDrawing(nPageIndex, Pages.Count, UnitsPerInch, g.PageUnit == GraphicsUnit.Point ? 72F : g.DpiX);
+			PageDrawing page = new PageDrawing(nPageIndex, Pages.Count, UnitsPerInch, dpi);
 			foreach (KeyValuePair<XRControl, RectangleF> item in Pages[nPageIndex].Items)
 			{
 				RectangleF b = item.Value;
@@ -280,8 +277,14 @@ namespace DevExpress.XtraReports.UI
 				if (nNext >= Pages.Count)
 					return;
 				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.ResetTransform(); // Mono keeps one graphics, and its transform, for all the pages
 				e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * 0.72F, -e.PageSettings.HardMarginY * 0.72F);
-				DrawPage(e.Graphics, nNext++);
+				// Mono's printer letters text at 96/72 of its point size: there the page is drawn as the preview
+				// draws it, at 96 to the inch, and scaled down to points
+				bool bMono = Type.GetType("Mono.Runtime") != null;
+				if (bMono)
+					e.Graphics.ScaleTransform(0.75F, 0.75F);
+				DrawPage(e.Graphics, nNext++, bMono ? 96F : 72F);
 				e.HasMorePages = nNext < Pages.Count;
 			};
 			return document;

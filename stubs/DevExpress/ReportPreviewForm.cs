@@ -56,7 +56,7 @@ namespace DevExpress.XtraReports.UI
 			{
 				base.OnPaint(e);
 				e.Graphics.PageUnit = GraphicsUnit.Pixel;
-				m_document.DrawPage(e.Graphics, m_nPageIndex);
+				m_document.DrawPage(e.Graphics, m_nPageIndex, e.Graphics.DpiX);
 			}
 		}
 	}
