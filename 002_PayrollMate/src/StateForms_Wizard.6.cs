@@ -167,6 +167,8 @@ namespace PayrollMate
 				// logs nothing.
 				if(DialogResult.OK == printDialog1.ShowDialog())
 				{
+					// Mono's print preview leaves its own controller on the document: print through a standard one.
+					printDocument1.PrintController = new StandardPrintController();
 					printDocument1.Print();
 
 					MainForm.AddToLog(MyLog.OperationType.Print_Op, "");
@@ -225,6 +227,7 @@ namespace PayrollMate
 
 					if(DialogResult.OK == printDialog1.ShowDialog())
 					{
+						printDocument1.PrintController = new StandardPrintController();
 						printDocument1.Print();
 
 						MainForm.AddToLog(MyLog.OperationType.Print_Op, "");
@@ -298,6 +301,17 @@ namespace PayrollMate
 		
 		private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
+			// The page is drawn in hundredths of an inch, the printer's unit on Windows. Mono's printer
+			// places texts in points there (its preview places them rightly): in points scaled by 0.72,
+			// texts, lines and clips all land in hundredths of an inch. Mono keeps one graphics, and its
+			// transform, for all the pages.
+			if(Type.GetType("Mono.Runtime") != null && !printDocument1.PrintController.IsPreview)
+			{
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.ResetTransform();
+				e.Graphics.ScaleTransform(0.72f, 0.72f);
+			}
+
 			// The first page carries the summary block; every later page lists employees, so page
 			// N shows the employee slice that starts at (N - 2) * nEmployeesPerPage.
 			if(1 == m_nCurrentPageInSummaryReport)
