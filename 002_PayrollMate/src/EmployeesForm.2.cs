@@ -506,8 +506,7 @@ namespace PayrollMate
             }
             foreach(DataTable dtChild in new DataTable[]{dataSet21.EmployeeEarnings, dataSet21.EmployeeWithholdings, dataSet21.EmployeeTotals,
                 dataSet21.Employee_IncomePairs, dataSet21.Employee_TaxCategoryPairs, dataSet21.Employee_DeductionCateogryPairs})
-                foreach(DataRow drChild in dtChild.Select("EmployeeId = " + strEmployeeId))
-                    drChild.Delete();
+                CompanySetupForm.DeleteRows(dtChild, "EmployeeId = " + strEmployeeId);
 
             // It is neccessary to delete data from all the relevant tables
 
