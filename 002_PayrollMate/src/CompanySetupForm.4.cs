@@ -429,6 +429,10 @@ namespace PayrollMate
 
 		 UpgradeDatabase( oleDbConnection1 );
 
+		 // The grids let go of the tables while they are reloaded (SetDataBindings binds them again):
+		 // Mono's grid, bound while its table gets rows again, no longer follows clicks or keys.
+		 dataGridIncomeCategories.DataSource = dataGridTaxCategories.DataSource = dataGridDeductionCategories.DataSource = null;
+
 		 LoadDataSet();
 		 LoadDataSetStates();
 		 ReadGeneralInformationFromDataset();

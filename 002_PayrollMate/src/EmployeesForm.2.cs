@@ -70,12 +70,30 @@ namespace PayrollMate
 		{
             SetEmployeesDataGridStyle();
 
+            // Attached before the grid binds the view, so that it runs ahead of the grid's own handling.
+            dataView_EmployeeBasic.ListChanged += new System.ComponentModel.ListChangedEventHandler(dataView_EmployeeBasic_ListChanged);
+
             // The view is itself the list, so no DataMember names a table inside it; the view is
             // sorted by first name on every refresh.
             dataGridEmployees.DataMember    = "";
 			dataGridEmployees.DataSource    = dataView_EmployeeBasic;
 			dataView_EmployeeBasic.Sort     = "FirstName ASC";
 		} //End SetDataBindings
+
+        /// <summary>
+        /// Mono's grid leaves its edit box over the old rows when the view is emptied (a company being
+        /// loaded); when the view then gets its first rows (the company's, or the first employee added),
+        /// it moves to the first row before it has counted the rows, fails there, and from then on no
+        /// longer follows clicks or keys. At both moments the grid takes the view afresh first.
+        /// </summary>
+        private void dataView_EmployeeBasic_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (0 == dataView_EmployeeBasic.Count || BindingContext[dataView_EmployeeBasic].Position < 0)
+            {
+                dataGridEmployees.DataSource = null;
+                dataGridEmployees.DataSource = dataView_EmployeeBasic;
+            }
+        }
 
         private void SetEmployeesDataGridStyle()
         {

@@ -410,10 +410,10 @@ namespace PayrollMate.Tests
             })).Run(() => Click(Control<Button>(CompanySetup, "button_IncomeCategoryAdd")));
             Assert.NotEmpty(Query("SELECT * FROM CompanyIncome_TaxPairs WHERE IncomeCategoryId = 1001").Rows);
 
-            // A company switch loads the pane again; its grid must still read the selected category's id.
-            Call(CompanySetup, "DataBaseInitialization");
+            // A company switch loads the pane again, its grid shown; the grid must still follow the selection.
             DataGrid grid = Control<DataGrid>(CompanySetup, "dataGridIncomeCategories");
             Assert.NotEqual(IntPtr.Zero, grid.Handle);
+            Call(CompanySetup, "DataBaseInitialization");
             grid.CurrentRowIndex = CompanyData.CompanyIncomeCategories.Rows.Count - 1;
             new Dialogs(Press("Yes")).Run(() => Click(Control<Button>(CompanySetup, "button_IncomeCategoryDelete")));
 
@@ -562,6 +562,52 @@ namespace PayrollMate.Tests
             Assert.Equal(new[] { "Ann" }, Query("SELECT FirstName FROM EmployeeBasicInformation").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal(new[] { "Ann" }, view.Cast<DataRowView>().Select(r => r["FirstName"].ToString()));
             Assert.Empty(Query("SELECT * FROM Employee_IncomePairs WHERE EmployeeId = 2").Rows);
+        }
+
+        /// <summary>
+        /// The pane, shown with a company that has no employees yet, gets its first employees; then another company is opened
+        /// and this one again, the pane loading each as opening a company loads it. The list follows the selection all along,
+        /// and Edit and Delete act on the employee selected.
+        /// </summary>
+        [Fact]
+        public void EmployeesListFollowsTheSelectionAfterTheFirstEmployeesAndACompanyChange()
+        {
+            string strOther = Path.Combine(m_strFolder, "Other.PMD");
+            File.Copy(m_strCompany, strOther);
+            DataGrid grid = Control<DataGrid>(Employees, "dataGridEmployees");
+            Assert.NotEqual(IntPtr.Zero, grid.Handle);
+            DataSet2 data = EmployeesData;
+            foreach (string strName in new[] { "Ann", "Bob", "Cy" })
+            {
+                int nId = data.EmployeeBasicInformation.Rows.Count + 1;
+                DataRow row = data.EmployeeBasicInformation.NewRow();
+                row["EmployeeId"] = nId; row["FirstName"] = strName; row["MiddleName"] = ""; row["LastName"] = "Doe";
+                row["SocialSecurityNumber"] = "000-00-000" + nId; row["EmployeeStatus"] = "Active";
+                data.EmployeeBasicInformation.Rows.Add(row);
+                DataRow withholdings = data.EmployeeWithholdings.NewRow();
+                withholdings["EmployeeId"] = nId; withholdings["FilingStatus"] = "Single"; withholdings["StateInfo3"] = "CA";
+                data.EmployeeWithholdings.Rows.Add(withholdings);
+                DataRow earnings = data.EmployeeEarnings.NewRow();
+                earnings["EmployeeId"] = nId; earnings["PayFrequency"] = "Weekly (52 Pay Periods)";
+                data.EmployeeEarnings.Rows.Add(earnings);
+            }
+            Call(Employees, "UpdateDataBase");
+            grid.CurrentRowIndex = 2;
+            Assert.Equal(2, grid.CurrentRowIndex);
+
+            foreach (string strPath in new[] { strOther, m_strCompany })
+            {
+                typeof(MainForm).GetField("strCnnStringFull", Any).SetValue(null, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strPath + ";");
+                Call(Employees, "DataBaseInitialization");
+            }
+            grid.CurrentRowIndex = 1;
+            new Dialogs(On<EmployeeNewModifyWizard>(wizard =>
+            {
+                Assert.Equal("Bob", Control<Control>(wizard, "textBox_Genearl_FirstName").Text);
+                Control<Button>(wizard, "button_Cancel").PerformClick();
+            }), Press("Yes")).Run(() => Call(Employees, "OnEditEmployee"));
+            new Dialogs(Press("Yes")).Run(() => Call(Employees, "OnDeleteEmployee"));
+            Assert.Equal(new[] { "Ann", "Cy" }, Query("SELECT FirstName FROM EmployeeBasicInformation ORDER BY FirstName").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
     }
 }
