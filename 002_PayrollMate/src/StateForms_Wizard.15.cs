@@ -51,6 +51,7 @@ namespace PayrollMate
 					printDialog1.Document = this.Document;
 					if(DialogResult.OK == printDialog1.ShowDialog())
 					{
+						this.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
 						this.Document.Print();
 					}
 				}

@@ -293,7 +293,7 @@ namespace DevExpress.XtraReports.UI
 		/// <summary>False when the margins fall outside the printer's printable area and the user chooses not to print.</summary>
 		private bool MarginsAccepted(PrintDocument document)
 		{
-			if (!m_report.PrintingSystem.ShowMarginsWarning)
+			if (!m_report.PrintingSystem.ShowMarginsWarning || document.DefaultPageSettings.PrintableArea.IsEmpty)
 				return true;
 			float toHundredths = 100F / m_report.UnitsPerInch;
 			RectangleF area = document.DefaultPageSettings.PrintableArea;
