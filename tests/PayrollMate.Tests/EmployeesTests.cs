@@ -533,16 +533,22 @@ namespace PayrollMate.Tests
             import.Dispose();
         }
 
+        /// <summary>Adds an employee named strFirstName Doe, with a social security number made from its id.</summary>
+        static void AddEmployeeBasicInformation(DataSet2 data, int nId, string strFirstName, string strStatus)
+        {
+            DataRow row = data.EmployeeBasicInformation.NewRow();
+            row["EmployeeId"] = nId; row["FirstName"] = strFirstName; row["MiddleName"] = ""; row["LastName"] = "Doe";
+            row["SocialSecurityNumber"] = "000-00-000" + nId; row["EmployeeStatus"] = strStatus;
+            data.EmployeeBasicInformation.Rows.Add(row);
+        }
+
         [Fact]
         public void EmployeesViewFiltersByStatusAndDeletesTheSelectedEmployee()
         {
             DataSet2 data = EmployeesData;
             foreach (object[] values in new[] { new object[] { 1, "Ann", "Active" }, new object[] { 2, "Bob", "Inactive" } })
             {
-                DataRow row = data.EmployeeBasicInformation.NewRow();
-                row["EmployeeId"] = values[0]; row["FirstName"] = values[1]; row["MiddleName"] = ""; row["LastName"] = "Doe";
-                row["SocialSecurityNumber"] = "000-00-000" + values[0]; row["EmployeeStatus"] = values[2];
-                data.EmployeeBasicInformation.Rows.Add(row);
+                AddEmployeeBasicInformation(data, (int)values[0], (string)values[1], (string)values[2]);
                 DataRow pair = data.Employee_IncomePairs.NewRow();
                 pair["EmployeeId"] = values[0]; pair["IncomeId"] = 1; pair["IncomeValue"] = "10.00";
                 data.Employee_IncomePairs.Rows.Add(pair);
@@ -580,10 +586,7 @@ namespace PayrollMate.Tests
             foreach (string strName in new[] { "Ann", "Bob", "Cy" })
             {
                 int nId = data.EmployeeBasicInformation.Rows.Count + 1;
-                DataRow row = data.EmployeeBasicInformation.NewRow();
-                row["EmployeeId"] = nId; row["FirstName"] = strName; row["MiddleName"] = ""; row["LastName"] = "Doe";
-                row["SocialSecurityNumber"] = "000-00-000" + nId; row["EmployeeStatus"] = "Active";
-                data.EmployeeBasicInformation.Rows.Add(row);
+                AddEmployeeBasicInformation(data, nId, strName, "Active");
                 DataRow withholdings = data.EmployeeWithholdings.NewRow();
                 withholdings["EmployeeId"] = nId; withholdings["FilingStatus"] = "Single"; withholdings["StateInfo3"] = "CA";
                 data.EmployeeWithholdings.Rows.Add(withholdings);
