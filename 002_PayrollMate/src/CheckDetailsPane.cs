@@ -878,6 +878,11 @@ namespace PayrollMate
 			// now strEmplId contains the employee id that we're looking for
 			foreach(DataRow drCurRec in dtblEmployeeBasicInformation.Rows)
 			{
+				if(DataRowState.Deleted == drCurRec.RowState)
+				{
+					continue;
+				}
+
 				if(drCurRec[colEmplEID].ToString() == strEmplId)
 				{
 					if("" != drCurRec[colEmplFName].ToString())
@@ -909,6 +914,11 @@ namespace PayrollMate
 			// now strEmplId contains the employee id that we're looking for
 			foreach(DataRow drCurRec in dtblEmployeeEarnings.Rows)
 			{
+				if(DataRowState.Deleted == drCurRec.RowState)
+				{
+					continue;
+				}
+
 				if(drCurRec[colEmplEE_ID].ToString() == strEmplId)
 				{
 					bFound				= true;
@@ -949,6 +959,11 @@ namespace PayrollMate
 
 			foreach(DataRow drCurCheckRec in dtblChecks.Rows)
 			{
+				if(DataRowState.Deleted == drCurCheckRec.RowState)
+				{
+					continue;
+				}
+
 				if(drCurCheckRec[colID].ToString() == m_strCurrentCheckId)
 				{
 					bFound			= true;
@@ -1855,6 +1870,11 @@ namespace PayrollMate
 			// current check's own amount is always part of its year-to-date.
 			foreach(DataRow drCurRec in dtblChecks.Rows)
 			{
+				if(DataRowState.Deleted == drCurRec.RowState)
+				{
+					continue;
+				}
+
 				if(drCurRec[colEmployeeId].ToString() == strThisEmployeeId)
 				{
 					strRecCheckDate		= drCurRec[colDate].ToString();
