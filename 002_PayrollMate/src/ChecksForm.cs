@@ -410,6 +410,11 @@ namespace PayrollMate
 
 			foreach (DataRow dtrw in dtbleChecks.Rows)
 			{
+				if (dtrw.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
+
 				strText = dtrw[colPayDate].ToString();
 
 				dtCheckPayDate = 
@@ -474,6 +479,11 @@ namespace PayrollMate
 
 			foreach (DataRow dtrw_Check in dtbleChecks.Rows)
 			{
+				if (dtrw_Check.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
+
 				strText = dtrw_Check[colPayDate].ToString();
 
 				dt = 

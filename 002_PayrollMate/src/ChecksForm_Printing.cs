@@ -240,6 +240,8 @@ namespace PayrollMate
 			string strEmployeeId = "";
 			foreach(DataRow drow in tblChecks.Rows)
 			{
+				if(drow.RowState == DataRowState.Deleted)
+					continue;
 				if(drow[fldCheckId].ToString() == strCheckId)
 				{
 					bFound = true;
