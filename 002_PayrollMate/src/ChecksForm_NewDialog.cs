@@ -330,6 +330,9 @@ namespace PayrollMate
 		private void SetTimePickerValues()
 		{
 			// Now must lie within the pickers' MinDate and MaxDate, or setting Value throws.
+			dateTimePicker_PayDate.MaxDate = DateTimePicker.MaximumDateTime ;
+			dateTimePicker_BeginDate.MaxDate = DateTimePicker.MaximumDateTime ;
+			dateTimePicker_EndDate.MaxDate = DateTimePicker.MaximumDateTime ;
 			dateTimePicker_PayDate.Value = System.DateTime.Now ;
 			dateTimePicker_BeginDate.Value = System.DateTime.Now ;
 			dateTimePicker_EndDate.Value = System.DateTime.Now ;
@@ -1171,7 +1174,7 @@ private void button1_Click(object sender, System.EventArgs e)
 			string strIncomeRate = GetIncomeRateForThisEmployee ( strEmployeeId, strIncomeId ) ;
 			double dIncomeValue  = 0 ;
 			double dIncomeRate = Convert.ToDouble ( strIncomeRate ) ;
-			double dHoursWorked = Convert.ToDouble ( strHoursWorked ) ;
+			double dHoursWorked = ( strHoursWorked == null || strHoursWorked.Trim ().Length == 0 ) ? 0 : Convert.ToDouble ( strHoursWorked ) ;
 
 			switch ( strIncomeType )
 			{
@@ -1187,7 +1190,7 @@ private void button1_Click(object sender, System.EventArgs e)
 				}
 				case ( strIncomeFixedAmountOnCheck ) :
 				{
-					dIncomeValue = dIncomeRate * dHoursWorked ;
+					dIncomeValue = dIncomeRate ;
 					break ;
 				}
 			} ;
