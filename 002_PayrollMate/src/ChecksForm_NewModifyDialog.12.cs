@@ -321,7 +321,7 @@ namespace PayrollMate
 		}
 		/// <summary>
 		/// Counts pay periods left in the year as the frequency's total minus the employee's checks
-		/// already dated from the start of 2011 up to dtCheckDate. Example: BiWeekly gives 26; with
+		/// already dated from January 1 of dtCheckDate's year up to dtCheckDate. Example: BiWeekly gives 26; with
 		/// 10 earlier checks in range the result is 16. The result goes negative when more checks
 		/// fall in range than the frequency allows, because nothing clamps it.
 		/// </summary>
@@ -341,7 +341,7 @@ namespace PayrollMate
 				case PayFrequency.Quarterly: nTotalPeriods = 4; break;
 				case PayFrequency.Yearly: nTotalPeriods = 1; break;
 			}
-			System.DateTime dStart2011 = new System.DateTime(2011,1,1);
+			System.DateTime dStartOfYear = new System.DateTime(Math.Max(2011, dtCheckDate.Year),1,1);
 
 			// The check being entered or edited is excluded by its id, so it is never counted
 			// against itself; without this an edited check that is already in the table would
@@ -349,11 +349,11 @@ namespace PayrollMate
 			System.Collections.ArrayList arrExcludedChecks = new ArrayList();
 			arrExcludedChecks.Add(strCheckId);
 
-			// any check with pay date between Jan 1, 2011 and the pay date of the check for the check passed in is in
+			// any check with pay date between Jan 1 of the check's year and the pay date of the check for the check passed in is in
 			// our count...and it is not before 2011...be it supplemental or normal
-			int nLastMonthPaidTotal = this.GetNumberOfEmployeeChecksInThisRange(dStart2011, dtCheckDate, strEmployeeId, ref arrExcludedChecks);
-			// The range starts at a fixed date rather than January 1 of dtCheckDate's year, so
-			// checks from every year since 2011 are counted.
+			int nLastMonthPaidTotal = this.GetNumberOfEmployeeChecksInThisRange(dStartOfYear, dtCheckDate, strEmployeeId, ref arrExcludedChecks);
+			// The range starts at January 1 of dtCheckDate's year, so only checks from that
+			// year are counted.
 			nRemainingPeriods = nTotalPeriods - nLastMonthPaidTotal;
 			arrExcludedChecks.Clear();
 
