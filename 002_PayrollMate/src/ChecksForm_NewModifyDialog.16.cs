@@ -535,7 +535,7 @@ namespace PayrollMate
 			return bDoesReceiveAdvancedEICPayment;
 		}
 		/// <summary>
-		/// Every condition runs only when the result is OK, except the last one. Any single true
+		/// Every condition runs only when the result is OK. Any single true
 		/// condition cancels the close, and none of them clears e.Cancel.
 		/// </summary>
 		private void ChecksForm_NewModifyDialog_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -616,11 +616,14 @@ namespace PayrollMate
 					}
 				}
 			}
-			// This check does not look at DialogResult, so an invalid extra-info dialog also stops
-			// a cancel close.
-			if (!m_bIsExtraInfoDialogValid)
+			// An invalid extra-info dialog stops an OK close only, so a cancel close still goes
+			// through.
+			if (System.Windows.Forms.DialogResult.OK == this.DialogResult)
 			{
-				e.Cancel = true;
+				if (!m_bIsExtraInfoDialogValid)
+				{
+					e.Cancel = true;
+				}
 			}
 		}
 
