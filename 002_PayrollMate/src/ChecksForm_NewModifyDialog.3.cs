@@ -76,7 +76,7 @@ namespace PayrollMate
 
 			// Runs last so the imported hours overwrite the default hour values and trigger a
 			// recalculation. With nothing selected the index is -1; the guard in
-			// FillTimeClockHours does not rule that out.
+			// FillTimeClockHours rules that out.
 			FillTimeClockHours(this.flatComboBox_Employees.SelectedIndex);
 		}
 		/// <summary>
@@ -87,6 +87,7 @@ namespace PayrollMate
 		private void FillTimeClockHours(int nEmployeeIndex)
 		{
 			if(this.flatComboBox_Employees.Items.Count>0 &&
+				nEmployeeIndex>=0 &&
 				nEmployeeIndex<this.flatComboBox_Employees.Items.Count &&
 				m_arrTimeClockEmployees!=null &&
 				m_arrTimeClockEmployees.Count>0)
