@@ -166,14 +166,17 @@ namespace PayrollMate
 			// 0, so the stored next check number becomes 1.
 			try { nCheckNumber	= System.Convert.ToInt32(strCheckNumber); } catch { nCheckNumber = 0; }
 			// The next check number offered is one past the number just saved, e.g. saving check
-			// 1041 stores 1042, even when editing an older check.
+			// 1041 stores 1042; editing an older check never moves it below the stored next check number.
 			nCheckNumber++;
+			int nStoredNextCheckNumber = 0;
 			try
 			{ 
-				// The parsed value is discarded and any parse failure is swallowed, so a malformed
-				// stored next check number never blocks saving.
-				System.Convert.ToInt32(this.ReadNextCheckNumber());
+				// Any parse failure is swallowed, so a malformed stored next check number never
+				// blocks saving.
+				nStoredNextCheckNumber = System.Convert.ToInt32(this.ReadNextCheckNumber());
 			} catch { }
+			if(false == m_bIsNewCheck && nCheckNumber < nStoredNextCheckNumber)
+				nCheckNumber = nStoredNextCheckNumber;
 			// This runs before the row is written, so the next check number is updated even if the
 			// row lookup below then throws.
 			this.UpdateNextCheckNumber(nCheckNumber.ToString());

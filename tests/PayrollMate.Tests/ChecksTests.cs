@@ -209,9 +209,11 @@ namespace PayrollMate.Tests
         {
             OpenCompany();
             NewCheckForJohn("40");
-            // meanwhile John hands in a 2020 W-4 (no Step 2 box) and the company rounds federal withholding to the dollar
+            // meanwhile John hands in a 2020 W-4 (no Step 2 box), the company rounds federal withholding to the dollar and
+            // its checks have moved on to number 101
             CloseCompany();
-            Execute("UPDATE EmployeeWithholdings SET ExtraText2 = '1*0*0*0.00*0.00*0.00*' WHERE EmployeeId = 1", "UPDATE CompanyTaxInformation SET FederalDoesRound = 1");
+            Execute("UPDATE EmployeeWithholdings SET ExtraText2 = '1*0*0*0.00*0.00*0.00*' WHERE EmployeeId = 1", "UPDATE CompanyTaxInformation SET FederalDoesRound = 1",
+                "UPDATE CompanyGeneralInformation SET NextCheckNumber = '101'");
             OpenCompany();
             Answer(() => Call(Checks, "OnEditCheck"), On("ChecksForm_NewModifyDialog", Check("45")));
 
@@ -220,6 +222,7 @@ namespace PayrollMate.Tests
             Assert.Equal("69.75", Query("SELECT TaxAmount FROM CheckTaxDetails WHERE TaxId = 2").Rows[0][0]);
             // 58,500 less line 1g's 8,600: (1,192.50 + 12 % x (49,900 - 18,325)) / 52 = 95.80, rounded
             Assert.Equal(96.00, Amount(Query("SELECT TaxAmount FROM CheckTaxDetails WHERE TaxId = 1").Rows[0][0]));
+            Assert.Equal("101", Query("SELECT NextCheckNumber FROM CompanyGeneralInformation").Rows[0][0]);
         }
 
         [Fact]
