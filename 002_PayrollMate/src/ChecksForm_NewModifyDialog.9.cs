@@ -740,6 +740,7 @@ namespace PayrollMate
 			int iEmployeeId = Convert.ToInt32(strEmployeeId); 
 			bool bIsTipReported = IsReportedTipInCompanySetup(strIncomeId); 
 			bool bIsSocialSecuritySubject = IsSubjectToSocialSecurityTaxInCompanySetup(strIncomeId); 
+			bool bWasIncludedInSocialSecurityIncomesTotal = bIsIncludedInSocialSecurityIncomesTotal; 
 			bIsIncludedInSocialSecurityIncomesTotal = false; 
 			bIsIncludedInSocialSecurityTipsTotal = false; 
 
@@ -806,7 +807,7 @@ namespace PayrollMate
 						double dThisIncomeAmount = GetThisIncomeAmount(strCheckId, strIncomeId); 
 						double dSocialSecurityIncomesTotal = Convert.ToDouble(drEmployeeTotals[columnSocialSecurityIncomesTotal].ToString()); 
 						double dSocialSecurityTipsTotal = Convert.ToDouble(drEmployeeTotals[columnSocialSecurityTipsTotal].ToString()); 
-						if (bIsIncludedInSocialSecurityIncomesTotal)
+						if (bWasIncludedInSocialSecurityIncomesTotal)
 						{
 							dSocialSecurityIncomesTotal-= dThisIncomeAmount;     // subtracting this amount from total
 						}
