@@ -501,9 +501,10 @@ namespace PayrollMate
 		private void ClearAllFields()
 		{
 			FillEmployeesComboBox();
-			// Index 0 requires at least one non-deleted employee row. With an empty list this
-			// assignment throws.
-			flatComboBox_Employees.SelectedIndex = 0;
+			// Index 0 requires at least one non-deleted employee row. With an empty list no
+			// employee is selected.
+			if(flatComboBox_Employees.Items.Count > 0)
+				flatComboBox_Employees.SelectedIndex = 0;
 		}
 
 		private void FillEmployeesComboBox()
@@ -539,7 +540,9 @@ namespace PayrollMate
 
 		private void FillIncomesPage()
 		{
-			// This needs an employee to be selected. An index of -1 would throw here.
+			// This needs an employee to be selected. With none selected the page is left as is.
+			if(flatComboBox_Employees.SelectedIndex < 0)
+				return;
 			MyComboBoxItem item = (MyComboBoxItem)flatComboBox_Employees.Items[flatComboBox_Employees.SelectedIndex];
 			string strEmployeeId = item.strItemId;
 
