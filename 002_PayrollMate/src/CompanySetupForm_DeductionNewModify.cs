@@ -2212,6 +2212,10 @@ namespace PayrollMate
 
 			foreach (DataRow rowItr in dtDed.Rows)
 			{
+				if (DataRowState.Deleted == rowItr.RowState)
+				{
+					continue;
+				}
 				if (rowItr[dc_Id].ToString() == strDeductionId)
 				{
 					strResultId = rowItr[dc_PercentageOf].ToString();
