@@ -1098,9 +1098,9 @@ namespace PayrollMate
 
 					if(true == bIsThisTaxExemptFromThisIncome)
 					{
-						// Records n, the row index in the tax table, as the baseline for
+						// Records the list position this item is about to take, as the baseline for
 						// UpdateIncomeTaxPairsTable.
-						this.m_arrCheckedTaxIndicesBefore.Add(n);
+						this.m_arrCheckedTaxIndicesBefore.Add(checkedListBox_TaxesApplied.Items.Count);
 					}
 
 					DataColumn dtc_CompanyTax_Title	= m_dsCompany.CompanyTaxCategories.TitleColumn;
@@ -1171,7 +1171,7 @@ namespace PayrollMate
 
 					if(true == bIsThisDeductionExemptFromThisIncome)
 					{
-						this.m_arrCheckedDeductionIndicesBefore.Add(n);
+						this.m_arrCheckedDeductionIndicesBefore.Add(checkedListBox_DeductionsApplied.Items.Count);
 					}
 
 					DataColumn dtc_CompanyDeduction_Title	= m_dsCompany.CompanyDeductionCategories.TitleColumn;
