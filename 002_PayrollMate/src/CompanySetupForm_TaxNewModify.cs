@@ -1550,6 +1550,19 @@ namespace PayrollMate
 				return true;
 			}
 
+			string strPercentageOf = "";
+			if (true == flatComboBox_PercentageOf.Visible)
+			{
+				strPercentageOf = GetCategoryIdOfItemSelectedInPercentageCombo();
+			}
+			if (m_dsCompany.CompanyTaxCategories.Rows[nRowIndex][m_dsCompany.CompanyTaxCategories.ExtraText1Column].ToString()
+				!=
+				strPercentageOf
+				)
+			{
+				return true;
+			}
+
 			return false;
 		}
 
@@ -1786,6 +1799,10 @@ namespace PayrollMate
 			
 			foreach(DataRow drTax in dtblTaxCategories.Rows)
 			{
+				if ((DataRowState.Deleted == drTax.RowState))
+				{
+					continue;
+				}
 				if (strTaxId == drTax[dclmId].ToString())
 				{
 					strPercentageOf = drTax[dclmTaxPercentageOf].ToString();
