@@ -355,8 +355,8 @@ namespace PayrollMate
 
         }
         /// <summary>
-        /// Any other page number, zero included, is treated as page 4. Only page 4 gets an image
-        /// assigned here, while pages 1 to 3 are only made visible. Any failure, such as the
+        /// Any other page number, zero included, is treated as page 4. Each page gets its image
+        /// assigned here and is then made visible. Any failure, such as the
         /// assembly or resource not being found, is swallowed and leaves the page as it was.
         /// </summary>
         void LoadThisPageBitmapFromResourcesAssembly(XtraReport_Form941 rprtForm941, int nPageNumber)
@@ -371,6 +371,9 @@ namespace PayrollMate
                         resourcesAssembly.GetManifestResourceStream(
                         @"ResourcesAssembly.eForms.Form 941 Page_1 16 color.bmp");
 
+                    rprtForm941.xrPictureBox_Page1.Image =
+                        Image.FromStream(imageStreamPage1);
+
                     rprtForm941.xrPictureBox_Page1.Visible = true;
                 }
                 else if (2 == nPageNumber)
@@ -379,6 +382,9 @@ namespace PayrollMate
                         resourcesAssembly.GetManifestResourceStream(
                         @"ResourcesAssembly.eForms.Form 941 Page_2 16 color.bmp");
 
+                    rprtForm941.xrPictureBox_Page2.Image =
+                        Image.FromStream(imageStreamPage2);
+
                     rprtForm941.xrPictureBox_Page2.Visible = true;
                 }
                 else if (3 == nPageNumber)
@@ -386,6 +392,9 @@ namespace PayrollMate
                     Stream imageStreamPage3 =
                         resourcesAssembly.GetManifestResourceStream(
                         @"ResourcesAssembly.eForms.Form 941 Page_3 16 color.bmp");
+
+                    rprtForm941.xrPictureBox_Page3.Image =
+                        Image.FromStream(imageStreamPage3);
 
                     rprtForm941.xrPictureBox_Page3.Visible = true;
                 }
