@@ -239,7 +239,9 @@ namespace PayrollMate
 			// expected name is present.
 			strExportFields = strExportFields + "FinalWagesPaidDt:||";
 
-			// Employer ID number
+			// Employer ID number. A shorter or empty one is padded with blanks, so the boxes it has
+			// no character for print empty.
+			info.strEmployerIdNumber = info.strEmployerIdNumber.PadRight(10);
 			rprtForm941.xrLabel_Page1_EmployerIdNumber1.Text = info.strEmployerIdNumber[0].ToString();
 			rprtForm941.xrLabel_Page1_EmployerIdNumber2.Text = info.strEmployerIdNumber[1].ToString();
 			rprtForm941.xrLabel_Page1_EmployerIdNumber3.Text = info.strEmployerIdNumber[3].ToString();

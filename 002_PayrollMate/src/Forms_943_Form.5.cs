@@ -129,15 +129,18 @@ namespace PayrollMate
             // These boxes take the characters at positions 0, 1 and 3 to 9. Position 2 is skipped
             // as the separator, so the string is expected in the ten-character form, e.g.
             // "12-3456789" prints 1 2 3 4 5 6 7 8 9.
-            rprtForm943.xrLabel_Page1_EmployerIdNumber1.Text = employerInfo.strEmployerIdNumber[0].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber2.Text = employerInfo.strEmployerIdNumber[1].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber3.Text = employerInfo.strEmployerIdNumber[3].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber4.Text = employerInfo.strEmployerIdNumber[4].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber5.Text = employerInfo.strEmployerIdNumber[5].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber6.Text = employerInfo.strEmployerIdNumber[6].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber7.Text = employerInfo.strEmployerIdNumber[7].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber8.Text = employerInfo.strEmployerIdNumber[8].ToString();
-            rprtForm943.xrLabel_Page1_EmployerIdNumber9.Text = employerInfo.strEmployerIdNumber[9].ToString();
+            if (employerInfo.strEmployerIdNumber.Length >= 10)
+            {
+                rprtForm943.xrLabel_Page1_EmployerIdNumber1.Text = employerInfo.strEmployerIdNumber[0].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber2.Text = employerInfo.strEmployerIdNumber[1].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber3.Text = employerInfo.strEmployerIdNumber[3].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber4.Text = employerInfo.strEmployerIdNumber[4].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber5.Text = employerInfo.strEmployerIdNumber[5].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber6.Text = employerInfo.strEmployerIdNumber[6].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber7.Text = employerInfo.strEmployerIdNumber[7].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber8.Text = employerInfo.strEmployerIdNumber[8].ToString();
+                rprtForm943.xrLabel_Page1_EmployerIdNumber9.Text = employerInfo.strEmployerIdNumber[9].ToString();
+            }
 
             // The chained assignment prints the same EIN parts on page 2 and on the voucher. A
             // change to one must also be made to the other.

@@ -163,6 +163,24 @@ namespace PayrollMate.Tests
             Assert.Equal("2378", report.xrLabel_Page1_TotalTaxAfterAdjustmentsAndCredits_Whole.Text);
         }
 
+        /// <summary>A company with no employer ID yet, as a new company starts, still fills its 941 and 943 with the ID boxes empty.</summary>
+        [Fact]
+        public void Forms941And943WithoutAnEmployerIdFillWithItsBoxesEmpty()
+        {
+            m_dsCompany.CompanyTaxInformation.Rows[0]["FederalEmployerIdNumber"] = "";
+            Forms_941_Form frm941 = new Forms_941_Form();
+            Call(frm941, "Initialize", null, m_dsCommon, m_dsCompany, m_dsEmployees, m_dsChecks, m_dsForms, m_dsMaster);
+            XtraReport_Form941 report941 = new XtraReport_Form941();
+            Call(frm941, "FillReportFields", report941, "", "");
+            Assert.Equal("", report941.xrLabel_Page1_EmployerIdNumber1.Text.Trim());
+
+            Forms_943_Form frm943 = new Forms_943_Form();
+            Call(frm943, "Initialize", null, m_dsCommon, m_dsCompany, m_dsEmployees, m_dsChecks, m_dsForms, m_dsMaster);
+            XtraReport_Form943 report943 = new XtraReport_Form943();
+            Call(frm943, "FillReportFields", report943);
+            Assert.Equal("", report943.xrLabel_Page1_EmployerIdNumber1.Text.Trim());
+        }
+
         /// <summary>
         /// A tile's hover and pressed borders leave it the same window: under Mono a new BorderStyle makes a new
         /// one, which loses the click on the tile.
