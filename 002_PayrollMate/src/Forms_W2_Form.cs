@@ -1414,6 +1414,7 @@ namespace PayrollMate
          catch( Exception ex)
          {
             string strMessage = ex.Message;
+            MessageBox.Show( strMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
          }
       }// button_Print_Click
       

@@ -238,9 +238,10 @@ namespace PayrollMate
                 }
                 catch (System.Exception ex)
                 {
-                    // Errors from the print dialog or from printing are caught and no message is
-                    // shown.
+                    // Errors from the print dialog or from printing are caught and shown to the
+                    // user.
                     string strErrorMessage = ex.Message;
+                    MessageBox.Show(strErrorMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -341,8 +342,9 @@ namespace PayrollMate
                 }
                 catch (System.Exception ex)
                 {
-                    // As with W2 printing, failures are swallowed and no message is shown.
+                    // As with W2 printing, failures are caught and shown to the user.
                     string strErrorMessage = ex.Message;
+                    MessageBox.Show(strErrorMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

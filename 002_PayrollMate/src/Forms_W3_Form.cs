@@ -1285,9 +1285,10 @@ namespace PayrollMate
             }//try
             catch( Exception ex)
             {
-               // Any exception from the dialog or from printing ends here. Its message is kept
-               // only in a local, and nothing is shown.
+               // Any exception from the dialog or from printing ends here, and its message is
+               // shown.
                string strMessage = ex.Message;
+               MessageBox.Show( strMessage, MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
          }
       }// button_Print_Click
