@@ -636,6 +636,7 @@ namespace PayrollMate
 			m_dtClone_EmpDeduction.Rows.Clear();
 			m_dtClone_Withholdings.Rows.Clear();
 			m_dtClone_EmployeeEarnings.Rows.Clear();
+			m_dsClone_Employees.Clear();
 		}
 		private void checkedListBox_SelectedRecipients_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
 		{
@@ -3019,6 +3020,10 @@ namespace PayrollMate
 							strColumnName_EmployeeID != m_dvSourceView.Table.Columns[nColIndex].ColumnName)
 						{
 							m_nColumnIndexBeingValidated = nColIndex;
+							if(strColumnName_EmployeeCode != m_dvSourceView.Table.Columns[nColIndex].ColumnName)
+							{
+								ValidateThisColumn(m_dvSourceView, nColIndex, m_dvSourceView.Table.Columns[nColIndex].ColumnName);
+							}
 							for (int nRowIndex = 0; nRowIndex < m_dvSourceView.Count; ++nRowIndex)
 							{
 								m_arrMultiColumnRowsStatus[nRowIndex, nColIndex] = m_arrRowsStatus[nRowIndex];

@@ -471,8 +471,13 @@ namespace PayrollMate.Tests
             ImportEmployees import = new ImportEmployees(m_frmMain, EmployeesData, CompanyData, CompanySetup.CommonDataSet, Employees);
             import.Show();
             Pump(200);
-            Browse(import, "button_Browse", strFile);
             string[] columns = { "First Name", "Last Name", "Address1", "City", "State", "Zip", "SSN", "Pay Type", "Pay Rate", "Pay Frequency" };
+            // An employee edited from a file loaded before is not imported with the next file.
+            Browse(import, "button_Browse", Csv("old.csv", File.ReadAllLines(strFile).Concat(new[] { "Dee,Fox,4 Elm St,Fresno,CA,93701,444-55-6666,Hourly,15,Weekly" }).ToArray()));
+            for (int i = 0; i < columns.Length; i++)
+                Map(import, 2 + i, columns[i]);
+            Call(import, "Handle_EditEmployeeDetails", true, 4);
+            Browse(import, "button_Browse", strFile);
             for (int i = 0; i < columns.Length; i++)
                 Map(import, 2 + i, columns[i]);
             Control<Button>(import, "button_Import").PerformClick();
