@@ -247,9 +247,8 @@ namespace PayrollMate
             bool bCompanyWithSameNameDifferentCopy = false;
             bool bCompanyDoesntExistOtherPmdFilesDoExist = false;
             string strFullPath_In_NewDirectory_Based_On_FileName = "";
-            // The loop stops at the first decisive file, so results depend on the order GetFiles
-            // returns; a non-matching PMD file seen before a same-named one ends the search as
-            // "other companies exist".
+            // The loop stops at the exact path or the first same-named file; a non-matching PMD
+            // file is only noted as "other companies exist" and the search goes on.
             foreach (FileInfo oneFileInfo in tempFilesArr)
             {
                 // Path and name comparisons ignore case by upper-casing both sides.
@@ -275,7 +274,7 @@ namespace PayrollMate
                     // Any extension containing "PMD" counts, compared with the case as stored.
                     if (oneFileInfo.Extension.IndexOf("PMD") >= 0)
                     {//this is another pmd file
-                        bCompanyDoesntExistOtherPmdFilesDoExist = true; break;
+                        bCompanyDoesntExistOtherPmdFilesDoExist = true;
                     }
                 }
             }//foreach (FileInfo oneFileInfo in tempFilesArr)
@@ -568,10 +567,17 @@ namespace PayrollMate
                 if (nLastIndexOfSlash < 0) { throw new Exception(strMyDefaultExceptionMessage); }
                 strDataFilesFolder = strDataFilesFolder.Remove(nLastIndexOfSlash, strDataFilesFolder.Length - nLastIndexOfSlash);
                 string strImportFolderFiles = folderBrowserDialog1.SelectedPath;
+				string [] allFilesInImportFolder;
+				try { allFilesInImportFolder = Directory.GetFiles(strImportFolderFiles); }
+				catch (Exception eptn)
+				{
+					this.Cursor = currentCursor;
+					MessageBox.Show("Payroll Mate Import Error:\n\n" + eptn.Message, strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
                 // The connection is closed so imported files can be written into the companies
                 // folder; it is reopened after the loop.
                 CloseFakeConnection();
-				string [] allFilesInImportFolder = Directory.GetFiles(strImportFolderFiles);
 				for (int i = 0; i < allFilesInImportFolder.Length; i++)
 				{
 					try
