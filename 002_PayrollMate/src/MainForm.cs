@@ -525,7 +525,7 @@ namespace PayrollMate
 				string strTemp = dr.GetString(0);
 				dr.Close();
 
-				nCurrentVersion = System.Convert.ToDouble(strTemp);
+				nCurrentVersion = System.Convert.ToDouble(strTemp, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch(System.Exception excep)
 			{

@@ -134,7 +134,11 @@ namespace PayrollMate.Tests
             }
             using (new Answers("OK"))
             {
-                Call("UpgradeMasterDatabase", Field("oleDbConnection_Master"));
+                // A comma-decimal culture reads the stored version as it was written.
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try { Call("UpgradeMasterDatabase", Field("oleDbConnection_Master")); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 Assert.Equal("1.7", Scalar(strMaster, "SELECT [Version] FROM [General]"));
                 Call("UpgradeMasterDatabase", Field("oleDbConnection_Master"));
                 Assert.Equal("1.7", Scalar(strMaster, "SELECT [Version] FROM [General]"));
