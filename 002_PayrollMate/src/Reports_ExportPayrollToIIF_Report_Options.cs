@@ -977,10 +977,9 @@ namespace PayrollMate
             dateTimePicker_BeginDate.Value = m_reportOptions.dtBeginDate;
             dateTimePicker_EndDate.Value = m_reportOptions.dtEndDate;
 
+	        SetReportDateBounds();
             m_dtPreviousBeginDate = dateTimePicker_BeginDate.Value;
             m_dtPreviousEndDate = dateTimePicker_EndDate.Value;
-            
-	        SetReportDateBounds();
 
             checkBox_ExcludeChecksProcessedBefore.Checked = m_reportOptions.bExcludeChecksProcessedBefore;
             checkBox_ToBePrinted.Checked = m_reportOptions.bMarkChecksToBePrinted;
@@ -1336,11 +1335,15 @@ namespace PayrollMate
 
 		private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e)
 		{
-            FillSelectedEmployeesCheckedListBox();
+            dateTimePicker_BeginDate_Leave(sender, e);
 		}
 
 		private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e)
 		{
+            if (dateTimePicker_BeginDate.Value == m_dtPreviousBeginDate && dateTimePicker_EndDate.Value == m_dtPreviousEndDate)
+                return;
+            m_dtPreviousBeginDate = dateTimePicker_BeginDate.Value;
+            m_dtPreviousEndDate = dateTimePicker_EndDate.Value;
             FillSelectedEmployeesCheckedListBox();
         }
         

@@ -455,9 +455,9 @@ namespace PayrollMate
 			// display format and the allowed range.
 			dateTimePicker_BeginDate.Value=m_reportOptions.dtBeginDate;
 			dateTimePicker_EndDate.Value=m_reportOptions.dtEndDate;
+			SetReportDateBounds();
 			m_dtPreviousBeginDate=dateTimePicker_BeginDate.Value;
 			m_dtPreviousEndDate=dateTimePicker_EndDate.Value;
-			SetReportDateBounds();
 			FillEmployeesComboBox();
 			// This selects the first sorted entry so GetSelectedEmployeeId has a valid index. With
 			// no employees the index stays -1.
@@ -669,12 +669,16 @@ namespace PayrollMate
 		#region private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e)
 		private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e)
 		{
-			FillSelectedEmployeesCheckedListBox();
+			dateTimePicker_BeginDate_Leave(sender, e);
 		}
 		#endregion
 		#region private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e)
 		private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e)
 		{
+			if(dateTimePicker_BeginDate.Value == m_dtPreviousBeginDate && dateTimePicker_EndDate.Value == m_dtPreviousEndDate)
+				return;
+			m_dtPreviousBeginDate = dateTimePicker_BeginDate.Value;
+			m_dtPreviousEndDate = dateTimePicker_EndDate.Value;
 			FillSelectedEmployeesCheckedListBox();
 		}
 		#endregion

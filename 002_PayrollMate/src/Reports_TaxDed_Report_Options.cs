@@ -23,6 +23,8 @@ namespace PayrollMate
 		private DataSet3 m_dsChecks;
 		private MainForm m_frmMain;
 		private bool m_bIsValid = true;
+		private DateTime m_dtFilledBeginDate;
+		private DateTime m_dtFilledEndDate;
 
 		private System.Windows.Forms.Button button_Ok;
 		private System.Windows.Forms.Button button_Cancel;
@@ -265,6 +267,8 @@ namespace PayrollMate
 		/// </summary>
 		private void FillSelectedEmployeesCheckedListBox()
 		{
+			m_dtFilledBeginDate = dateTimePicker_BeginDate.Value;
+			m_dtFilledEndDate = dateTimePicker_EndDate.Value;
 			Reports_CheckPrinting_Report.FillEmployeesWithChecksInSpecifiedDateRange(checkedListBox_SelectedEmployees, m_dsEmployees, m_dsChecks,
 				dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value, new System.Collections.ArrayList());
 		}
@@ -321,11 +325,13 @@ namespace PayrollMate
 
 		private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e)
 		{
-			FillSelectedEmployeesCheckedListBox();
+			dateTimePicker_BeginDate_Leave(sender, e);
 		}
 
 		private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e)
 		{
+			if(dateTimePicker_BeginDate.Value == m_dtFilledBeginDate && dateTimePicker_EndDate.Value == m_dtFilledEndDate)
+				return;
 			FillSelectedEmployeesCheckedListBox();
 		}
 
