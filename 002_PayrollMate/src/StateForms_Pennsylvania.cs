@@ -135,9 +135,11 @@ namespace PayrollMate
 					employeeInput.strEmployerAccountNumber = employerInputs.strEmployerAccountNumber;
 				#endregion	// Initialise
 
-				// When bCreateFile is false no writer is created here.
+				// When bCreateFile is false the records are written to a null stream.
 				if( bCreateFile )
 					streamW = new StreamWriter( strFilePath );
+				else
+					streamW = new StreamWriter( Stream.Null );
 					
 				// Identification Record
 				bGenerateFormSuccess = WriteIdentificationRecord( identificationInputs, streamW, out strIdentificationRecordError );
@@ -516,7 +518,7 @@ namespace PayrollMate
 		/// <summary>
 		/// Characters removed from alpha, integer and zip code values before padding.
 		/// </summary>
-		private const string strInvalidChars = "-_()[]";
+		private const string strInvalidChars = "-_()[],";
 		private const string strSeparator = ",";
 		private const int nFieldLengthUnlimited = 1000;
 

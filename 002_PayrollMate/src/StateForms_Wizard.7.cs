@@ -505,11 +505,11 @@ namespace PayrollMate
 						string strERecord = "";
 
 						//FIRST NAME and LAST NAME
-						strERecord += MyUtilities.LimitStringCharactersNumber(((string)m_dtEmployeesTable.Rows[j][dcFirstName])		, 12)				+ strSeparator;
+						strERecord += MyUtilities.LimitStringCharactersNumber(((string)m_dtEmployeesTable.Rows[j][dcFirstName]).Replace(",", "")		, 12)				+ strSeparator;
 						// The last name is cut to nEmployeesPerPage characters, a value that also
 						// sets the layout heights on the reporting methods page, so changing one
 						// changes the other.
-						strERecord += MyUtilities.LimitStringCharactersNumber(((string)m_dtEmployeesTable.Rows[j][dcLastName])		, nEmployeesPerPage)	+ strSeparator;
+						strERecord += MyUtilities.LimitStringCharactersNumber(((string)m_dtEmployeesTable.Rows[j][dcLastName]).Replace(",", "")		, nEmployeesPerPage)	+ strSeparator;
 
 						strERecord += MyUtilities.LimitStringCharactersNumber(((string)m_dtEmployeesTable.Rows[j][dcSSN])				, 11	)			+ strSeparator;
 

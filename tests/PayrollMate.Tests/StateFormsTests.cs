@@ -183,6 +183,7 @@ namespace PayrollMate.Tests
         public void PennsylvaniaFileCarriesTheQuarterAmountsAndItsSummary()
         {
             MakeCompany("PA");
+            m_dsEmployees.EmployeeBasicInformation.Rows[0]["LastName"] = "Adams, Jr";
             OpenWizard("PA", 0, 0);
             Click("button_Next_Click");
             Assert.Equal(StateForms_Wizard.WizardPage.WizardPage_UserInputs, Page());
@@ -197,6 +198,10 @@ namespace PayrollMate.Tests
             // Alice's 12000.00: gross, 0.07 % of it withheld (8.40), taxable, 2.7 % of it contributed (324.00).
             Assert.Equal("E,001234567, ,20261,00000,00000,00000,0000001200000,0000000000840,0000001200000,0000000032400",
                 File.ReadAllLines(strFile).Single(r => r.StartsWith("E")));
+            // The comma of her name is left out, so her record keeps its eleven fields.
+            string[] arrFields = File.ReadAllLines(strFile).Single(r => r.StartsWith("S")).Split(',');
+            Assert.Equal(11, arrFields.Length);
+            Assert.Equal("Adams Jr".PadRight(25), arrFields[3]);
             Assert.Equal("1", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control1")).Text);
             Assert.Equal("12000.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control2")).Text);
             Assert.Equal("324.00", ((TextBox)Get(m_wizard, "textBox_ParsingPage_Control4")).Text);
