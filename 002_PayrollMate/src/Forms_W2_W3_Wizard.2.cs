@@ -547,7 +547,7 @@ namespace PayrollMate
 			double retVal ;
 			try
 			{
-				retVal = Convert.ToDouble ( strTemp ) ;
+				retVal = Convert.ToDouble ( strTemp, System.Globalization.CultureInfo.InvariantCulture ) ;
 			}
 			catch // System.FormatException
 			{

@@ -83,9 +83,9 @@ namespace PayrollMate
 			double nReturnValue = 0.0;
 			try
 			{
-				// Parsing follows the current culture's number format. Any text that fails to
-				// parse yields 0.0 rather than an exception.
-				nReturnValue = Convert.ToDouble(strPackage);
+				// Parsing uses the invariant number format, so the dot is the decimal separator.
+				// Any text that fails to parse yields 0.0 rather than an exception.
+				nReturnValue = Convert.ToDouble(strPackage, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch
 			{

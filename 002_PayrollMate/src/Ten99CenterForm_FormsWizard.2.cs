@@ -405,7 +405,7 @@ namespace PayrollMate
 
 			try
 			{
-				dRetVal = System.Convert.ToDouble( strTemp );
+				dRetVal = System.Convert.ToDouble( strTemp, System.Globalization.CultureInfo.InvariantCulture );
 			}
 			catch
 			{
