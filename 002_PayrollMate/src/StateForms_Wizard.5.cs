@@ -936,6 +936,8 @@ namespace PayrollMate
                 {
                     radioButton_UserInputs_Taxable.Checked = true;
                 }
+
+                numericTextBox_UserInputs_Withholding_1.Text = companyInfo.m_strWithholdingPayments;
             }
             else if (m_statesInfos.m_strTexasStateAbrev == strSelectedStateAbrev)
             {
