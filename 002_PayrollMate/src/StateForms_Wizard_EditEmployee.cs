@@ -909,7 +909,7 @@ namespace PayrollMate
 						{
 							// find the correct error text
 							// for each control
-							for(int i = 0; i < m_arrControlsErrors.Length ; i++)
+							for(int i = 0; m_arrControlsErrors != null && i < m_arrControlsErrors.Length ; i++)
 							{
 								// Only controls listed in m_arrControlsErrors are required. A
 								// visible empty box with no entry gets an empty message, which
