@@ -34,6 +34,8 @@ namespace PayrollMate
         
         private bool m_bIsValid       = true;
         private DataSet_Vendors m_dsVendors = null;
+        private DateTime m_dtFilledBeginDate;
+        private DateTime m_dtFilledEndDate;
  
         private System.ComponentModel.Container components = null;
         
@@ -309,6 +311,9 @@ namespace PayrollMate
         
         private void FillSelectedVendorsCheckedListBox()
         {
+            m_dtFilledBeginDate = this.dateTimePicker_BeginDate.Value;
+            m_dtFilledEndDate = this.dateTimePicker_EndDate.Value;
+
             // Clearing removes the user's earlier check marks as well. Every rebuild starts with
             // all vendors unchecked.
             this.checkedListBox_SelectedVendors.Items.Clear();
@@ -574,11 +579,19 @@ namespace PayrollMate
         /// </summary>
         private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e)
         {
-            FillSelectedVendorsCheckedListBox();
+            RefillVendorsIfDatesChanged();
         }
 
         private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e)
         {
+            RefillVendorsIfDatesChanged();
+        }
+
+        private void RefillVendorsIfDatesChanged()
+        {
+            if (this.dateTimePicker_BeginDate.Value == m_dtFilledBeginDate &&
+                this.dateTimePicker_EndDate.Value == m_dtFilledEndDate)
+                return;
             FillSelectedVendorsCheckedListBox();
         }
 

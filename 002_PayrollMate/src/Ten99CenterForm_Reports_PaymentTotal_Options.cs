@@ -36,6 +36,8 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
 
     private bool		m_bIsValid = true;
     private DataSet_Vendors	m_dsVendors = null;
+    private DateTime	m_dtFilledBeginDate;
+    private DateTime	m_dtFilledEndDate;
     private System.ComponentModel.Container components = null;
 
     public Ten99CenterForm_Reports_PaymentTotal_Options() {
@@ -246,6 +248,9 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
 
     private void FillSelectedVendorsCheckedListBox() {
 
+	m_dtFilledBeginDate = dateTimePicker_BeginDate.Value;
+	m_dtFilledEndDate = dateTimePicker_EndDate.Value;
+
 	checkedListBox_SelectedVendors.Items.Clear();
 
 	DataSet_Vendors.Vendor_BasicInformationDataTable	vendors =
@@ -263,7 +268,7 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
 	    if( DataRowState.Deleted == vendor.RowState ) { continue; }
 
 	    // A vendor is listed only if it has a check between the two picker dates. The same check
-	    // runs again every time a picker closes or loses focus.
+	    // runs again when a picker closes or loses focus with a changed date.
 	    if( Ten99CenterForm_ChecksView.DoesRecipientHaveChecksInSpecifiedDateRange(
 		m_dsVendors,
 		(int)vendor[ VendorIDCol ],
@@ -500,10 +505,16 @@ public class Ten99CenterForm_Reports_PaymentTotal_Options : Form {
     }
 
     private void dateTimePicker_BeginDate_CloseUp(object sender, System.EventArgs e) {
-        FillSelectedVendorsCheckedListBox();
+        RefillVendorsIfDatesChanged();
     }
 
     private void dateTimePicker_BeginDate_Leave(object sender, System.EventArgs e) {
+        RefillVendorsIfDatesChanged();
+    }
+
+    private void RefillVendorsIfDatesChanged() {
+        if( dateTimePicker_BeginDate.Value == m_dtFilledBeginDate &&
+            dateTimePicker_EndDate.Value == m_dtFilledEndDate ) { return; }
         FillSelectedVendorsCheckedListBox();
     }
 

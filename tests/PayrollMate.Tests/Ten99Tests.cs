@@ -365,6 +365,25 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
+        public void ReportOptionsKeepTheCheckedVendorsWhenADateIsLeftUnchanged()
+        {
+            AddVendorsAndChecks();
+            Ten99CenterForm pane = OpenPane();
+            DataSet_Vendors dsVendors = Get<DataSet_Vendors>(pane, "dataSet_Vendors1");
+            foreach (Type report in new[] { typeof(Ten99CenterForm_Reports_PaymentTotal), typeof(Ten99CenterForm_Reports_CheckRegister) })
+            {
+                Call(report, "Initialize", dsVendors, CompanyDataset());
+                Form dlg = (Form)Activator.CreateInstance(report.Assembly.GetType(report.FullName + "_Options"), Any, null, new[] { dsVendors, Static(report, "static_reportOptions") }, null);
+                dlg.Show();
+                CheckedListBox vendors = Get<CheckedListBox>(dlg, "checkedListBox_SelectedVendors");
+                vendors.SetItemChecked(0, true);
+                Call(dlg, "dateTimePicker_BeginDate_Leave", null, EventArgs.Empty);
+                Assert.True(vendors.GetItemChecked(0));
+                dlg.Dispose();
+            }
+        }
+
+        [Fact]
         public void W2MateExportWritesOneLinePerVendorAndWarnsOfADuplicateTaxID()
         {
             AddVendorsAndChecks();
