@@ -379,7 +379,7 @@ namespace PayrollMate
 																						this.xrPictureBox1,
 																						this.xrPictureBox2});
 			this.Detail.Dpi = 254F;
-			this.Detail.Height = 2918;
+			this.Detail.Height = 2794;
 			this.Detail.Name = "Detail";
 			this.Detail.ParentStyleUsing.UseBorders = false;
 			// 
