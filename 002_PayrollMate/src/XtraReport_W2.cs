@@ -1235,6 +1235,7 @@ namespace PayrollMate
       this.xrLabel72.Name = "xrLabel72";
       this.xrLabel72.Size = new System.Drawing.Size(108, 17);
       this.xrLabel72.Text = "Local Income Tax";
+      this.xrLabel72.Visible = false;
       // 
       // xrLabel71
       // 
@@ -1242,6 +1243,7 @@ namespace PayrollMate
       this.xrLabel71.Name = "xrLabel71";
       this.xrLabel71.Size = new System.Drawing.Size(167, 17);
       this.xrLabel71.Text = "Medicare Wages";
+      this.xrLabel71.Visible = false;
       // 
       // xrLabel70
       // 
@@ -1249,6 +1251,7 @@ namespace PayrollMate
       this.xrLabel70.Name = "xrLabel70";
       this.xrLabel70.Size = new System.Drawing.Size(167, 17);
       this.xrLabel70.Text = "Social Security Wages";
+      this.xrLabel70.Visible = false;
       // 
       // xrLabel69
       // 
@@ -1256,6 +1259,7 @@ namespace PayrollMate
       this.xrLabel69.Name = "xrLabel69";
       this.xrLabel69.Size = new System.Drawing.Size(167, 17);
       this.xrLabel69.Text = "Medicare Tax";
+      this.xrLabel69.Visible = false;
       // 
       // xrLabel68
       // 
@@ -1263,6 +1267,7 @@ namespace PayrollMate
       this.xrLabel68.Name = "xrLabel68";
       this.xrLabel68.Size = new System.Drawing.Size(167, 17);
       this.xrLabel68.Text = "Social Security Tax";
+      this.xrLabel68.Visible = false;
       // 
       // xrLabel67
       // 
@@ -1270,6 +1275,7 @@ namespace PayrollMate
       this.xrLabel67.Name = "xrLabel67";
       this.xrLabel67.Size = new System.Drawing.Size(167, 17);
       this.xrLabel67.Text = "Nonqualified plans";
+      this.xrLabel67.Visible = false;
       // 
       // xrLabel66
       // 
@@ -1279,6 +1285,7 @@ namespace PayrollMate
       this.xrLabel66.ParentStyleUsing.UseFont = false;
       this.xrLabel66.Size = new System.Drawing.Size(17, 17);
       this.xrLabel66.Text = "X";
+      this.xrLabel66.Visible = false;
       // 
       // xrLabel65
       // 
@@ -1286,6 +1293,7 @@ namespace PayrollMate
       this.xrLabel65.Name = "xrLabel65";
       this.xrLabel65.Size = new System.Drawing.Size(417, 17);
       this.xrLabel65.Text = "Employee Social Security Number";
+      this.xrLabel65.Visible = false;
       // 
       // xrLabel64
       // 
@@ -1293,6 +1301,7 @@ namespace PayrollMate
       this.xrLabel64.Name = "xrLabel64";
       this.xrLabel64.Size = new System.Drawing.Size(417, 17);
       this.xrLabel64.Text = "City, State, Zip Code";
+      this.xrLabel64.Visible = false;
       // 
       // xrLabel63
       // 
@@ -1300,6 +1309,7 @@ namespace PayrollMate
       this.xrLabel63.Name = "xrLabel63";
       this.xrLabel63.Size = new System.Drawing.Size(183, 17);
       this.xrLabel63.Text = "Employee First Name";
+      this.xrLabel63.Visible = false;
       // 
       // xrLabel62
       // 
@@ -1309,6 +1319,7 @@ namespace PayrollMate
       this.xrLabel62.ParentStyleUsing.UseFont = false;
       this.xrLabel62.Size = new System.Drawing.Size(17, 17);
       this.xrLabel62.Text = "X";
+      this.xrLabel62.Visible = false;
       // 
       // xrLabel61
       // 
@@ -1316,6 +1327,7 @@ namespace PayrollMate
       this.xrLabel61.Name = "xrLabel61";
       this.xrLabel61.Size = new System.Drawing.Size(417, 17);
       this.xrLabel61.Text = "Employee Address One";
+      this.xrLabel61.Visible = false;
       // 
       // xrLabel60
       // 
@@ -1323,6 +1335,7 @@ namespace PayrollMate
       this.xrLabel60.Name = "xrLabel60";
       this.xrLabel60.Size = new System.Drawing.Size(33, 17);
       this.xrLabel60.Text = "IL";
+      this.xrLabel60.Visible = false;
       // 
       // xrLabel59
       // 
@@ -1332,6 +1345,7 @@ namespace PayrollMate
       this.xrLabel59.ParentStyleUsing.UseFont = false;
       this.xrLabel59.Size = new System.Drawing.Size(33, 17);
       this.xrLabel59.Text = "ABCD";
+      this.xrLabel59.Visible = false;
       // 
       // xrLabel58
       // 
@@ -1341,6 +1355,7 @@ namespace PayrollMate
       this.xrLabel58.ParentStyleUsing.UseFont = false;
       this.xrLabel58.Size = new System.Drawing.Size(33, 17);
       this.xrLabel58.Text = "ABCD";
+      this.xrLabel58.Visible = false;
       // 
       // xrLabel57
       // 
@@ -1348,6 +1363,7 @@ namespace PayrollMate
       this.xrLabel57.Name = "xrLabel57";
       this.xrLabel57.Size = new System.Drawing.Size(108, 17);
       this.xrLabel57.Text = "Amount C";
+      this.xrLabel57.Visible = false;
       // 
       // xrLabel56
       // 
@@ -1355,6 +1371,7 @@ namespace PayrollMate
       this.xrLabel56.Name = "xrLabel56";
       this.xrLabel56.Size = new System.Drawing.Size(33, 17);
       this.xrLabel56.Text = "IL";
+      this.xrLabel56.Visible = false;
       // 
       // xrLabel55
       // 
@@ -1364,6 +1381,7 @@ namespace PayrollMate
       this.xrLabel55.ParentStyleUsing.UseFont = false;
       this.xrLabel55.Size = new System.Drawing.Size(33, 17);
       this.xrLabel55.Text = "ABCD";
+      this.xrLabel55.Visible = false;
       // 
       // xrLabel54
       // 
@@ -1373,6 +1391,7 @@ namespace PayrollMate
       this.xrLabel54.ParentStyleUsing.UseFont = false;
       this.xrLabel54.Size = new System.Drawing.Size(33, 17);
       this.xrLabel54.Text = "ABCD";
+      this.xrLabel54.Visible = false;
       // 
       // xrLabel_Box12AmountD_Up
       // 

@@ -175,6 +175,8 @@ namespace PayrollMate.Tests
             Assert.Equal("2400.00", report.xrLabel_Box12AmountA_Up.Text);
             Assert.Equal("X", report.xrLabel_RetirementPlan_Up.Text);
             Assert.True(report.xrLabel_Demo_Up.Visible && report.xrLabel_Demo_Down.Visible);
+            // the retirement plan box is the only box marked, once on each copy
+            Assert.Equal(2, ((DevExpress.XtraReports.UI.Band)Get(report, "Detail")).Controls.Cast<DevExpress.XtraReports.UI.XRControl>().Count(c => c.Visible && "X" == c.Text));
         }
 
         [Fact]
