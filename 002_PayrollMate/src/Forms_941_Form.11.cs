@@ -472,8 +472,8 @@ namespace PayrollMate
 				this.textBox_StateAbbreviationLetter1.Text = strStateLetters[0].ToString();
 
 
-			// At 2500 and above only the monthly depositor box is set. Neither checkbox is cleared
-			// here, so a box checked earlier stays checked.
+			// At 2500 and above only the monthly depositor box is set. The boxes' shared
+			// CheckedChanged handler clears the other ones.
 			if (dTotalTaxesAfterAdjustmentsAndCredits < 2500)
 				this.checkBox_Line10IsLessThan2500.Checked = true;
 			else

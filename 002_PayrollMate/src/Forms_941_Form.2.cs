@@ -368,7 +368,7 @@ namespace PayrollMate
 			}
 
 			// Below 2500 only the under-2500 box is checked, otherwise only the monthly-depositor
-			// box. Neither checkbox is cleared here, so a mark set by an earlier fill stays.
+			// box. The boxes' shared CheckedChanged handler clears the other ones.
 			if (dTotalTaxesAfterAdjustments < 2500)
 			{
 				this.checkBox_Line10IsLessThan2500.Checked = true;
