@@ -169,7 +169,7 @@ CREATE TABLE W2Form (
   ExtraNumber1 INT,
   ExtraText1 TEXT(100), ExtraText2 TEXT(100), ExtraText3 TEXT(100), ExtraText4 TEXT(100));
 
--- Tables the upgrade steps 1.8 to 2.4 create (CompanySetupForm.3.cs, .4.cs), column for column.
+-- Tables the upgrade steps 1.8 to 2.4 create (CompanySetupForm.UpgradeSteps.cs, .UpgradeStepsAndBindings.cs), column for column.
 CREATE TABLE CompanyDirectDepositInformation (
   ID INT PRIMARY KEY, BeginPayDate TEXT(50), EndPayDate TEXT(50),
   ExcludeProcessedChecks YESNO NOT NULL ON CONFLICT REPLACE DEFAULT 0,
@@ -319,7 +319,7 @@ INSERT INTO States (ID, StateAbbrev, StateName) VALUES
   (45, 'UT', 'Utah'), (46, 'VA', 'Virginia'), (47, 'VT', 'Vermont'), (48, 'WA', 'Washington'), (49, 'WI', 'Wisconsin'),
   (50, 'WV', 'West Virginia'), (51, 'WY', 'Wyoming');
 
--- As the upgrade step 2.4 inserts them (CompanySetupForm.3.cs).
+-- As the upgrade step 2.4 inserts them (CompanySetupForm.UpgradeSteps.cs).
 INSERT INTO VendorCenter_Settings (SettingsID) VALUES (1);
 
 INSERT INTO Vendor_PaymentCats (PaymentCatID, CatShortName, CatLongName) VALUES
