@@ -9,7 +9,7 @@ using Xunit;
 namespace PayrollMate.Tests
 {
     /// <summary>
-    /// The federal 94x forms (issue 13): the 941 and 943 screens filled from a company made from the shipped
+    /// The federal 94x forms: the 941 and 943 screens filled from a company made from the shipped
     /// template with a few checks, and the reports they fill.
     /// </summary>
     public class FormsTests : IDisposable
