@@ -1599,13 +1599,13 @@ namespace PayrollMate {
             
             private DataColumn columnAccount_QB_Liability;
             
-            private CompanyDeductionCategoriesRowChangeEventHandler cz;
+            private CompanyDeductionCategoriesRowChangeEventHandler rowChangedHandler;
             
-            private CompanyDeductionCategoriesRowChangeEventHandler da;
+            private CompanyDeductionCategoriesRowChangeEventHandler rowChangingHandler;
             
-            private CompanyDeductionCategoriesRowChangeEventHandler db;
+            private CompanyDeductionCategoriesRowChangeEventHandler rowDeletedHandler;
             
-            private CompanyDeductionCategoriesRowChangeEventHandler dc;
+            private CompanyDeductionCategoriesRowChangeEventHandler rowDeletingHandler;
             
             internal CompanyDeductionCategoriesDataTable() : 
                     base("CompanyDeductionCategories") {

@@ -170,11 +170,11 @@ namespace PayrollMate {
                 // several threads cannot lose a subscription. Raising the event takes no lock.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cz += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cz -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
@@ -186,11 +186,11 @@ namespace PayrollMate {
             public event CompanyDeductionCategoriesRowChangeEventHandler CompanyDeductionCategoriesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.da += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.da -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
@@ -201,11 +201,11 @@ namespace PayrollMate {
             public event CompanyDeductionCategoriesRowChangeEventHandler CompanyDeductionCategoriesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.db += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.db -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -215,11 +215,11 @@ namespace PayrollMate {
             public event CompanyDeductionCategoriesRowChangeEventHandler CompanyDeductionCategoriesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dc += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dc -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
@@ -424,10 +424,10 @@ namespace PayrollMate {
             /// </summary>
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cz != null)) {
+                if ((this.rowChangedHandler != null)) {
                     // The action is passed through unchanged, for example Add, Change, Commit or
                     // Rollback.
-                    this.cz(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -437,8 +437,8 @@ namespace PayrollMate {
             /// </summary>
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.da != null)) {
-                    this.da(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -447,8 +447,8 @@ namespace PayrollMate {
             /// </summary>
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.db != null)) {
-                    this.db(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -457,8 +457,8 @@ namespace PayrollMate {
             /// </summary>
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new CompanyDeductionCategoriesRowChangeEvent(((CompanyDeductionCategoriesRow)(e.Row)), e.Action));
                 }
             }
             
