@@ -37,20 +37,20 @@ namespace PayrollMate
 		const string strDirectDepositWarningCaption = "Attention";
 
 		#region Event Implementation
-		private ReportsForm.ReportsSelectionPageRequestedEventHandler hs;
+		private ReportsForm.ReportsSelectionPageRequestedEventHandler selectionPageRequestedHandler;
 
 		public event ReportsForm.ReportsSelectionPageRequestedEventHandler ReportsSelectionPageRequested
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add 
 			{
-				hs += value;
+				selectionPageRequestedHandler += value;
 			}
 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove 
 			{
-				hs -= value;
+				selectionPageRequestedHandler -= value;
 			}
 		}
 		#endregion Event Implementation
@@ -279,10 +279,10 @@ namespace PayrollMate
 
 		private void linkLabel_NavigateToSelectionPage_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			if(this.hs != null)
+			if(this.selectionPageRequestedHandler != null)
 			{
 				ReportsForm.ReportsSelectionPageRequestedEventArgs ReportsSelectionPageEvent = new ReportsForm.ReportsSelectionPageRequestedEventArgs(ReportsForm.ReportCategory.General);
-				this.hs(this, ReportsSelectionPageEvent);
+				this.selectionPageRequestedHandler(this, ReportsSelectionPageEvent);
 			}
 		}
 
@@ -562,10 +562,10 @@ namespace PayrollMate
 		{
 			DialogResult result = MessageBox.Show(strNoEmployeesInCompanyWarningMessage, strNoEmployeesInCompanyWarningCpation, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
-			if(this.hs != null)
+			if(this.selectionPageRequestedHandler != null)
 			{
 				ReportsForm.ReportsSelectionPageRequestedEventArgs ReportsSelectionPageEvent = new ReportsForm.ReportsSelectionPageRequestedEventArgs(ReportsForm.ReportCategory.General);
-				this.hs(this, ReportsSelectionPageEvent);
+				this.selectionPageRequestedHandler(this, ReportsSelectionPageEvent);
 			}
 
 			if(DialogResult.Yes == result)

@@ -81,7 +81,7 @@ namespace PayrollMate
 
 		#region Event Implementation
 		// 3) Declare an event handler
-		private ReportsForm.ReportsSelectionPageRequestedEventHandler hs;
+		private ReportsForm.ReportsSelectionPageRequestedEventHandler selectionPageRequestedHandler;
 
 		// 4) Implement add & remove wrapper around event handler
 		public event ReportsForm.ReportsSelectionPageRequestedEventHandler ReportsSelectionPageRequested
@@ -91,13 +91,13 @@ namespace PayrollMate
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add 
 			{
-				hs += value;
+				selectionPageRequestedHandler += value;
 			}
 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove 
 			{
-				hs -= value;
+				selectionPageRequestedHandler -= value;
 			}
 		}
 		#endregion Event Implementation
@@ -476,10 +476,10 @@ namespace PayrollMate
 		private void linkLabel_NavigateToSelectionPage_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// Call association if any.
-			if(this.hs != null)
+			if(this.selectionPageRequestedHandler != null)
 			{
 				ReportsForm.ReportsSelectionPageRequestedEventArgs ReportsSelectionPageEvent = new ReportsForm.ReportsSelectionPageRequestedEventArgs(ReportsForm.ReportCategory.General);
-				this.hs(this, ReportsSelectionPageEvent);
+				this.selectionPageRequestedHandler(this, ReportsSelectionPageEvent);
 			}
 		}
 
@@ -1160,10 +1160,10 @@ namespace PayrollMate
 			result = MessageBox.Show(strNoEmployeesInCompanyWarningMessage, strNoEmployeesInCompanyWarningCpation, buttons, MessageBoxIcon.Warning);
 
 			// Call association if any.
-			if(this.hs != null)
+			if(this.selectionPageRequestedHandler != null)
 			{
 				ReportsForm.ReportsSelectionPageRequestedEventArgs ReportsSelectionPageEvent = new ReportsForm.ReportsSelectionPageRequestedEventArgs(ReportsForm.ReportCategory.General);
-				this.hs(this, ReportsSelectionPageEvent);
+				this.selectionPageRequestedHandler(this, ReportsSelectionPageEvent);
 			}
 
 			if(DialogResult.Yes == result)
