@@ -397,12 +397,12 @@ namespace PayrollMate
 			idx = strNumber.IndexOf(".");
 			if(idx >= 0)
 			{
-				int patu = idx;
-				// jsima counts the separator and every digit after it, so Remove cuts from the
+				int nStartLeft = idx;
+				// nRemoveLengthRight counts the separator and every digit after it, so Remove cuts from the
 				// period to the end. For example, "1234.56" gives "1234" and "56".
-				int jsima = strNumber.Length - patu;
-				strWhole = strNumber.Remove(idx,jsima);
-				strFraction = strNumber.Remove(0,patu+1);
+				int nRemoveLengthRight = strNumber.Length - nStartLeft;
+				strWhole = strNumber.Remove(idx,nRemoveLengthRight);
+				strFraction = strNumber.Remove(0,nStartLeft+1);
 			}
 			else
 			{
@@ -454,10 +454,10 @@ namespace PayrollMate
 			idx = strNumber.IndexOf(".");
 			if(idx >= 0)
 			{
-				int patu = idx;
-				int jsima = strNumber.Length - patu;
-				strWhole = strNumber.Remove(idx,jsima);
-				strFraction = strNumber.Remove(0,patu+1);
+				int nStartLeft = idx;
+				int nRemoveLengthRight = strNumber.Length - nStartLeft;
+				strWhole = strNumber.Remove(idx,nRemoveLengthRight);
+				strFraction = strNumber.Remove(0,nStartLeft+1);
 			}
 			else
 			{
@@ -500,10 +500,10 @@ namespace PayrollMate
 			idx = strNumber.IndexOf(".");
 			if(idx >= 0)
 			{
-				int patu = idx;
-				int jsima = strNumber.Length - patu;
-				strWhole = strNumber.Remove(idx,jsima);
-				strFraction = strNumber.Remove(0,patu+1);
+				int nStartLeft = idx;
+				int nRemoveLengthRight = strNumber.Length - nStartLeft;
+				strWhole = strNumber.Remove(idx,nRemoveLengthRight);
+				strFraction = strNumber.Remove(0,nStartLeft+1);
 			}
 			else
 			{
