@@ -980,7 +980,7 @@ namespace PayrollMate
 					}
 					catch
 					{
-						m_dAdvanceEICPayment = (double) 0.0;
+						m_dAdvanceEICPayment = 0.0;
 					}
 					break;
 				}

@@ -624,7 +624,7 @@ namespace PayrollMate
 
 				buttons = MessageBoxButtons.YesNo;
 
-				result = (DialogResult) MessageBox.Show(
+				result = MessageBox.Show(
 					strMessage, strEditCheckWarningMessageCaption, buttons, MessageBoxIcon.Exclamation);
 
 				if (result == DialogResult.No)

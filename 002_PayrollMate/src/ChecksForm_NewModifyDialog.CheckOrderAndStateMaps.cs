@@ -324,7 +324,7 @@ namespace PayrollMate
 		/// </summary>
 		private double GetThisTaxValueInCurrentCheck ( string strTaxId )
 		{
-			double dTaxValue = (double) 0;
+			double dTaxValue = 0;
 
 			string strNameTest = strTaxAmountName;
 
@@ -1146,7 +1146,7 @@ namespace PayrollMate
 		/// </summary>
 		private double GetThisDeductionValueInCurrentCheckDialog ( string strDeductionId )
 		{
-			double dDeductionValue = (double) 0;
+			double dDeductionValue = 0;
 
 			string strNameTest = strDeductionAmountName;
 
@@ -1169,7 +1169,7 @@ namespace PayrollMate
 							catch 
 							{
 								// do nothing
-								dDeductionValue = (double) 0;
+								dDeductionValue = 0;
 								break;
 							}
 						}
@@ -1186,7 +1186,7 @@ namespace PayrollMate
 		/// </summary>
 		private double GetThisTaxValueInCurrentCheckDialog ( string strTaxId )
 		{
-			double dTaxValue = (double) 0;
+			double dTaxValue = 0;
 
 			string strNameTest = strTaxAmountName;
 
@@ -1209,7 +1209,7 @@ namespace PayrollMate
 							catch 
 							{
 								// do nothing
-								dTaxValue = (double) 0;
+								dTaxValue = 0;
 								break;
 							}
 						}

@@ -521,14 +521,14 @@ namespace PayrollMate
 			FillTaxesAppliedCheckedListBox();
 			FillDeductionsAppliedCheckedListBox();
 
-			this.textBox_IncomeTitle.Text					= ((string)(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_Name].ToString()));
-			this.alphanumericTextBox_Abbreviation.Text		= ((string)(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_Abbreviation].ToString()));
-			this.textBox_W2Code.Text						= ((string)(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_W2Code].ToString()));
+			this.textBox_IncomeTitle.Text					= m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_Name].ToString();
+			this.alphanumericTextBox_Abbreviation.Text		= m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_Abbreviation].ToString();
+			this.textBox_W2Code.Text						= m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_W2Code].ToString();
 			// An unknown stored type gives -1, which leaves the combo with no selection. On save
 			// the stored type is then kept unchanged.
 			this.flatComboBox_IncomeType.SelectedIndex		= GetIncomeTypeIndex(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_Type].ToString());
 
-			this.textBox_W2Box14Abbreviation.Text			= ((string)(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_W2Box14Abbreviation].ToString()));
+			this.textBox_W2Box14Abbreviation.Text			= m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_W2Box14Abbreviation].ToString();
 
 			if(m_dsCompany.CompanyIncomeCategories.Rows[nRow][dtc_CompanyIncome_IncomeStatus].ToString() == "Inactive"){
 				checkBox_Inactive.Checked = true;
@@ -934,7 +934,7 @@ namespace PayrollMate
 			for(int k = 0; k < chkIndexCollAfter.Count; k++)
 			{
 				bool bIsThisIndexChecked = false;
-				int nIndex = (int)chkIndexCollAfter[k];
+				int nIndex = chkIndexCollAfter[k];
 				for(int n = 0; n < this.m_arrCheckedTaxIndicesBefore.Count; n++)
 				{
 					if(chkIndexCollAfter[k].ToString() == this.m_arrCheckedTaxIndicesBefore[n].ToString())
@@ -1019,7 +1019,7 @@ namespace PayrollMate
 			for(int k = 0; k < chkIndexCollAfter.Count; k++)
 			{
 				bool bIsThisIndexChecked = false;
-				int nIndex = (int)chkIndexCollAfter[k];
+				int nIndex = chkIndexCollAfter[k];
 				for(int n = 0; n < this.m_arrCheckedDeductionIndicesBefore.Count; n++)
 				{
 					if(chkIndexCollAfter[k].ToString() == this.m_arrCheckedDeductionIndicesBefore[n].ToString())

@@ -458,8 +458,8 @@ namespace PayrollMate
                     if (nIncomeId < 1001)
                     {
                         DataSet1.CompanyIncome_TaxPairsRow newRow = tblIncome_Tax.NewCompanyIncome_TaxPairsRow();
-                        newRow[colIncmIdInTaxTable] = (object)row[colIncmId].ToString();
-                        newRow[colTaxId] = (object)strTaxId;
+                        newRow[colIncmIdInTaxTable] = row[colIncmId].ToString();
+                        newRow[colTaxId] = strTaxId;
 
                         tblIncome_Tax.AddCompanyIncome_TaxPairsRow(newRow);
                     }
@@ -496,8 +496,8 @@ namespace PayrollMate
                     if (nIncomeId < 1001)
                     {
                         DataSet1.CompanyIncome_DeductionPairsRow newRow = tblIncome_Deduction.NewCompanyIncome_DeductionPairsRow();
-                        newRow[colIncmIdInTaxTable] = (object)row[colIncmId].ToString();
-                        newRow[colDeductionId] = (object)strDeductionId;
+                        newRow[colIncmIdInTaxTable] = row[colIncmId].ToString();
+                        newRow[colDeductionId] = strDeductionId;
 
                         tblIncome_Deduction.AddCompanyIncome_DeductionPairsRow(newRow);
                     }

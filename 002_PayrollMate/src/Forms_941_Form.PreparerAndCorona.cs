@@ -430,15 +430,15 @@ namespace PayrollMate
                 }
                 if (strOneTimePass.Length > 1)
                 {
-                    strDesigneeName = (string)(strOneTimePass[1]);
+                    strDesigneeName = strOneTimePass[1];
                 }
                 if (strOneTimePass.Length > 2)
                 {
-                    strDesigneePhone = (string)(strOneTimePass[2]);
+                    strDesigneePhone = strOneTimePass[2];
                 }
                 if (strOneTimePass.Length > 3)
                 {
-                    strDesigneePIN = (string)(strOneTimePass[3]);
+                    strDesigneePIN = strOneTimePass[3];
                 }
             }
         } // func Decode3rdPartyDesignee

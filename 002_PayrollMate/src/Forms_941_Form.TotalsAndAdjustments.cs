@@ -817,7 +817,7 @@ namespace PayrollMate
 
             if (bNotFound)
             {
-                DataSet_Forms.Form941Row form941Row = (DataSet_Forms.Form941Row)t941.NewForm941Row();
+                DataSet_Forms.Form941Row form941Row = t941.NewForm941Row();
 
                 // The new row is keyed by the current period, not by nYear and nQuarter. The two
                 // match when callers pass the current period.

@@ -160,7 +160,7 @@ namespace PayrollMate
 
 			// The employee count is the number of distinct employee ids found on this year's
 			// checks, not the qualified-employee list.
-			dNumberEmployees = (Double)arrFoundEmployeesIds.Count;
+			dNumberEmployees = arrFoundEmployeesIds.Count;
 			numericTextBox_NumberOfEmployees.Text = dNumberEmployees.ToString();
 
 

@@ -704,7 +704,7 @@ namespace PayrollMate
 			if ( flatComboBox_Employees.Items.Count < 1 )
 				return ;
 
-			DataSet_Forms.W2FormDataTable w2DataTable = (DataSet_Forms.W2FormDataTable) m_dsForms.W2Form ;				
+			DataSet_Forms.W2FormDataTable w2DataTable = m_dsForms.W2Form ;				
 			DataColumn w2DataTable_EmplIdColumn			= w2DataTable.EmployeeIdColumn ;
 			DataColumn w2DataTable_FormYearColumn		= w2DataTable.FormYearColumn ;
 			DataColumn w2DataTable_AllocatedTipsColumn	= w2DataTable.AllocatedTipsColumn ;

@@ -107,28 +107,28 @@ namespace PayrollMate
 
             // The clamp keeps the enum between 0 and 7, the eighth page being Finish, because the
             // value is used directly as a tab index.
-            m_CurrentWizardPage = (WizardPage)Math.Max((int)0, (int)m_CurrentWizardPage);
-            m_CurrentWizardPage = (WizardPage)Math.Min((int)7, (int)m_CurrentWizardPage);
+            m_CurrentWizardPage = (WizardPage)Math.Max(0, (int)m_CurrentWizardPage);
+            m_CurrentWizardPage = (WizardPage)Math.Min(7, (int)m_CurrentWizardPage);
         }//private void IncrementCurrentWizardPage_OLD()
 
         private void IncrementCurrentWizardPage()
         {
             m_nCurrentWizardPageIndex++;
             
-            m_nCurrentWizardPageIndex = Math.Max((int)0, (int)m_nCurrentWizardPageIndex);
+            m_nCurrentWizardPageIndex = Math.Max(0, m_nCurrentWizardPageIndex);
             // The index is clamped to the pages of the currently loaded wizard, so Next on the
             // last page leaves it unchanged. The caller relies on that to detect "no change".
-            m_nCurrentWizardPageIndex = Math.Min((int)this.m_arrCurrentlySelectedWizard_Pages.Length - 1, (int)m_nCurrentWizardPageIndex);
+            m_nCurrentWizardPageIndex = Math.Min(this.m_arrCurrentlySelectedWizard_Pages.Length - 1, m_nCurrentWizardPageIndex);
         }//private void IncrementCurrentWizardPage()
 
         private void DecrementCurrentWizardPage()
         {
             m_nCurrentWizardPageIndex--;
             
-            m_nCurrentWizardPageIndex = Math.Max((int)0, (int)m_nCurrentWizardPageIndex);
+            m_nCurrentWizardPageIndex = Math.Max(0, m_nCurrentWizardPageIndex);
             // Clamped at 0, so Back on the first page leaves the index unchanged and the caller
             // returns early.
-            m_nCurrentWizardPageIndex = Math.Min((int)this.m_arrCurrentlySelectedWizard_Pages.Length - 1, (int)m_nCurrentWizardPageIndex);
+            m_nCurrentWizardPageIndex = Math.Min(this.m_arrCurrentlySelectedWizard_Pages.Length - 1, m_nCurrentWizardPageIndex);
         }//private void DecrementCurrentWizardPage()
 
 
@@ -161,8 +161,8 @@ namespace PayrollMate
                     break;
             }//switch(m_CurrentWizardPage)
 
-            m_CurrentWizardPage = (WizardPage)Math.Max((int)0, (int)m_CurrentWizardPage);
-            m_CurrentWizardPage = (WizardPage)Math.Min((int)7, (int)m_CurrentWizardPage);
+            m_CurrentWizardPage = (WizardPage)Math.Max(0, (int)m_CurrentWizardPage);
+            m_CurrentWizardPage = (WizardPage)Math.Min(7, (int)m_CurrentWizardPage);
         }//private void DecrementCurrentWizardPage_OLD()
         
 

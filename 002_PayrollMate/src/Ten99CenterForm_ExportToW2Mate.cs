@@ -303,7 +303,7 @@ namespace PayrollMate
 			long[] intChars = new long[chars.Length];  
 			for (int i=0; i < chars.Length; i++) 
 			{ 
-				intChars[i] = (char) chars[i]; 
+				intChars[i] = chars[i]; 
 				intChars[i] = intChars[i] - 1; 
 				chars[i] = (char) intChars[i]; 
 			}

@@ -220,10 +220,10 @@ namespace PayrollMate
             // Each margin is the gap between the outermost label and the page edge, at 254 units
             // per inch. A top-most label at 508 gives an upward limit of 2.0, and a bottom edge of
             // 2540 on a 2794-high page gives a downward limit of 1.0.
-            dMaxOffsetUp = ((double)nTopMost) / 254.0;
-            dMaxOffsetDown = ((double)(rprt.PageHeight - nBotMost)) / 254.0;
-            dMaxOffsetLeft = ((double)nLeftMost) / 254.0;
-            dMaxOffsetRight = ((double)(rprt.PageWidth - nRightMost)) / 254.0;
+            dMaxOffsetUp = nTopMost / 254.0;
+            dMaxOffsetDown = (rprt.PageHeight - nBotMost) / 254.0;
+            dMaxOffsetLeft = nLeftMost / 254.0;
+            dMaxOffsetRight = (rprt.PageWidth - nRightMost) / 254.0;
 
             // These margins are stored so the user offset step can cap the requested shift and
             // keep every label on the page.
@@ -265,10 +265,10 @@ namespace PayrollMate
 
             // Same conversion as the MISC version. 254 units make one offset unit, so a label
             // whose right edge is at 2032 on a 2159-wide page gives a right limit of 0.5.
-            dMaxOffsetUp = ((double)nTopMost) / 254.0;
-            dMaxOffsetDown = ((double)(rprt.PageHeight - nBotMost)) / 254.0;
-            dMaxOffsetLeft = ((double)nLeftMost) / 254.0;
-            dMaxOffsetRight = ((double)(rprt.PageWidth - nRightMost)) / 254.0;
+            dMaxOffsetUp = nTopMost / 254.0;
+            dMaxOffsetDown = (rprt.PageHeight - nBotMost) / 254.0;
+            dMaxOffsetLeft = nLeftMost / 254.0;
+            dMaxOffsetRight = (rprt.PageWidth - nRightMost) / 254.0;
 
             // ApplyUserOffsets_1099_NEC reads these stored margins, so this detection must run
             // before it.
