@@ -1879,14 +1879,14 @@ namespace PayrollMate
          //
          //
          //
-         ptLocalPoint.X  =  (float)(375);
+         ptLocalPoint.X  =  375;
          // Builds W3Vertices for pre-formatted paper. Every raw value is in tenths of a millimeter
          // from the paper's top-left corner, and three passes follow: a fixed shift, the division
          // by 10, and the user's offsets. It reads m_w3PrintOptions, so ReadPrintingOptionsTable
          // or the print dialog must fill that first; Initialize and printDocument1_BeginPrint both
          // keep that order. It starts from Clear, so calling it again rebuilds the list rather
          // than adding to it.
-         ptLocalPoint.Y  =  (float)(183);
+         ptLocalPoint.Y  =  183;
          // Insert at the enum's own value acts as an append only because the points are inserted
          // in exactly the enum's numeric order, each index equal to the current Count. Inserting
          // out of order would shift earlier entries, or throw ArgumentOutOfRangeException when the
@@ -1894,83 +1894,83 @@ namespace PayrollMate
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_CONTROLNUMBER, ptLocalPoint);
          
          
-         ptLocalPoint.X  =  (float)(444);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  444;
+         ptLocalPoint.Y  =  281;
          // Each kind-of-payer box takes four corners so PrintFormData can draw the two diagonals
          // of a cross: top-left to bottom-right and top-right to bottom-left. The box is 24
          // tenths, 2.4 mm, on each side.
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPLEFT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(468);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  468;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(468);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  468;
+         ptLocalPoint.Y  =  281;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(444);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  444;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMLEFT, ptLocalPoint);
          
          
          
-         ptLocalPoint.X  =  (float)(824);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  824;
+         ptLocalPoint.Y  =  281;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPLEFT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(848);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  848;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(848);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  848;
+         ptLocalPoint.Y  =  281;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(824);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  824;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMLEFT, ptLocalPoint);
          
          
          
-         ptLocalPoint.X  =  (float)(698);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  698;
+         ptLocalPoint.Y  =  281;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPLEFT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(722);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  722;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(722);
-         ptLocalPoint.Y  =  (float)(281);
+         ptLocalPoint.X  =  722;
+         ptLocalPoint.Y  =  281;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPRIGHT, ptLocalPoint);
-         ptLocalPoint.X  =  (float)(698);
-         ptLocalPoint.Y  =  (float)(305);
+         ptLocalPoint.X  =  698;
+         ptLocalPoint.Y  =  305;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMLEFT, ptLocalPoint);
          
          //
          int   x = 160;
          //
-         ptLocalPoint.X = (float)x;
-         ptLocalPoint.Y = (float)(438);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 438;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TOTALNUMBEROFFORMSW2, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(580);
+         ptLocalPoint.X = 580;
          // Reads back the Y of an entry already in the list so the two fields share one line. A
          // read like this must only point at entries inserted earlier.
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_TOTALNUMBEROFFORMSW2]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_ESTABLISHMENTNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(521);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 521;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERIDENTIFICATIONNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(607);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 607;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERNAME, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(683);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 683;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS1, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(742);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 742;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS2, ptLocalPoint);
          //   
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(801);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 801;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERCITY, ptLocalPoint);
          // City, state and ZIP share one point because PrintFormData draws them as a single string
          // at W3_VERTICES_EMPLOYERCITY. The other two entries keep the indexes of all later
@@ -1978,35 +1978,35 @@ namespace PayrollMate
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERSTATE, ptLocalPoint);
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERZIP, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(947);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 947;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_OTHEREIN, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(1033);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 1033;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_STATE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(306);
+         ptLocalPoint.X = 306;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_STATE]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERSTATEID, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(1199);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 1199;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_CONTACTPERSON, ptLocalPoint);
          //
          ptLocalPoint.X = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).X;
-         ptLocalPoint.Y = (float)(1284);
+         ptLocalPoint.Y = 1284;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FAXNUMBER_AREACODE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(978);
+         ptLocalPoint.X = 978;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_AREACODE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(1082);
+         ptLocalPoint.X = 1082;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_ACTUALNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(978);
+         ptLocalPoint.X = 978;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FAXNUMBER_AREACODE]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMAIL, ptLocalPoint);
          //
@@ -2016,11 +2016,11 @@ namespace PayrollMate
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FAXNUMBER_ACTUALNUMBER, ptLocalPoint);
          
          //
-         ptLocalPoint.X = (float)(985);
-         ptLocalPoint.Y = (float)(438);
+         ptLocalPoint.X = 985;
+         ptLocalPoint.Y = 438;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_WAGES, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(1530);
+         ptLocalPoint.X = 1530;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_WAGES]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FEDERALINCOMETAXWITHHELD, ptLocalPoint);
          //
@@ -2089,24 +2089,24 @@ namespace PayrollMate
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_LOCALINCOMETAX, ptLocalPoint);
          
          
-         ptLocalPoint.X =(float)(1308);
-         ptLocalPoint.Y =(float)(274);
+         ptLocalPoint.X =1308;
+         ptLocalPoint.Y =274;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_NONE_APPLY, ptLocalPoint);
          
-         ptLocalPoint.X =(float)(1485);
-         ptLocalPoint.Y =(float)(274);
+         ptLocalPoint.X =1485;
+         ptLocalPoint.Y =274;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_501C_NON_GOVT, ptLocalPoint);
          //
-         ptLocalPoint.X =(float)(1308);
-         ptLocalPoint.Y =(float)(360);
+         ptLocalPoint.X =1308;
+         ptLocalPoint.Y =360;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_NON_501C, ptLocalPoint);
          //
-         ptLocalPoint.X =(float)(1485);
-         ptLocalPoint.Y =(float)(360);
+         ptLocalPoint.X =1485;
+         ptLocalPoint.Y =360;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_501C, ptLocalPoint);
          //
          ptLocalPoint.X =(float)(1688.8922);
-         ptLocalPoint.Y =(float)(360);
+         ptLocalPoint.Y =360;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_FEDERAL_GOVT, ptLocalPoint);
 
 
@@ -2235,125 +2235,125 @@ namespace PayrollMate
             // CompensateForPrinterPhysicalOffset and AddGeneralOffsetToBlackLaserForms. Because
             // this method starts from Clear, each page starts from these raw values and those
             // shifts never add up from one page to the next.
-            ptLocalPoint.X          =  (float)(425);
+            ptLocalPoint.X          =  425;
             //
-            ptLocalPoint.Y          =  (float)(185);
+            ptLocalPoint.Y          =  185;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_CONTROLNUMBER, ptLocalPoint);
            
             
-            ptLocalPoint.X          =  (float)(402);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  402;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(426);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  426;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(426);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  426;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPRIGHT, ptLocalPoint);
             
-            ptLocalPoint.X          =  (float)(402);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  402;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMLEFT, ptLocalPoint);
             //
             //
             //
-            ptLocalPoint.X          =  (float)(784);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  784;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(808);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  808;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(808);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  808;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(784);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  784;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMLEFT, ptLocalPoint);
             //
             //
             //
-            ptLocalPoint.X          =  (float)(660);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  660;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(684);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  684;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(684);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  684;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =   (float)(660);
-            ptLocalPoint.Y          =   (float)(298);
+            ptLocalPoint.X          =   660;
+            ptLocalPoint.Y          =   298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMLEFT, ptLocalPoint);
          
             
          }
          else
          {
-            ptLocalPoint.X          =  (float)(388);
-            ptLocalPoint.Y          =  (float)(185);
+            ptLocalPoint.X          =  388;
+            ptLocalPoint.Y          =  185;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_CONTROLNUMBER, ptLocalPoint);
             //
             
-            ptLocalPoint.X          =  (float)(388);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  388;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(412);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  412;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(412);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  412;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_TOPRIGHT, ptLocalPoint);
             
-            ptLocalPoint.X          =  (float)(388);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  388;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_941BOX_BOTTOMLEFT, ptLocalPoint);
             //
             //
 
 
 
-            ptLocalPoint.X          =  (float)(795);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  795;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(819);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  819;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(819);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  819;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_TOPRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(795);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  795;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_944BOX_BOTTOMLEFT, ptLocalPoint);
             //
             //
             //
-            ptLocalPoint.X          =  (float)(642);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  642;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPLEFT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(666);
-            ptLocalPoint.Y          =  (float)(298);
+            ptLocalPoint.X          =  666;
+            ptLocalPoint.Y          =  298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =  (float)(666);
-            ptLocalPoint.Y          =  (float)(274);
+            ptLocalPoint.X          =  666;
+            ptLocalPoint.Y          =  274;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_TOPRIGHT, ptLocalPoint);
             //
-            ptLocalPoint.X          =   (float)(642);
-            ptLocalPoint.Y          =   (float)(298);
+            ptLocalPoint.X          =   642;
+            ptLocalPoint.Y          =   298;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KINDOFPAYER_943BOX_BOTTOMLEFT, ptLocalPoint);
          
 
@@ -2364,69 +2364,69 @@ namespace PayrollMate
          //
          int x = 160;
          //
-         ptLocalPoint.X = (float)x;
+         ptLocalPoint.X = x;
          // From here on, both paper branches above share the same positions. As in
          // FillPrePrintedIndexes, the inserts must stay in enum order.
-         ptLocalPoint.Y = (float)(440);
+         ptLocalPoint.Y = 440;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TOTALNUMBEROFFORMSW2, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(580);
+         ptLocalPoint.X = 580;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_TOTALNUMBEROFFORMSW2]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_ESTABLISHMENTNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(520);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 520;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERIDENTIFICATIONNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(610);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 610;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERNAME, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(683);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 683;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS1, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(742);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 742;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERADDRESS2, ptLocalPoint);
          //   
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(801);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 801;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERCITY, ptLocalPoint);
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERSTATE, ptLocalPoint);
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERZIP, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(942);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 942;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_OTHEREIN, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x);
-         ptLocalPoint.Y = (float)(1028);
+         ptLocalPoint.X = x;
+         ptLocalPoint.Y = 1028;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_STATE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(280);
+         ptLocalPoint.X = 280;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_STATE]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMPLOYERSTATEID, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(x-20);
-         ptLocalPoint.Y = (float)(1190);
+         ptLocalPoint.X = x-20;
+         ptLocalPoint.Y = 1190;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_CONTACTPERSON, ptLocalPoint);
          //
          ptLocalPoint.X = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).X;
-         ptLocalPoint.Y = (float)(1275);
+         ptLocalPoint.Y = 1275;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FAXNUMBER_AREACODE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(982);
+         ptLocalPoint.X = 982;
          // The telephone fields sit 8 - 1 = 7 tenths, 0.7 mm, below the contact person line. The
          // e-mail sits the same 0.7 mm below the fax area code.
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).Y +8 -1;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_AREACODE, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(1082);
+         ptLocalPoint.X = 1082;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_CONTACTPERSON]).Y +8 -1;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_TELEPHONENUMBER_ACTUALNUMBER, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(982);
+         ptLocalPoint.X = 982;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_FAXNUMBER_AREACODE]).Y +8 -1;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_EMAIL, ptLocalPoint);
          //
@@ -2436,11 +2436,11 @@ namespace PayrollMate
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FAXNUMBER_ACTUALNUMBER, ptLocalPoint);
          
          
-         ptLocalPoint.X = (float)(985);
-         ptLocalPoint.Y = (float)(440);
+         ptLocalPoint.X = 985;
+         ptLocalPoint.Y = 440;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_WAGES, ptLocalPoint);
          //
-         ptLocalPoint.X = (float)(1530);
+         ptLocalPoint.X = 1530;
          ptLocalPoint.Y = ((PointF)W3Vertices[(int)W3_VERTICES.W3_VERTICES_WAGES]).Y;
          W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_FEDERALINCOMETAXWITHHELD, ptLocalPoint);
          //
@@ -2518,23 +2518,23 @@ namespace PayrollMate
             // the lower row. Example: None apply at (1279.0631, 268) becomes (127.90631, 26.8) mm
             // after the loop below, before the printer and fixed adjustments are applied.
             ptLocalPoint.X    =  (float)(1279.0631);
-            ptLocalPoint.Y    =  (float)(x1);
+            ptLocalPoint.Y    =  x1;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_NONE_APPLY, ptLocalPoint);
             
             ptLocalPoint.X    =  (float)(1454.1218);
-            ptLocalPoint.Y    =  (float)(x1);
+            ptLocalPoint.Y    =  x1;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_501C_NON_GOVT, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1279.0631);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_NON_501C, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1454.1218);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_501C, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1654.1218);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_FEDERAL_GOVT, ptLocalPoint);
          }// if Blank Laser form
          else
@@ -2543,23 +2543,23 @@ namespace PayrollMate
             int x1 = 274;
             int y = 366;
             ptLocalPoint.X    =  (float)(1284.4617);
-            ptLocalPoint.Y    =  (float)(x1);
+            ptLocalPoint.Y    =  x1;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_NONE_APPLY, ptLocalPoint);
             
             ptLocalPoint.X    =  (float)(1463.6224);
-            ptLocalPoint.Y    =  (float)(x1);
+            ptLocalPoint.Y    =  x1;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_501C_NON_GOVT, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1284.4617);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_NON_501C, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1463.6224);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_STATE_LOCAL_501C, ptLocalPoint);
             //
             ptLocalPoint.X    =  (float)(1668.463);
-            ptLocalPoint.Y    =  (float)(y);
+            ptLocalPoint.Y    =  y;
             W3Vertices.Insert( (int)W3_VERTICES.W3_VERTICES_KIND_OF_EMPLOYER_FEDERAL_GOVT, ptLocalPoint);
          }
 
