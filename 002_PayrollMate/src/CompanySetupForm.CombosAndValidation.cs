@@ -759,7 +759,7 @@ namespace PayrollMate
 				if(DataRowState.Deleted != dr.RowState)
 				{
 					int nID = Convert.ToInt32(dr[colID].ToString());
-					if(nID >= 1001)
+					if(nID >= nUserDefinedIncomesStartId)
 					{
 						b = true;
 						break;

@@ -495,7 +495,7 @@ namespace PayrollMate
 		internal static bool IsThisBuiltInTaxCategory(string strTaxId)
 		{
 			int nId=Convert.ToInt32(strTaxId);
-			if(nId<1001)
+			if(nId<nUserDefinedTaxesStartId)
 			{
 				return true;
 			}
@@ -518,7 +518,7 @@ namespace PayrollMate
 		static private bool IsThisBuiltInIncomeCategory(string strIncomeId)
 		{
 			int nId=Convert.ToInt32(strIncomeId);
-			if(nId<1001)
+			if(nId<nUserDefinedIncomesStartId)
 			{
 				return true;
 			}

@@ -1343,7 +1343,7 @@ namespace PayrollMate
 			// for ID 12, the box 12 code as well.
 			int nIncomeId = Convert.ToInt32(m_strIncomeId);
 
-			if(nIncomeId < 1001)
+			if(nIncomeId < CompanySetupForm.nUserDefinedIncomesStartId)
 			{
 				this.label_W2Box14Abbreviation.Visible = false;
 				this.textBox_W2Box14Abbreviation.Visible = false;

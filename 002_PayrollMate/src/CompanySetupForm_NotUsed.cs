@@ -455,7 +455,7 @@ namespace PayrollMate
                     int nIncomeId = System.Convert.ToInt32(row[colIncmId].ToString());
                     // Only income IDs below 1001 get a pair. For example, ID 1000 gets one and ID
                     // 1001 does not.
-                    if (nIncomeId < 1001)
+                    if (nIncomeId < nUserDefinedIncomesStartId)
                     {
                         DataSet1.CompanyIncome_TaxPairsRow newRow = tblIncome_Tax.NewCompanyIncome_TaxPairsRow();
                         newRow[colIncmIdInTaxTable] = row[colIncmId].ToString();
@@ -493,7 +493,7 @@ namespace PayrollMate
                     int nIncomeId = System.Convert.ToInt32(row[colIncmId].ToString());
                     // Only income IDs below 1001 get a pair. For example, ID 1000 gets one and ID
                     // 1001 does not.
-                    if (nIncomeId < 1001)
+                    if (nIncomeId < nUserDefinedIncomesStartId)
                     {
                         DataSet1.CompanyIncome_DeductionPairsRow newRow = tblIncome_Deduction.NewCompanyIncome_DeductionPairsRow();
                         newRow[colIncmIdInTaxTable] = row[colIncmId].ToString();
