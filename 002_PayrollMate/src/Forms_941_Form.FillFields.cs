@@ -186,7 +186,7 @@ namespace PayrollMate
 					// taxable base is rebuilt from the withheld amount. Example: 248.00 withheld /
 					// 0.124 = 2000.00 taxable. This branch keeps the withheld total as read from
 					// the tax records.
-					dSocialSecurityTaxableIncomesTotal = dSocialSecurityTaxWithheldTotal / 0.124; //* separate from the corona fantastico logic
+					dSocialSecurityTaxableIncomesTotal = dSocialSecurityTaxWithheldTotal / dSSTaxEmployerPlusEmployeeRatio; //* separate from the corona fantastico logic
 				}
 				else
 				{
@@ -194,10 +194,10 @@ namespace PayrollMate
 					// Normal branch: the withheld figure is recomputed from the taxable base at
 					// the combined rate, so the withheld total read from the tax records is
 					// replaced here. Example: 2000.00 taxable * 0.124 = 248.00.
-					dSocialSecurityTaxWithheldTotal = dSocialSecurityTaxableIncomesTotal * 0.124; 
+					dSocialSecurityTaxWithheldTotal = dSocialSecurityTaxableIncomesTotal * dSSTaxEmployerPlusEmployeeRatio; 
 				}
 				// Tips use the same combined rate of 0.124. Example: 500.00 in tips gives 62.00.
-				dSocialSecurityTipsTaxWithheldTotal = dSocialSecurityTipsTaxableIncomesTotal * 0.124; 
+				dSocialSecurityTipsTaxWithheldTotal = dSocialSecurityTipsTaxableIncomesTotal * dSSTipsTaxEmployerPlusEmployeeRatio; 
 				// Medicare is charged on the sum of both taxable parts at
 				// dMedicareTaxEmployerPlusEmployeeRatio. The additional-rate part is then charged
 				// again on the next line at its own ratio.

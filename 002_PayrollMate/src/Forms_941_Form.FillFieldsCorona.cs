@@ -191,17 +191,17 @@ namespace PayrollMate
 					IsTheCaseOfZeroSSTaxablesDetected(myListEmployees, myListChecks))
 				{
 					bSocialSecurityTaxablesSetManually = true;
-					dSocialSecurityTaxableTotal = (dSocialSecurityTax / 0.124);
+					dSocialSecurityTaxableTotal = (dSocialSecurityTax / dSSTaxEmployerPlusEmployeeRatio);
 				}
 				else
 				{
 					bSocialSecurityTaxablesSetManually = false;
 					// 0.124 is the employer share plus the employee share, 6.2% each. For example,
 					// 10000.00 in wages gives 1240.00 in tax.
-					dSocialSecurityTax = (dSocialSecurityTaxableTotal * 0.124);
+					dSocialSecurityTax = (dSocialSecurityTaxableTotal * dSSTaxEmployerPlusEmployeeRatio);
 				}
 
-				dSocialSecurityTipsTax = (dSocialSecurityTipsTaxableTotal * 0.124);
+				dSocialSecurityTipsTax = (dSocialSecurityTipsTaxableTotal * dSSTipsTaxEmployerPlusEmployeeRatio);
 				// Additional-rate wages are also subject to the regular Medicare rate, so both
 				// parts are taxed here. They are taxed again by the employee-only additional rate
 				// on the next line.
