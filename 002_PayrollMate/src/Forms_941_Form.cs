@@ -329,7 +329,7 @@ namespace PayrollMate
 		/// another.
 		/// </summary>
 		private bool m_bIsPart2CheckBoxEventLocked = false;
-		private int m_nCurrentYear = 2026;
+		private int m_nCurrentYear = MainForm.nProgramYear;
 		/// <summary>
 		/// Valid values are 1 to 4. The default of 1 lines up with the first of the quarter
 		/// constants.

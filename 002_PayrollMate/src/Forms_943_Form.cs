@@ -178,7 +178,7 @@ namespace PayrollMate
 		/// This is only a starting value. Set it to the year being reported before any totals are
 		/// built, because the return covers a whole calendar year.
 		/// </summary>
-		int m_nCurrentYear = 2026;
+		int m_nCurrentYear = MainForm.nProgramYear;
 		/// <summary>
 		/// Quarters start at 1, unlike m_nCurrentMonth, which starts at 0.
 		/// </summary>

@@ -223,7 +223,7 @@ namespace PayrollMate
 		/// <summary>
 		/// Default tax year used when no other year is set.
 		/// </summary>
-		private int m_nCurrentYear = 2026;
+		private int m_nCurrentYear = MainForm.nProgramYear;
 		private string strCloseWarningCaption = MainForm.strDefaultMessageBoxCaption;
 		/// <summary>
 		/// Pages of the general part in the order the wizard steps through them.

@@ -399,7 +399,7 @@ namespace PayrollMate
       /// The year whose W-2 totals are used. FillFields switches the W-2 form to it and back, and
       /// only button_ChangeYear_Click changes it.
       /// </summary>
-      private int                  m_nCurrentYear    = 2026;
+      private int                  m_nCurrentYear    = MainForm.nProgramYear;
       private FormDataStruct       m_FormData;
       /// <summary>
       /// PointF positions in millimeters, indexed by W3_VERTICES and rebuilt by

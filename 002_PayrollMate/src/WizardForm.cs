@@ -274,7 +274,7 @@ namespace PayrollMate
 		/// This is a fixed starting value, so any logic that relies on the reporting year must
 		/// overwrite it before use rather than count on the field.
 		/// </summary>
-		private int m_nCurrentYear = 2026;
+		private int m_nCurrentYear = MainForm.nProgramYear;
 		#endregion
 
 		#region Wizard pages sequences

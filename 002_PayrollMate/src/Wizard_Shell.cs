@@ -93,7 +93,7 @@ namespace PayrollMate
 		};
 
 		private int m_nCurrentWizardPageIndex   = -1;
-		private int m_nCurrentYear = 2026;
+		private int m_nCurrentYear = MainForm.nProgramYear;
 
 		#endregion  // Members
 
