@@ -349,8 +349,7 @@ namespace PayrollMate
         /// </summary>
         private double GetTotalEarningsSubjectToFederalUnemployementToDate(int nIncomeControlRowIndex)
         {
-            double dta = GetThisTaxTaxableIncomesYTD(((int)DBTaxes.FUTAtax).ToString(), m_strCurrentEmployeeId, GetCurrentCheckPayDate());
-            return dta;
+            return GetThisTaxTaxableIncomesYTD(((int)DBTaxes.FUTAtax).ToString(), m_strCurrentEmployeeId, GetCurrentCheckPayDate());
         }
 
         /// <summary>
@@ -424,9 +423,8 @@ namespace PayrollMate
         private double GetTotalEarningsSubjectToStateUnemployementToDate(int nIncomeControlRowIndex)
         {
 
-            double dta = GetThisTaxTaxableIncomesYTD(((int)DBTaxes.StateTax).ToString(), m_strCurrentEmployeeId, GetCurrentCheckPayDate());
+            return GetThisTaxTaxableIncomesYTD(((int)DBTaxes.StateTax).ToString(), m_strCurrentEmployeeId, GetCurrentCheckPayDate());
 
-            return dta;
             
         }
 

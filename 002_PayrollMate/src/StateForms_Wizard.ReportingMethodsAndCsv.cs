@@ -643,8 +643,7 @@ namespace PayrollMate
 			if(m_statesInfos.m_strCaliforniaStateAbrev == GetSelectedStateAbrev())
 			{
 				this.groupBox_UploadInstructions_PrintPreview.Visible = false;
-				bool bCSVgenStatus_temp = GenerateCSV_California(strFilePath);
-				return bCSVgenStatus_temp;
+				return GenerateCSV_California(strFilePath);
 			}
 
 			// Illinois takes the Schedule P layout only when the state, the tax and the reporting
@@ -655,8 +654,7 @@ namespace PayrollMate
 			)
 			{
 				this.groupBox_UploadInstructions_PrintPreview.Visible = false;
-				bool bStatusCSV941PScheduleP_temp = GenerateCSV_Illinois941ScheduleP(strFilePath);
-				return bStatusCSV941PScheduleP_temp;
+				return GenerateCSV_Illinois941ScheduleP(strFilePath);
 			}
 
 			// Works on a copy so the unchecked rows can be deleted and columns renamed without
