@@ -1,6 +1,6 @@
 // Stand-in for FedTaxCalculator of the outside payroll-tax engine FenraLix.Tax_Calculator: federal
 // income tax withholding, Social Security, Medicare and FUTA, computed from the inputs. Own code,
-// written from the callers in 002_PayrollMate (ChecksForm_NewModifyDialog.TaxHandlers.cs and others).
+// written from the callers in PayrollMate (ChecksForm_NewModifyDialog.TaxHandlers.cs and others).
 //
 // Figures:
 // - Income tax withholding: 2025 (IRS Publication 15-T for 2025, Worksheet 1A, percentage method for

@@ -5,7 +5,7 @@
 // state has one (CO, GA, ID, IL, IN, IA, KY, LA, MA, MI, MS, NC, PA, UT), else one of its bracket
 // rates. Filing status, allowances, exemptions and the other inputs are taken as the check dialog
 // passes them and not used, except Arizona's employee-chosen percentage of pay.
-// Own code, written from the callers in 002_PayrollMate (ChecksForm_NewModifyDialog.StateTaxValues/.StateTaxValuesAndWithholdings/.SdiAndLeaveHours).
+// Own code, written from the callers in PayrollMate (ChecksForm_NewModifyDialog.StateTaxValues/.StateTaxValuesAndWithholdings/.SdiAndLeaveHours).
 
 namespace FenraLix.Tax_Calculator
 {

@@ -1,6 +1,6 @@
 // Stand-in for StateTaxCalculator of the outside payroll-tax engine FenraLix.Tax_Calculator: the states,
 // whether each charges income tax on wages, and state unemployment (also used for state disability)
-// as rate x wages up to the wage base. Own code, written from the callers in 002_PayrollMate.
+// as rate x wages up to the wage base. Own code, written from the callers in PayrollMate.
 using System;
 
 namespace FenraLix.Tax_Calculator

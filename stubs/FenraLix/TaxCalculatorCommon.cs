@@ -1,6 +1,6 @@
 // Stand-in for the outside payroll-tax engine FenraLix.Tax_Calculator: the pay frequencies, the tax and
 // income ids the check dialog compares with, and the period / rounding helpers the calculators share.
-// Own code, written from the callers in 002_PayrollMate.
+// Own code, written from the callers in PayrollMate.
 using System;
 
 namespace FenraLix.Tax_Calculator
