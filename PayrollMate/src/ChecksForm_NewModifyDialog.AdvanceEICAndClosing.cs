@@ -618,12 +618,9 @@ namespace PayrollMate
 			}
 			// An invalid extra-info dialog stops an OK close only, so a cancel close still goes
 			// through.
-			if (System.Windows.Forms.DialogResult.OK == this.DialogResult)
+			if (System.Windows.Forms.DialogResult.OK == this.DialogResult && !m_bIsExtraInfoDialogValid)
 			{
-				if (!m_bIsExtraInfoDialogValid)
-				{
-					e.Cancel = true;
-				}
+				e.Cancel = true;
 			}
 		}
 
