@@ -424,8 +424,6 @@ namespace PayrollMate
         {
 
             return GetThisTaxTaxableIncomesYTD(((int)DBTaxes.StateTax).ToString(), m_strCurrentEmployeeId, GetCurrentCheckPayDate());
-
-            
         }
 
         /// <summary>
