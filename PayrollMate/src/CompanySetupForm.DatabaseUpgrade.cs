@@ -46,7 +46,7 @@ namespace PayrollMate
                 dr.Read();
                 strTest = dr.GetString(0);
                 dr.Close();
-                dbVersionNumber = Convert.ToDouble(strTest);
+                dbVersionNumber = Convert.ToDouble(strTest, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {

@@ -188,7 +188,12 @@ namespace PayrollMate.Tests
             object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CompanySetupForm));
             GC.SuppressFinalize(form);
             // A failing step shows a message box and waits: the upgrade runs on its own thread, given a minute.
-            var upgrade = new System.Threading.Thread(() => typeof(CompanySetupForm).GetMethod("UpgradeDatabase", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { programConnection }));
+            // It runs under a comma-decimal culture, which reads the stored version as it was written.
+            var upgrade = new System.Threading.Thread(() =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                typeof(CompanySetupForm).GetMethod("UpgradeDatabase", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { programConnection });
+            });
             upgrade.IsBackground = true;
             upgrade.Start();
             Assert.True(upgrade.Join(60000), "UpgradeDatabase did not finish (a step failed and shows its message)");
