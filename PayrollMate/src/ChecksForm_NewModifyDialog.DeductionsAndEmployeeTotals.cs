@@ -729,8 +729,9 @@ namespace PayrollMate
 		/// <summary>
 		/// Adds this income to the employee's yearly social security wage and tip totals and
 		/// reports through the two flags whether it was counted. For an existing check, the amount
-		/// saved for this income is removed first when the caller says it was counted before, then
-		/// the new amount is added. Nothing is added once the wage total has reached the wage base,
+		/// saved for this income is removed first, from the wage total when the caller says it was
+		/// counted before and from the tips total when it is a reported tip, then the new amount is
+		/// added. Nothing is added once the wage total has reached the wage base,
 		/// and the check is done before the addition, so one income can carry the total past the
 		/// base.
 		/// </summary>
@@ -815,6 +816,7 @@ namespace PayrollMate
 						{
 							if (bIsTipReported)
 							{
+								dSocialSecurityTipsTotal -= dThisIncomeAmount;     // subtracting the saved tip amount from total
 								dSocialSecurityTipsTotal += Convert.ToDouble(strIncomeAmount); 
 								drEmployeeTotals[columnSocialSecurityTipsTotal] = dSocialSecurityTipsTotal.ToString(); 
 								bIsIncludedInSocialSecurityTipsTotal = true; 
