@@ -120,12 +120,12 @@ namespace PayrollMate
 					dtOut.Rows[ i ][ nMiddleNameColumnIndex ] = dtOut.Rows[ i ][ nMiddleNameColumnIndex ].ToString().Substring(0, 1);
 				}
 
-				// Last name - truncated to the maximum length allowed
-				if ( nEmployeesPerPage < dtOut.Rows[ i ][ nLastNameColumnIndex ].ToString().Length )
+				// Last name - maximum length allowed is 20
+				if ( 20 < dtOut.Rows[ i ][ nLastNameColumnIndex ].ToString().Length )
 				{
-					// The limit for the last name is nEmployeesPerPage characters, applied the
-					// same way as for the first name.
-					dtOut.Rows[ i ][ nLastNameColumnIndex ] = dtOut.Rows[ i ][ nLastNameColumnIndex ].ToString().Substring(0, nEmployeesPerPage);
+					// The limit for the last name is 20 characters, applied the same way as for
+					// the first name.
+					dtOut.Rows[ i ][ nLastNameColumnIndex ] = dtOut.Rows[ i ][ nLastNameColumnIndex ].ToString().Substring(0, 20);
 				}
 			}
 
