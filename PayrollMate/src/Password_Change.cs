@@ -167,7 +167,7 @@ namespace PayrollMate
 				return;
 			}
 			string strMessage = "";
-			if (!m_bFirstTimeChange && textBox_OldPassword.Text != m_strOldPassword)
+			if (!m_bFirstTimeChange && !UserPassword.IsPasswordMatch(textBox_OldPassword.Text, m_strOldPassword))
 			{
 				strMessage = "The current password is not correct.";
 			}

@@ -111,7 +111,7 @@ namespace PayrollMate
 
 		private void Password_Enter_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if (DialogResult.OK == this.DialogResult && textBox_Password.Text != m_strPassword)
+			if (DialogResult.OK == this.DialogResult && !UserPassword.IsPasswordMatch(textBox_Password.Text, m_strPassword))
 			{
 				MessageBox.Show("The password is not correct.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				textBox_Password.Text = "";

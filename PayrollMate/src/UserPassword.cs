@@ -1,6 +1,8 @@
 namespace        PayrollMate
 {
+    using        System;
     using        System.Data;
+    using        System.Security.Cryptography;
     using        System.Windows.Forms;
 
     public class UserPassword
@@ -35,8 +37,33 @@ namespace        PayrollMate
             myDataColumn                        = tblGeneral.ExtraText2Column;
 
 
-            tblGeneral.Rows[0][myDataColumn]    = strPassword;
+            // Only a salted hash is kept, so the master file does not show the password; an empty
+            // password, meaning none, stays empty.
+            tblGeneral.Rows[0][myDataColumn]    = ("" == strPassword) ? "" : HashPassword (strPassword, NewSalt ());
             m_frmMain.PasswordModuleNeedsToUpdateMasterDataBase ();
+        }
+
+        private static byte[] NewSalt ()
+        {
+            byte[]      aSalt   = new byte[16];
+            new RNGCryptoServiceProvider ().GetBytes (aSalt);
+            return aSalt;
+        }
+
+        // "salt:hash", both in base 64: 24 characters, a colon, then 44.
+        private static string HashPassword (string strPassword, byte[] aSalt)
+        {
+            Rfc2898DeriveBytes  aHash   = new Rfc2898DeriveBytes (strPassword, aSalt, 10000);
+            return Convert.ToBase64String (aSalt) + ":" + Convert.ToBase64String (aHash.GetBytes (32));
+        }
+
+        // A password saved before it was hashed is still stored as it was typed, and is compared so.
+        internal static bool IsPasswordMatch (string strTyped, string strStored)
+        {
+            string[]    aParts  = strStored.Split (':');
+            if (2 != aParts.Length || 24 != aParts[0].Length)
+                return strTyped == strStored;
+            return HashPassword (strTyped, Convert.FromBase64String (aParts[0])) == strStored;
         }
 
         public bool IsOk ()

@@ -394,7 +394,11 @@ namespace PayrollMate.Tests
         [Fact]
         public void PasswordDialogsAcceptOnlyTheRightPasswords()
         {
-            using (Password_Enter dlg = new Password_Enter("secret"))
+            UserPassword password = new UserPassword(m_frmMain, m_frmMain.MasterDataset);
+            CallOn(password, "WriteUserPassword", "secret");
+            string strStored = m_frmMain.MasterDataset.General.Rows[0]["ExtraText2"].ToString();
+            Assert.DoesNotContain("secret", strStored);
+            using (Password_Enter dlg = new Password_Enter(strStored))
             using (Answers answers = new Answers("OK"))
             {
                 dlg.Show();
@@ -407,7 +411,7 @@ namespace PayrollMate.Tests
                 dlg.Close();
                 Assert.False(dlg.Visible);
             }
-            using (Password_Change dlg = new Password_Change(false, "secret"))
+            using (Password_Change dlg = new Password_Change(false, strStored))
             using (Answers answers = new Answers("OK", "OK"))
             {
                 dlg.Show();
